@@ -1,0 +1,77 @@
+#pragma warning disable 0162,0219,1591
+
+using UnityEngine;
+using System;
+
+using Location = uScript_MasterComponent.LocationReference;
+
+
+[AddComponentMenu("uScript/Graphs/ModelingSnapshots")]
+public class ModelingSnapshots_Component : uScriptCode
+{
+   /// <summary>
+   /// Each property below forwards to this instance, so editor changes go straight into the running
+   /// graph rather than into a copy.
+   /// </summary>
+   public ModelingSnapshots ExposedVariables = new ModelingSnapshots( );
+   public ModelingSnapshots_Component( )
+   {
+   }
+   
+   public UnityEngine.GameObject TweenRoot { get { return ExposedVariables.TweenRoot; } set { ExposedVariables.TweenRoot = value; } }
+   public UnityEngine.GameObject ModelingSpawnPoint { get { return ExposedVariables.ModelingSpawnPoint; } set { ExposedVariables.ModelingSpawnPoint = value; } }
+   public float ColorInterpTime { get { return ExposedVariables.ColorInterpTime; } set { ExposedVariables.ColorInterpTime = value; } }
+   public UnityEngine.Color ModelingGridColor1 { get { return ExposedVariables.ModelingGridColor1; } set { ExposedVariables.ModelingGridColor1 = value; } }
+   public UnityEngine.Color ModelingGridColor2 { get { return ExposedVariables.ModelingGridColor2; } set { ExposedVariables.ModelingGridColor2 = value; } }
+   public UnityEngine.Color ModelingDirectionColor1 { get { return ExposedVariables.ModelingDirectionColor1; } set { ExposedVariables.ModelingDirectionColor1 = value; } }
+   public UnityEngine.Color ModelingDirectionColor2 { get { return ExposedVariables.ModelingDirectionColor2; } set { ExposedVariables.ModelingDirectionColor2 = value; } }
+   public UnityEngine.GameObject SnapshotManager { get { return ExposedVariables.SnapshotManager; } set { ExposedVariables.SnapshotManager = value; } }
+   public UnityEngine.GameObject ModelingGrid { get { return ExposedVariables.ModelingGrid; } set { ExposedVariables.ModelingGrid = value; } }
+   public UnityEngine.GameObject ModelingDirection { get { return ExposedVariables.ModelingDirection; } set { ExposedVariables.ModelingDirection = value; } }
+   public UnityEngine.GameObject ModelingRoot { get { return ExposedVariables.ModelingRoot; } set { ExposedVariables.ModelingRoot = value; } }
+
+
+   void Awake()
+   {
+      useGUILayout = false;
+      ExposedVariables.Awake();
+      // SetParent must run before Start and OnEnable, because the graph's hook registration uses
+      // the parent to find or add its event components.
+      ExposedVariables.SetParent(gameObject);
+      
+      // The graph was generated for runtime version "1.CMR"; on any mismatch ExposedVariables is
+      // nulled and play is paused, so every later lifecycle call here dereferences null.
+      if("1.CMR" != uScript_MasterComponent.Version)
+      {
+         uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+         ExposedVariables = null;
+         UnityEngine.Debug.Break();
+      }
+     
+   }
+
+   void Start()
+   {
+      ExposedVariables.Start();
+   }
+   
+   void OnEnable()
+   {
+      ExposedVariables.OnEnable();
+   }
+   
+   void OnDisable()
+   {
+      ExposedVariables.OnDisable();
+   }
+
+   void Update()
+   {
+      ExposedVariables.Update();
+   }
+   
+   void OnDestroy() 
+   {
+      ExposedVariables.OnDestroy();
+   }
+}
