@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.Events;
-using MessageAPI = uScript_MessageAPI.MessageAPI;
 
 public partial class CoreUI : uScriptLogic
 {

@@ -4,7 +4,6 @@ using UnityEngine;
 using UnityEngine.Serialization;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using ArrayExtensions = uScriptRuntime.ArrayExtensions;
 
 public partial class FileDialogList : uScriptLogic
 {

@@ -2,10 +2,6 @@ using System;
 
 using UnityEngine;
 
-[NodePath("Graphs")]
-
-[FriendlyName("Hover Camera Control", "")]
-[System.Serializable]
 public partial class HoverCameraControl : uScriptLogic
 {
     /// <summary>

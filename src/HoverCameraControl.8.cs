@@ -200,12 +200,12 @@ if (null == Camera_previous || Camera_previous != Camera || !m_RegisteredForEven
 {
 	Camera_previous = Camera;
 }
-logic_uScriptAct_SetCameraFOV_cameraObject_335 = (UnityEngine.Camera) Camera;
+logic_uScriptAct_SetCameraFOV_cameraObject_335 = (UnityEngine.GameObject) Camera;
 // The idle field of view is applied before the vehicle position is read and the orbit position
 // built.
 logic_uScriptAct_SetCameraFOV_fieldOfView_335 = (System.Single) IdleOrbitFOV;
 //uScriptAct_SetCameraFOV logic_uScriptAct_SetCameraFOV_335 incoming In event. All of the input value must be applied to the input variables (if input pin is not connected)
-logic_uScriptAct_SetCameraFOV_uScriptAct_SetCameraFOV_335.In( (UnityEngine.Camera)logic_uScriptAct_SetCameraFOV_cameraObject_335, (System.Single) logic_uScriptAct_SetCameraFOV_fieldOfView_335 );
+logic_uScriptAct_SetCameraFOV_uScriptAct_SetCameraFOV_335.In( (UnityEngine.GameObject)logic_uScriptAct_SetCameraFOV_cameraObject_335, (System.Single) logic_uScriptAct_SetCameraFOV_fieldOfView_335 );
 //Event branching logic. If the component reports the event (event actuated this frame), fire the corrisponding Out link.
 bool test_0 = logic_uScriptAct_SetCameraFOV_uScriptAct_SetCameraFOV_335.Out;
 if (test_0 == true)
@@ -404,10 +404,10 @@ if (null == Camera_previous || Camera_previous != Camera || !m_RegisteredForEven
 {
 	Camera_previous = Camera;
 }
-logic_uScriptAct_SetCameraFOV_cameraObject_363 = (UnityEngine.Camera) Camera;
+logic_uScriptAct_SetCameraFOV_cameraObject_363 = (UnityEngine.GameObject) Camera;
 logic_uScriptAct_SetCameraFOV_fieldOfView_363 = (System.Single) local_FOV_System_Single;
 //uScriptAct_SetCameraFOV logic_uScriptAct_SetCameraFOV_363 incoming In event. All of the input value must be applied to the input variables (if input pin is not connected)
-logic_uScriptAct_SetCameraFOV_uScriptAct_SetCameraFOV_363.In( (UnityEngine.Camera)logic_uScriptAct_SetCameraFOV_cameraObject_363, (System.Single) logic_uScriptAct_SetCameraFOV_fieldOfView_363 );
+logic_uScriptAct_SetCameraFOV_uScriptAct_SetCameraFOV_363.In( (UnityEngine.GameObject)logic_uScriptAct_SetCameraFOV_cameraObject_363, (System.Single) logic_uScriptAct_SetCameraFOV_fieldOfView_363 );
    }
    
    private void Relay_In_368()
@@ -501,11 +501,11 @@ if (null == Camera_previous || Camera_previous != Camera || !m_RegisteredForEven
 {
 	Camera_previous = Camera;
 }
-logic_uScriptAct_SetCameraFOV_cameraObject_370 = (UnityEngine.Camera) Camera;
+logic_uScriptAct_SetCameraFOV_cameraObject_370 = (UnityEngine.GameObject) Camera;
 // Setting GameplayFOV here fixes the end value regardless of the last lerp fraction.
 logic_uScriptAct_SetCameraFOV_fieldOfView_370 = (System.Single) GameplayFOV;
 //uScriptAct_SetCameraFOV logic_uScriptAct_SetCameraFOV_370 incoming In event. All of the input value must be applied to the input variables (if input pin is not connected)
-logic_uScriptAct_SetCameraFOV_uScriptAct_SetCameraFOV_370.In( (UnityEngine.Camera)logic_uScriptAct_SetCameraFOV_cameraObject_370, (System.Single) logic_uScriptAct_SetCameraFOV_fieldOfView_370 );
+logic_uScriptAct_SetCameraFOV_uScriptAct_SetCameraFOV_370.In( (UnityEngine.GameObject)logic_uScriptAct_SetCameraFOV_cameraObject_370, (System.Single) logic_uScriptAct_SetCameraFOV_fieldOfView_370 );
 //Event branching logic. If the component reports the event (event actuated this frame), fire the corrisponding Out link.
 bool test_0 = logic_uScriptAct_SetCameraFOV_uScriptAct_SetCameraFOV_370.Out;
 if (test_0 == true)

@@ -196,7 +196,7 @@ public partial class PopUpDisplayManager : uScriptLogic
       // so nothing in the graph sees a mix of old and new values from this handler.
       event_UnityEngine_GameObject_Sender_0 = (UnityEngine.GameObject) e.Sender;
       event_UnityEngine_GameObject_EventName_0 = (System.String) e.EventName;
-      event_UnityEngine_GameObject_EventData_0 = (System.Object) e.EventData;
+      event_UnityEngine_GameObject_EventData_0 = (System.String[]) e.EventData;
       Relay_OnCustomEventString_0();
    }
    

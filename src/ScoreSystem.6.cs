@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using Parse;
-using Uized;
 using UnityEngine;
 #pragma warning disable 219
 #pragma warning disable 162
 using UnityEngine;
-using UIizeForProduction;
 using DarkTonic.MasterAudio;
 using System.Collections.Generic;
 
@@ -44,7 +42,7 @@ public partial class ScoreSystem : uScriptLogic
       {
          ScoreDisplay_previous = ScoreDisplay;
       }
-      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_82 = (UIizeForProduction.UILabel)ScoreDisplay;
+      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_82 = (UnityEngine.GameObject)ScoreDisplay;
       logic_uScriptAct_NGUI_Set_LabelValue_targetValue_82 = (System.String)local_81_System_String;
       logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_82.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_82, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_82, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_82, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_82);
       bool test_0 = logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_82.Out;
@@ -60,7 +58,7 @@ public partial class ScoreSystem : uScriptLogic
       {
          MultiDisplay_previous = MultiDisplay;
       }
-      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_86 = (UIizeForProduction.UILabel)MultiDisplay;
+      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_86 = (UnityEngine.GameObject)MultiDisplay;
       logic_uScriptAct_NGUI_Set_LabelValue_targetValue_86 = (System.String)local_85_System_String;
       logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_86.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_86, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_86, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_86, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_86);
       bool test_0 = logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_86.Out;
@@ -293,7 +291,7 @@ public partial class ScoreSystem : uScriptLogic
       {
          HighScoreDisplay_previous = HighScoreDisplay;
       }
-      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_124 = (UIizeForProduction.UILabel)HighScoreDisplay;
+      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_124 = (UnityEngine.GameObject)HighScoreDisplay;
       logic_uScriptAct_NGUI_Set_LabelValue_targetValue_124 = (System.String)local_ScoreText_System_String;
       logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_124.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_124, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_124, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_124, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_124);
       bool test_0 = logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_124.Out;
@@ -309,7 +307,7 @@ public partial class ScoreSystem : uScriptLogic
       {
          HighComboDisplay_previous = HighComboDisplay;
       }
-      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_127 = (UIizeForProduction.UILabel)HighComboDisplay;
+      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_127 = (UnityEngine.GameObject)HighComboDisplay;
       logic_uScriptAct_NGUI_Set_LabelValue_targetValue_127 = (System.String)local_MultiText_System_String;
       logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_127.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_127, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_127, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_127, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_127);
       bool test_0 = logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_127.Out;
@@ -604,7 +602,7 @@ public partial class ScoreSystem : uScriptLogic
       {
          CoinDisplay_previous = CoinDisplay;
       }
-      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_166 = (UIizeForProduction.UILabel)CoinDisplay;
+      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_166 = (UnityEngine.GameObject)CoinDisplay;
       logic_uScriptAct_NGUI_Set_LabelValue_targetValue_166 = (System.String)local_CoinTxt_System_String;
       logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_166.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_166, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_166, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_166, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_166);
       bool test_0 = logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_166.Out;
@@ -648,7 +646,7 @@ public partial class ScoreSystem : uScriptLogic
       {
          CoinDisplay_previous = CoinDisplay;
       }
-      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_177 = (UIizeForProduction.UILabel)CoinDisplay;
+      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_177 = (UnityEngine.GameObject)CoinDisplay;
       logic_uScriptAct_NGUI_Set_LabelValue_targetValue_177 = (System.String)local_CoinTxt_System_String;
       logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_177.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_177, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_177, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_177, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_177);
       bool test_0 = logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_177.Out;
@@ -705,7 +703,7 @@ public partial class ScoreSystem : uScriptLogic
       {
          BestScoreDisplay_previous = BestScoreDisplay;
       }
-      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_186 = (UIizeForProduction.UILabel)BestScoreDisplay;
+      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_186 = (UnityEngine.GameObject)BestScoreDisplay;
       logic_uScriptAct_NGUI_Set_LabelValue_targetValue_186 = (System.String)local_HighScoreText_System_String;
       logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_186.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_186, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_186, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_186, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_186);
       bool test_0 = logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_186.Out;

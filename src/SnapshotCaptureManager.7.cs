@@ -1,9 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-[NodePath("Graphs")]
-[FriendlyName("Snapshot Manager","")]
-[System.Serializable]
 public partial class SnapshotCaptureManager : uScriptLogic
 {
 private void Relay_In_218()

@@ -4,10 +4,6 @@ using Type = System.Type;
 
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
-
-[FriendlyName("Traffic Object", "")]
 public partial class TrafficObject : uScriptLogic
 {
 

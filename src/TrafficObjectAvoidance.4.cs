@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Traffic Object Avoidance","")]
 public partial class TrafficObjectAvoidance : uScriptLogic
 {
     

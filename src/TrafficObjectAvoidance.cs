@@ -14,7 +14,7 @@ using Object = UnityEngine.Object;
 [FriendlyName("Traffic Object Avoidance", "")]
 [NodePath("Graphs")]
 [Serializable]
-public class TrafficObjectAvoidance : uScriptLogic
+public partial class TrafficObjectAvoidance : uScriptLogic
 {
     /// <summary>
     /// This value and the GUI listener below are per-instance and are not public, so they are not

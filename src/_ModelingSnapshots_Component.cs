@@ -3,7 +3,6 @@
 using UnityEngine;
 using System;
 
-using Location = uScript_MasterComponent.LocationReference;
 
 
 [AddComponentMenu("uScript/Graphs/ModelingSnapshots")]

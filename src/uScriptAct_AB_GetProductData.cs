@@ -9,7 +9,7 @@ public class uScriptAct_AB_GetProductData : uScriptLogic
     #region Node GUI
 
     /// <summary>
-    /// Always true, so the Out socket fires on every call even though no product data is read.
+    /// Always true, so the Out socket fires on every call.
     /// </summary>
     public bool Out
     {
@@ -66,9 +66,11 @@ public class uScriptAct_AB_GetProductData : uScriptLogic
         title = description = string.Empty;
         price = priceFormatted = string.Empty;
 
-        // A null or empty product id stops here. Nothing after this guard fills the outputs, so
-        // callers always receive empty strings whatever id is passed.
+        // A null or empty product id stops here, and an unknown product leaves them empty too.
         if (string.IsNullOrEmpty(productId)) return;
+
+        string currency;
+        AmazonBilling.GetProductData(productId, out title, out description, out price, out priceFormatted, out currency);
     }
 
     #endregion

@@ -1,9 +1,5 @@
 using UnityEngine;
 
-/// <summary>
-/// Placeholder node: In does nothing and Out always fires, so no initialization result is ever
-/// produced by this block.
-/// </summary>
 [NodePath("Actions/Amazon Billing")]
 [FriendlyName("Init", "Triggers the initialization of in-app purchase services via Amazon Billing on Android.")]
 [NodeCopyright("Copyright 2015 by Example Games Studio")]
@@ -30,6 +26,7 @@ public class uScriptAct_AB_Init : uScriptLogic
     /// </summary>
     public void In()
     {
+        AmazonBilling.Init();
     }
 
     #endregion

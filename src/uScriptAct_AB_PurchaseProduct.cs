@@ -44,6 +44,8 @@ public class uScriptAct_AB_PurchaseProduct : uScriptLogic
         // Quantities below one, including zero and negatives, are ignored. Out still reports true
         // for every call regardless.
         if (purchaseQuantity < 1) return;
+
+        AmazonBilling.PurchaseProduct(productId, purchaseQuantity);
     }
 
     #endregion

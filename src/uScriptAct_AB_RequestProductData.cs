@@ -33,9 +33,10 @@ public class uScriptAct_AB_RequestProductData : uScriptLogic
         string[] productIds
     )
     {
-        // A null array and an empty array are both ignored. Otherwise the call still ends without
-        // sending a request, while Out always reports true.
+        // A null array and an empty array are both ignored, while Out always reports true.
         if (productIds == null || productIds.Length == 0) return;
+
+        AmazonBilling.RequestProductData(productIds);
     }
 
     #endregion

@@ -1,9 +1,5 @@
 using UnityEngine;
 
-/// <summary>
-/// The queuing flag is accepted but never stored or applied. Out always fires, so graphs cannot
-/// tell that the setting had no effect.
-/// </summary>
 [NodePath("Actions/Amazon Billing")]
 [FriendlyName("Set Purchase Queuing", "Set the state of queuing for Amazon Billing product purchases in the Amazon Billing Event Manager.")]
 [NodeCopyright("Copyright 2015 by Example Games Studio")]
@@ -36,6 +32,7 @@ public class uScriptAct_AB_SetPurchaseQueuing : uScriptLogic
         bool queuingActive
     )
     {
+        AmazonBilling.SetPurchaseQueuing(queuingActive);
     }
 
     #endregion

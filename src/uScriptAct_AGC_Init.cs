@@ -76,9 +76,8 @@ public class uScriptAct_AGC_Init : uScriptLogic
         OnDisable();
         immediateOut = loginInitiated = true;
 
-        // Completion runs synchronously, so Succeed fires during In and loginInitiated goes back
-        // to false before In returns. Out stays true until OnDisable.
-        OnInitComplete();
+        // Out stays true until OnDisable.
+        AmazonGameCircle.Init(supportsLeaderboards, supportsAchievements, supportsWhispersync, OnInitComplete, OnInitFailure);
     }
     
     /// <summary>

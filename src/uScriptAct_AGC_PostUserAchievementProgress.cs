@@ -58,9 +58,8 @@ public class uScriptAct_AGC_PostUserAchievementProgress : uScriptLogic
         float progress
     )
     {
-        // Out turns true without posting anything. The id and the 0 to 100 progress value are
-        // never checked or used.
         immediateOut = true;
+        AmazonGameCircle.UpdateAchievementProgress(achievementId, progress, OnAchievementUpdateComplete, OnAchievementUpdateFailed);
     }
     
     /// <summary>

@@ -64,9 +64,8 @@ public class uScriptAct_AGC_PostUserScore : uScriptLogic
         string leaderboardId
     )
     {
-        // Out turns true without posting anything. The score, high score and leaderboard id are
-        // not validated or used.
         immediateOut = true;
+        AmazonGameCircle.SubmitScore(score, leaderboardId, OnSubmitScoreComplete, OnSubmitScoreFailed);
     }
     
     /// <summary>

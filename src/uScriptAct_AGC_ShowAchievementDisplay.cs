@@ -1,8 +1,5 @@
 using UnityEngine;
 
-/// <summary>
-/// Placeholder node: In opens nothing and Out always fires.
-/// </summary>
 [NodeCopyright("Copyright 2015 by Example Games Studio")]
 [NodeToolTip("Triggers the opening of the Amazon GameCircle achievement display.")]
 [NodePath("Actions/Amazon GameCircle")]
@@ -28,6 +25,7 @@ public class uScriptAct_AGC_ShowAchievementDisplay : uScriptLogic
     /// </summary>
     public void In()
     {
+        AmazonGameCircle.ShowAchievements();
     }
 
     #endregion

@@ -13,11 +13,13 @@ using Object = UnityEngine.Object;
 [FriendlyName("Convert Quaternion To Vector4", "Converts a Quaternion type variable to a Vector4 type variable.")]
 public class uScriptAct_ConvertQuaternionToVector4 : uScriptLogic
 {
-    /// <summary>
-    /// Exposes only an Out socket. No conversion input is declared on this node.
-    /// </summary>
     public uScriptAct_ConvertQuaternionToVector4()
     {
+    }
+
+    public void In([FriendlyName("Value", "The Quaternion to convert.")] Quaternion value, [FriendlyName("Result", "The Vector4 holding the same four components.")] out Vector4 result)
+    {
+        result = new Vector4(value.x, value.y, value.z, value.w);
     }
 
     /// <summary>

@@ -13,11 +13,13 @@ using Object = UnityEngine.Object;
 [FriendlyName("Convert Vector4 To Quaternion", "Converts a Vector4 type variable to a Quaternion type variable.")]
 public class uScriptAct_ConvertVector4ToQuaternion : uScriptLogic
 {
-    /// <summary>
-    /// Exposes only an Out socket. No conversion input is declared on this node.
-    /// </summary>
     public uScriptAct_ConvertVector4ToQuaternion()
     {
+    }
+
+    public void In([FriendlyName("Value", "The Vector4 to convert.")] Vector4 value, [FriendlyName("Result", "The Quaternion holding the same four components.")] out Quaternion result)
+    {
+        result = new Quaternion(value.x, value.y, value.z, value.w);
     }
 
     /// <summary>

@@ -3,7 +3,7 @@ using UnityEngine;
 
 
 /// <summary>
-/// Always outputs an empty string; no lookup is made.
+/// Outputs an empty string when no manager instance exists or nobody is logged in.
 /// </summary>
 [NodePathAttribute("Actions/Game Center")]
 [NodeCopyrightAttribute("Copyright 2014 by Sample Studio")]
@@ -19,5 +19,9 @@ public class uScriptAct_GC_GetUserId : uScriptLogic
     public void In([FriendlyNameAttribute("User Id", "The identifier for the local Game Center user if logged in. ")] out string id)
    {
         id = String.Empty;
+        if (SingletonMonoBehavior<GameCenterDataManager>.Instance != null)
+        {
+            id = SingletonMonoBehavior<GameCenterDataManager>.Instance.LocalUserId;
+        }
    }
 }

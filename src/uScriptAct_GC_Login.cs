@@ -56,8 +56,7 @@ public class uScriptAct_GC_Login : uScriptLogic
          return;
       }
 
-      // Always true, so only LoginSucceed can fire.
-      bool isLoggedIn = true;
+      bool isLoggedIn = SingletonMonoBehavior<GameCenterDataManager>.Instance != null && SingletonMonoBehavior<GameCenterDataManager>.Instance.IsLoggedIn;
       if( isLoggedIn )
       {
          if( LoginSucceed != null )

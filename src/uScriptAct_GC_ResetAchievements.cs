@@ -2,7 +2,7 @@ using UnityEngine;
 
 
 /// <summary>
-/// In does nothing, so no achievements are reset.
+/// Resets the achievements through the manager; nothing is reset without a manager instance.
 /// </summary>
 [NodeToolTipAttribute(@"Resets progress for all Game Center achievements for the local user.")]
 [NodePathAttribute("Actions/Game Center")]
@@ -17,5 +17,9 @@ public class uScriptAct_GC_ResetAchievements : uScriptLogic
       {}
     public void In()
    {
+        if (SingletonMonoBehavior<GameCenterDataManager>.Instance != null)
+        {
+            SingletonMonoBehavior<GameCenterDataManager>.Instance.ResetAchievements();
+        }
    }
 }

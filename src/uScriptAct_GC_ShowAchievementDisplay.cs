@@ -2,7 +2,7 @@ using UnityEngine;
 
 
 /// <summary>
-/// Opens nothing; In has no body and Out always fires.
+/// Opens the achievements through the manager; Out always fires.
 /// </summary>
 [NodePathAttribute("Actions/Game Center")]
 [NodeCopyrightAttribute("Copyright 2014 by Sample Studio")]
@@ -18,5 +18,9 @@ public class uScriptAct_GC_ShowAchievementDisplay : uScriptLogic
       {}
     public void In()
    {
+        if (SingletonMonoBehavior<GameCenterDataManager>.Instance != null)
+        {
+            SingletonMonoBehavior<GameCenterDataManager>.Instance.ShowAchievements();
+        }
    }
 }

@@ -2,7 +2,7 @@ using UnityEngine;
 
 
 /// <summary>
-/// In is empty, so neither the time scope nor the leaderboard id is used.
+/// Opens the leaderboard through the manager; nothing opens without a manager instance.
 /// </summary>
 [NodePathAttribute("Actions/Game Center")]
 [NodeCopyrightAttribute("Copyright 2015 by Sample Studio")]
@@ -28,5 +28,9 @@ public class uScriptAct_GC_ShowLeaderboardDisplay : uScriptLogic
     public void In([DefaultValue(TimeScope.AllTime), FriendlyNameAttribute("Time Scope", "Optional parameter for specifying a specific time scope for the scores of the leaderboard to display.")] [SocketStateAttribute( false, false )] TimeScope timeScope,
                     [FriendlyNameAttribute("Leaderboard", "The Id of the leaderboard within Game Center to which the score to beat is associated.")] string leaderboardId)
    {
+        if (SingletonMonoBehavior<GameCenterDataManager>.Instance != null)
+        {
+            SingletonMonoBehavior<GameCenterDataManager>.Instance.ShowLeaderboard(leaderboardId, (int)timeScope);
+        }
    }
 }

@@ -22,11 +22,8 @@ public class uScriptAct_SK_GetProductData : uScriptLogic
         [FriendlyName ("Price (Formatted)", "The price of this product as defined by Store Kit data, formatted for the user's current currency.")]out string priceFormatted,
         [SocketState(false, false), FriendlyName ("Currency", "The currency code of this product as defined by Store Kit data.")]out string currency )
     {
-        // Every output is set to an empty string, so no output is ever null. productId is not read
-        // here.
-        title = description = string.Empty;
-        price = priceFormatted =  string.Empty;
-        currency = string.Empty;
+        // An unknown product gives empty strings, so no output is ever null.
+        StoreKit.GetProductData(productId, out title, out description, out price, out priceFormatted, out currency);
     }
 	
 }

@@ -14,13 +14,11 @@ public class uScriptAct_SK_PurchaseProduct : uScriptLogic
 		get { return true;  }
 	}
 	
-	/// <summary>
-	/// The body is empty, so no purchase is started and neither input is read.
-	/// </summary>
 	public void In( 
         [FriendlyName ("Product Id", "The identifier of the product that this action will attempt to purchase.")]string productId,
         [FriendlyName ("Quantity", "The quantity of the product that this action will attempt to purchase.")]int purchaseQuantity )
     {
+        StoreKit.PurchaseProduct(productId, purchaseQuantity);
     }
 	
 }

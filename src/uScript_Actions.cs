@@ -604,7 +604,7 @@ public class uScriptAct_InstantiateGameObject : uScriptLogic
 
 		// The copy takes the given world position and rotation. Its parent is not set here, so it
 		// is created at the scene root.
-		instance = Instantiate(target, position, rotation) as GameObject;
+		instance = UnityEngine.Object.Instantiate(target, position, rotation) as GameObject;
 		// Restores the source name so the copy has no "(Clone)" suffix; an unchecked box is the
 		// default.
 		if ( instance != null && !includeCloneSuffix )

@@ -9,7 +9,7 @@ using UnityEngine;
 [FriendlyNameAttribute("Facebook Manager Events", "Fires an event signal when there is a Facebook Manager state change.")]
 [NodeCopyright("Copyright 2014 by Example Studio")]
 [NodeToolTip("Fires an event signal when there is a Facebook Manager state change.")]
-public class uScript_Facebook : uScriptLogic
+public class uScript_Facebook : uScriptEvent
 {
     public delegate void uScriptEventHandler(object sender, System.EventArgs args);
 	

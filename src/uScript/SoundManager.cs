@@ -1,4 +1,3 @@
-namespace uScript {
     using UnityEngine;
     public partial class SoundManager : uScriptLogic {
         /// <summary>
@@ -655,4 +654,3 @@ namespace uScript {
             }
         }
     }
-}

@@ -1,0 +1,29 @@
+using UnityEngine;
+
+/// <summary>
+/// Fills the product outputs for a product id.
+/// </summary>
+[NodeCopyright("Copyright 2015 by Example Games Studio")]
+[FriendlyName("Get Product Data", "Gets the product data for a specified Google Play billing product.")]
+[NodeToolTip("Gets the product data for a specified Google Play billing product.")]
+[NodePath("Actions/Google Billing")]
+public class uScriptAct_GB_GetProductData : uScriptLogic
+{
+	public bool Out
+	{
+		get { return true;  }
+	}
+	
+	public void In( 
+        [FriendlyName ("Product Id", "The identifier of the product that this action will query.")]string productId,
+        [FriendlyName ("Title", "The title of this product as defined by Google Play billing data.")]out string title,
+        [FriendlyName ("Description", "The description of this product as defined by Google Play billing data.")]out string description,
+        [SocketState(false, false), FriendlyName ("Price", "The price of this product as defined by Google Play billing data.") ]out string price,
+        [FriendlyName ("Price (Formatted)", "The price of this product as defined by Google Play billing data, formatted for the user's current currency.")]out string priceFormatted,
+        [SocketState(false, false), FriendlyName ("Currency", "The currency code of this product as defined by Google Play billing data.")]out string currency )
+    {
+        // An unknown product gives empty strings, so no output is ever null.
+        GooglePlayBilling.GetProductData(productId, out title, out description, out price, out priceFormatted, out currency);
+    }
+	
+}

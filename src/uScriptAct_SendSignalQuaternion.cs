@@ -1,0 +1,35 @@
+using UnityEngine;
+
+/// <summary>
+/// Sends a named signal carrying a Quaternion value to the Receive Signal (Quaternion) events on a Target Game
+/// Object.
+/// </summary>
+[NodePath("Actions/Events")]
+[NodeCopyright("Copyright 2014 by Example Studio")]
+[NodeToolTip("Sends a named signal with a Quaternion value to the Receive Signal (Quaternion) events on the Target Game Object.")]
+[FriendlyName("Send Signal (Quaternion)", "Sends a named signal with a Quaternion value to the Receive Signal (Quaternion) events on the Target Game Object.")]
+public class uScriptAct_SendSignalQuaternion : uScriptLogic
+{
+	public bool Out { get { return true; } }
+
+	public void SendSignal(
+			[FriendlyName("Target", "The Game Object that receives the signal.")] GameObject objectToSignal,
+			[FriendlyName("Signal", "The name of the signal.")] string signalName,
+			[FriendlyName("Signal Data", "The Quaternion value sent with the signal.")] Quaternion signalData
+		)
+	{
+		// A null Target reaches nobody; Out still fires.
+		if (null == objectToSignal)
+		{
+			return;
+		}
+
+		// The signal is delivered at once to every receiver on the Target itself, in component
+		// order, so a signal sent after this one arrives after it. Children are not included.
+		uScript_ReceiveSignalQuaternion[] receivers = objectToSignal.GetComponents<uScript_ReceiveSignalQuaternion>();
+		for (int i = 0; i < receivers.Length; i++)
+		{
+			receivers[i].ReceiveSignal(signalName, signalData);
+		}
+	}
+}

@@ -1,0 +1,406 @@
+// Stand-in for the engine's rendering types (engine stand-in, not the engine): Renderer,
+// MeshRenderer, Material, Shader, Mesh, MeshFilter, Camera, Light, Projector, Skybox, RenderSettings,
+// StaticBatchingUtility and ParticleSystem. Nothing is drawn: they keep their state, a Camera
+// computes its screen/world mapping from its transform, and Camera.Render with a target texture
+// clears it to the background colour. Each frame after LateUpdate, Host checks every renderer's
+// bounds against the enabled cameras and sends OnBecameVisible/OnBecameInvisible when that changes.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public partial class Renderer : Component
+    {
+        Material[] m_Shared = new Material[0];
+        bool m_Instanced;
+
+        public bool enabled { get; set; } = true;
+
+        public bool isVisible { get; private set; }
+
+        public Material[] sharedMaterials
+        {
+            get { return (Material[])m_Shared.Clone(); }
+            set { m_Shared = (Material[])value.Clone(); m_Instanced = false; }
+        }
+
+        public Material sharedMaterial
+        {
+            get { return m_Shared.Length > 0 ? m_Shared[0] : null; }
+            set { SetFirst(value); m_Instanced = false; }
+        }
+
+        /// <summary>The renderer's own copies of its materials, made on first use as the engine does.</summary>
+        public Material[] materials
+        {
+            get
+            {
+                if (!m_Instanced)
+                {
+                    for (int i = 0; i < m_Shared.Length; i++)
+                        if (m_Shared[i] != null) m_Shared[i] = new Material(m_Shared[i]);
+                    m_Instanced = true;
+                }
+                return (Material[])m_Shared.Clone();
+            }
+            set { sharedMaterials = value; m_Instanced = true; }
+        }
+
+        public Material material
+        {
+            get { Material[] all = materials; return all.Length > 0 ? all[0] : null; }
+            set { SetFirst(value); m_Instanced = true; }
+        }
+
+        void SetFirst(Material m)
+        {
+            if (m_Shared.Length == 0) m_Shared = new Material[1];
+            m_Shared[0] = m;
+        }
+
+        /// <summary>The world box around the mesh of the object's MeshFilter (a point without one).</summary>
+        public Bounds bounds
+        {
+            get
+            {
+                MeshFilter mf = GetComponent<MeshFilter>();
+                Mesh mesh = mf != null ? mf.sharedMesh : null;
+                Transform t = transform;
+                if (mesh == null) return new Bounds(t.position, Vector3.zero);
+                Bounds local = mesh.bounds;
+                Vector3 c = local.center, e = local.extents;
+                Bounds world = new Bounds(t.TransformPoint(c), Vector3.zero);
+                for (int i = 0; i < 8; i++)
+                    world.Encapsulate(t.TransformPoint(c + new Vector3((i & 1) == 0 ? -e.x : e.x, (i & 2) == 0 ? -e.y : e.y, (i & 4) == 0 ? -e.z : e.z)));
+                return world;
+            }
+        }
+    }
+
+    public partial class Renderer
+    {
+        /// <summary>Host's render step: which renderers some enabled camera sees, with the messages for changes.</summary>
+        internal static void UpdateVisibility()
+        {
+            List<Camera> cameras = new List<Camera>();
+            List<Renderer> renderers = new List<Renderer>();
+            foreach (GameObject go in Host.LiveGameObjects())
+                foreach (Component c in go.m_Components)
+                {
+                    if (c is Camera cam && cam.isActiveAndEnabled) cameras.Add(cam);
+                    if (c is Renderer r && !r.m_Destroyed) renderers.Add(r);
+                }
+            foreach (Renderer r in renderers)
+            {
+                bool seen = false;
+                if (r.enabled && r.gameObject.activeInHierarchy)
+                    foreach (Camera cam in cameras)
+                        if ((cam.cullingMask & (1 << r.gameObject.layer)) != 0 && cam.Sees(r.bounds)) { seen = true; break; }
+                if (seen == r.isVisible) continue;
+                r.isVisible = seen;
+                r.gameObject.SendMessage(seen ? "OnBecameVisible" : "OnBecameInvisible", SendMessageOptions.DontRequireReceiver);
+            }
+        }
+    }
+
+    public partial class MeshRenderer : Renderer
+    {
+    }
+
+    public partial class Mesh : Object
+    {
+        Vector3[] m_Vertices = new Vector3[0];
+
+        public Mesh() { name = ""; }
+
+        public Vector3[] vertices
+        {
+            get { return (Vector3[])m_Vertices.Clone(); }
+            set { m_Vertices = (Vector3[])value.Clone(); RecalculateBounds(); }
+        }
+
+        public int vertexCount { get { return m_Vertices.Length; } }
+        public Bounds bounds { get; set; }
+
+        public void RecalculateBounds()
+        {
+            if (m_Vertices.Length == 0) { bounds = new Bounds(); return; }
+            Bounds b = new Bounds(m_Vertices[0], Vector3.zero);
+            foreach (Vector3 v in m_Vertices) b.Encapsulate(v);
+            bounds = b;
+        }
+
+        internal override void AfterClone() { m_Vertices = (Vector3[])m_Vertices.Clone(); }
+    }
+
+    public partial class MeshFilter : Component
+    {
+        Mesh m_Mesh;
+        bool m_Own;
+
+        public Mesh sharedMesh { get { return m_Mesh; } set { m_Mesh = value; m_Own = false; } }
+
+        /// <summary>The filter's own copy of its mesh, made on first use.</summary>
+        public Mesh mesh
+        {
+            get
+            {
+                if (!m_Own && m_Mesh != null) { m_Mesh = (Mesh)Instantiate(m_Mesh); m_Own = true; }
+                return m_Mesh;
+            }
+            set { m_Mesh = value; m_Own = true; }
+        }
+    }
+
+    public partial class Shader : Object
+    {
+        static readonly Dictionary<string, Shader> s_Shaders = new Dictionary<string, Shader>();
+        static readonly Dictionary<string, object> s_Globals = new Dictionary<string, object>();
+
+        Shader(string name) { this.name = name; }
+
+        /// <summary>The engine's shader of that name (one object a name, kept for the run).</summary>
+        public static Shader Find(string name)
+        {
+            Shader s;
+            if (!s_Shaders.TryGetValue(name, out s) || !s) s_Shaders[name] = s = new Shader(name);
+            return s;
+        }
+
+        public static void SetGlobalColor(string propertyName, Color color) { s_Globals[propertyName] = color; }
+
+        public static Color GetGlobalColor(string propertyName)
+        {
+            object v;
+            return s_Globals.TryGetValue(propertyName, out v) && v is Color c ? c : Color.clear;
+        }
+
+        public static void SetGlobalFloat(string propertyName, float value) { s_Globals[propertyName] = value; }
+
+        public static float GetGlobalFloat(string propertyName)
+        {
+            object v;
+            return s_Globals.TryGetValue(propertyName, out v) && v is float f ? f : 0f;
+        }
+    }
+
+    public partial class Material : Object
+    {
+        Dictionary<string, object> m_Properties = new Dictionary<string, object>();
+
+        public Material(Shader shader) { this.shader = shader; name = ""; }
+
+        public Material(Material source)
+        {
+            shader = source.shader;
+            name = source.name;
+            renderQueue = source.renderQueue;
+            m_Properties = new Dictionary<string, object>(source.m_Properties);
+        }
+
+        internal override void AfterClone() { m_Properties = new Dictionary<string, object>(m_Properties); }
+
+        public Shader shader { get; set; }
+        public int renderQueue { get; set; } = -1;
+
+        T Get<T>(string propertyName, T fallback)
+        {
+            object v;
+            return m_Properties.TryGetValue(propertyName, out v) && v is T t ? t : fallback;
+        }
+
+        public bool HasProperty(string propertyName) { return m_Properties.ContainsKey(propertyName); }
+
+        public float GetFloat(string propertyName) { return Get(propertyName, 0f); }
+        public void SetFloat(string propertyName, float value) { m_Properties[propertyName] = value; }
+        public int GetInt(string propertyName) { return (int)GetFloat(propertyName); }
+        public void SetInt(string propertyName, int value) { SetFloat(propertyName, value); }
+        public Color GetColor(string propertyName) { return Get(propertyName, Color.clear); }
+        public void SetColor(string propertyName, Color color) { m_Properties[propertyName] = color; }
+        public Vector4 GetVector(string propertyName) { return Get(propertyName, Vector4.zero); }
+        public void SetVector(string propertyName, Vector4 vector) { m_Properties[propertyName] = vector; }
+        public Texture GetTexture(string propertyName) { return Get<Texture>(propertyName, null); }
+        public void SetTexture(string propertyName, Texture texture) { m_Properties[propertyName] = texture; }
+
+        public Vector2 GetTextureOffset(string propertyName) { return Get(propertyName + "_ST_Offset", Vector2.zero); }
+        public void SetTextureOffset(string propertyName, Vector2 offset) { m_Properties[propertyName + "_ST_Offset"] = offset; }
+        public Vector2 GetTextureScale(string propertyName) { return Get(propertyName + "_ST_Scale", Vector2.one); }
+        public void SetTextureScale(string propertyName, Vector2 scale) { m_Properties[propertyName + "_ST_Scale"] = scale; }
+
+        public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
+        public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
+        public Vector2 mainTextureOffset { get { return GetTextureOffset("_MainTex"); } set { SetTextureOffset("_MainTex", value); } }
+        public Vector2 mainTextureScale { get { return GetTextureScale("_MainTex"); } set { SetTextureScale("_MainTex", value); } }
+    }
+
+    public partial class Camera : Behaviour
+    {
+        public float fieldOfView { get; set; } = 60f;
+        public float nearClipPlane { get; set; } = 0.3f;
+        public float farClipPlane { get; set; } = 1000f;
+        public bool orthographic { get; set; }
+        public float orthographicSize { get; set; } = 5f;
+        public float depth { get; set; }
+        public int cullingMask { get; set; } = -1;
+        public Color backgroundColor { get; set; } = new Color(0.192156866f, 0.3019608f, 0.4745098f, 0f);
+        public RenderTexture targetTexture { get; set; }
+        public Shader replacementShader { get; private set; }
+        public string replacementTag { get; private set; }
+
+        public void SetReplacementShader(Shader shader, string replacementTag)
+        {
+            replacementShader = shader;
+            this.replacementTag = replacementTag;
+        }
+
+        public void ResetReplacementShader() { SetReplacementShader(null, null); }
+
+        public int pixelWidth { get { return targetTexture != null ? targetTexture.width : Screen.width; } }
+        public int pixelHeight { get { return targetTexture != null ? targetTexture.height : Screen.height; } }
+        public float aspect { get { return pixelHeight == 0 ? 1f : (float)pixelWidth / pixelHeight; } }
+
+        /// <summary>The first enabled camera tagged "MainCamera" on an active object.</summary>
+        public static Camera main
+        {
+            get
+            {
+                foreach (GameObject go in GameObject.FindGameObjectsWithTag("MainCamera"))
+                {
+                    Camera c = go.GetComponent<Camera>();
+                    if (c != null && c.enabled) return c;
+                }
+                return null;
+            }
+        }
+
+        /// <summary>Draws nothing; a target texture is cleared to the background colour.</summary>
+        public void Render()
+        {
+            if (targetTexture != null) targetTexture.Fill(backgroundColor);
+        }
+
+        /// <summary>False only when all corners of the box lie beyond one side of the view.</summary>
+        internal bool Sees(Bounds b)
+        {
+            bool left = true, right = true, below = true, above = true, near = true, far = true;
+            Vector3 c = b.center, e = b.extents;
+            for (int i = 0; i < 8; i++)
+            {
+                Vector3 v = WorldToViewportPoint(c + new Vector3((i & 1) == 0 ? -e.x : e.x, (i & 2) == 0 ? -e.y : e.y, (i & 4) == 0 ? -e.z : e.z));
+                near &= v.z < nearClipPlane;
+                far &= v.z > farClipPlane;
+                if (v.z <= 0f && !orthographic) { left = right = below = above = false; continue; }
+                left &= v.x < 0f;
+                right &= v.x > 1f;
+                below &= v.y < 0f;
+                above &= v.y > 1f;
+            }
+            return !(left || right || below || above || near || far);
+        }
+
+        Vector2 HalfSize(float depth)
+        {
+            float h = orthographic ? orthographicSize : depth * Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
+            return new Vector2(h * aspect, h);
+        }
+
+        public Vector3 WorldToViewportPoint(Vector3 position)
+        {
+            Vector3 v = Quaternion.Inverse(transform.rotation) * (position - transform.position);
+            Vector2 half = HalfSize(v.z);
+            float x = half.x == 0f ? 0f : v.x / half.x, y = half.y == 0f ? 0f : v.y / half.y;
+            return new Vector3((x + 1f) * 0.5f, (y + 1f) * 0.5f, v.z);
+        }
+
+        public Vector3 ViewportToWorldPoint(Vector3 position)
+        {
+            Vector2 half = HalfSize(position.z);
+            Vector3 v = new Vector3((position.x * 2f - 1f) * half.x, (position.y * 2f - 1f) * half.y, position.z);
+            return transform.position + transform.rotation * v;
+        }
+
+        public Vector3 WorldToScreenPoint(Vector3 position)
+        {
+            Vector3 v = WorldToViewportPoint(position);
+            return new Vector3(v.x * pixelWidth, v.y * pixelHeight, v.z);
+        }
+
+        public Vector3 ScreenToWorldPoint(Vector3 position)
+        {
+            return ViewportToWorldPoint(new Vector3(position.x / pixelWidth, position.y / pixelHeight, position.z));
+        }
+
+        public Ray ScreenPointToRay(Vector3 position)
+        {
+            Vector3 near = ScreenToWorldPoint(new Vector3(position.x, position.y, nearClipPlane));
+            Vector3 from = orthographic ? near - transform.forward * nearClipPlane : transform.position;
+            return new Ray(from, near - from);
+        }
+    }
+
+    public enum LightType { Spot = 0, Directional = 1, Point = 2, Area = 3 }
+
+    public partial class Light : Behaviour
+    {
+        public LightType type { get; set; } = LightType.Point;
+        public Color color { get; set; } = Color.white;
+        public float intensity { get; set; } = 1f;
+        public float range { get; set; } = 10f;
+        public float spotAngle { get; set; } = 30f;
+    }
+
+    public partial class Projector : Behaviour
+    {
+        public Material material { get; set; }
+        public float nearClipPlane { get; set; } = 0.1f;
+        public float farClipPlane { get; set; } = 100f;
+        public float fieldOfView { get; set; } = 60f;
+        public float aspectRatio { get; set; } = 1f;
+        public bool orthographic { get; set; }
+        public float orthographicSize { get; set; } = 10f;
+        public int ignoreLayers { get; set; }
+    }
+
+    public partial class Skybox : Behaviour
+    {
+        public Material material { get; set; }
+    }
+
+    public static partial class RenderSettings
+    {
+        public static Material skybox { get; set; }
+        public static bool fog { get; set; }
+        public static Color fogColor { get; set; } = Color.gray;
+        public static Color ambientLight { get; set; } = new Color(0.2f, 0.2f, 0.2f, 1f);
+    }
+
+    /// <summary>Static batching only changes how the engine draws, so there is nothing to do here.</summary>
+    public static partial class StaticBatchingUtility
+    {
+        public static void Combine(GameObject staticBatchRoot) { }
+    }
+
+    public partial class ParticleSystem : Component
+    {
+        bool m_Playing;
+
+        public Color startColor { get; set; } = Color.white;
+        public float startSpeed { get; set; } = 5f;
+        public bool isPlaying { get { return m_Playing; } }
+        public bool isStopped { get { return !m_Playing; } }
+
+        public void Play() { m_Playing = true; }
+        public void Play(bool withChildren) { ForTree(withChildren, p => p.m_Playing = true); }
+        public void Stop() { m_Playing = false; }
+        public void Stop(bool withChildren) { ForTree(withChildren, p => p.m_Playing = false); }
+
+        void ForTree(bool withChildren, Action<ParticleSystem> act)
+        {
+            foreach (ParticleSystem p in withChildren ? GetComponentsInChildren<ParticleSystem>(true) : new[] { this }) act(p);
+        }
+    }
+
+    public partial class ParticleEmitter : Component
+    {
+    }
+}
