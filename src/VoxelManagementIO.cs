@@ -9,7 +9,7 @@ using Detox.Data;
 [FriendlyName("Voxel Management IO", "")]
 [NodePath("Graphs")]
 [Serializable]
-public class VoxelManagementIO : uScriptLogic
+public partial class VoxelManagementIO : uScriptLogic
 {
     /// <summary>
     /// Object that owns this graph at run time.

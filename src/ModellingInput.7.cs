@@ -1,0 +1,338 @@
+using System;
+using UnityEngine;
+
+public partial class ModellingInput : uScriptLogic
+{
+   public override void SetParent(GameObject g)
+   {
+      parentGameObject = g;
+      
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_50.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_52.SetParent(g);
+      logic_uScriptAct_SendSignalVector3_uScriptAct_SendSignalVector3_57.SetParent(g);
+      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_61.SetParent(g);
+      logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_64.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_68.SetParent(g);
+      logic_uScriptAct_OnMultipleInputEventFilter_uScriptAct_OnMultipleInputEventFilter_71.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_72.SetParent(g);
+      logic_uScriptAct_CheckGameObjectLayer_uScriptAct_CheckGameObjectLayer_79.SetParent(g);
+      logic_uScriptCon_IsNull_uScriptCon_IsNull_80.SetParent(g);
+      logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_82.SetParent(g);
+      logic_DragGestureHandling_DragGestureHandling_89.SetParent(g);
+      logic_uScriptAct_WrapFloat_uScriptAct_WrapFloat_93.SetParent(g);
+      logic_uScriptAct_AngleAxisRotationQuaternion_uScriptAct_AngleAxisRotationQuaternion_99.SetParent(g);
+      logic_uScriptAct_SetGameObjectRotationQuaternion_uScriptAct_SetGameObjectRotationQuaternion_103.SetParent(g);
+      logic_uScriptAct_MultiplyTwoQuaternions_uScriptAct_MultiplyTwoQuaternions_105.SetParent(g);
+      logic_uScriptAct_AngleAxisRotationQuaternion_uScriptAct_AngleAxisRotationQuaternion_106.SetParent(g);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_115.SetParent(g);
+      logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_117.SetParent(g);
+      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_119.SetParent(g);
+      logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_121.SetParent(g);
+      logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_122.SetParent(g);
+      logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_123.SetParent(g);
+      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_132.SetParent(g);
+      logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_133.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_134.SetParent(g);
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_139.SetParent(g);
+      logic_uScriptAct_NormalizeVector3_uScriptAct_NormalizeVector3_140.SetParent(g);
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_144.SetParent(g);
+      logic_DragMultiTouchGestureHandling_DragMultiTouchGestureHandling_147.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_157.SetParent(g);
+      logic_uScriptAct_SetComponentsVector2_uScriptAct_SetComponentsVector2_159.SetParent(g);
+      logic_DragGestureHandling_DragGestureHandling_162.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_171.SetParent(g);
+      logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_176.SetParent(g);
+      logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_179.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_184.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_187.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_189.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_190.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_192.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_193.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_194.SetParent(g);
+      logic_uScriptAct_GetCameraFOV_uScriptAct_GetCameraFOV_197.SetParent(g);
+      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_200.SetParent(g);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_203.SetParent(g);
+      logic_uScriptAct_SetVector2_uScriptAct_SetVector2_206.SetParent(g);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_208.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_209.SetParent(g);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_210.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_211.SetParent(g);
+      logic_uScriptAct_ClampVector2_uScriptAct_ClampVector2_214.SetParent(g);
+      logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221.SetParent(g);
+      logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_222.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_230.SetParent(g);
+      logic_uScriptAct_SetVoxelSprite_uScriptAct_SetVoxelSprite_231.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_237.SetParent(g);
+      logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_240.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_249.SetParent(g);
+      logic_uScriptAct_SendSignalColor_uScriptAct_SendSignalColor_252.SetParent(g);
+      logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_257.SetParent(g);
+      logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_260.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_261.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_263.SetParent(g);
+      logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_265.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_266.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_270.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_272.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_275.SetParent(g);
+      logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_277.SetParent(g);
+      logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_279.SetParent(g);
+      logic_uScriptAct_QualitySettingsGetLevel_uScriptAct_QualitySettingsGetLevel_280.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_281.SetParent(g);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_283.SetParent(g);
+      logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_287.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_291.SetParent(g);
+      logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_293.SetParent(g);
+      logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_297.SetParent(g);
+   }
+
+   public void Awake()
+   {
+   }
+
+   public void Start()
+   {
+      SyncUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnEnable()
+   {
+      logic_DragGestureHandling_DragGestureHandling_89.OnEnable();
+      logic_DragMultiTouchGestureHandling_DragMultiTouchGestureHandling_147.OnEnable();
+      logic_DragGestureHandling_DragGestureHandling_162.OnEnable();
+      RegisterForUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnDisable()
+   {
+      logic_DragGestureHandling_DragGestureHandling_89.OnDisable();
+      logic_DragMultiTouchGestureHandling_DragMultiTouchGestureHandling_147.OnDisable();
+      logic_DragGestureHandling_DragGestureHandling_162.OnDisable();
+      UnregisterEventListeners();
+      m_RegisteredForEvents = false;
+   }
+
+   public void Update()
+   {
+      SyncEventListeners();
+      logic_DragGestureHandling_DragGestureHandling_89.Update();
+      logic_DragMultiTouchGestureHandling_DragMultiTouchGestureHandling_147.Update();
+      logic_DragGestureHandling_DragGestureHandling_162.Update();
+   }
+
+   public void OnDestroy()
+   {
+      logic_DragGestureHandling_DragGestureHandling_89.OnDestroy();
+      logic_DragMultiTouchGestureHandling_DragMultiTouchGestureHandling_147.OnDestroy();
+      logic_DragGestureHandling_DragGestureHandling_162.OnDestroy();
+   }
+
+   void Instance_ClickEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_Code_44 = e.Code;
+      event_UnityEngine_GameObject_Delta_44 = e.Delta;
+      event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+      event_UnityEngine_GameObject_State_44 = e.State;
+      event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+      Relay_ClickEvent_44();
+   }
+
+   void Instance_DoubleClickEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_Code_44 = e.Code;
+      event_UnityEngine_GameObject_Delta_44 = e.Delta;
+      event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+      event_UnityEngine_GameObject_State_44 = e.State;
+      event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+      Relay_DoubleClickEvent_44();
+   }
+
+   void Instance_DragEndEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_Code_44 = e.Code;
+      event_UnityEngine_GameObject_Delta_44 = e.Delta;
+      event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+      event_UnityEngine_GameObject_State_44 = e.State;
+      event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+      Relay_DragEndEvent_44();
+   }
+
+   void Instance_DragEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_Code_44 = e.Code;
+      event_UnityEngine_GameObject_Delta_44 = e.Delta;
+      event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+      event_UnityEngine_GameObject_State_44 = e.State;
+      event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+      Relay_DragEvent_44();
+   }
+
+   void Instance_DragOutEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_Code_44 = e.Code;
+      event_UnityEngine_GameObject_Delta_44 = e.Delta;
+      event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+      event_UnityEngine_GameObject_State_44 = e.State;
+      event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+      Relay_DragOutEvent_44();
+   }
+
+   void Instance_DragOverEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_Code_44 = e.Code;
+      event_UnityEngine_GameObject_Delta_44 = e.Delta;
+      event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+      event_UnityEngine_GameObject_State_44 = e.State;
+      event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+      Relay_DragOverEvent_44();
+   }
+
+   void Instance_DragStartEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_Code_44 = e.Code;
+      event_UnityEngine_GameObject_Delta_44 = e.Delta;
+      event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+      event_UnityEngine_GameObject_State_44 = e.State;
+      event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+      Relay_DragStartEvent_44();
+   }
+
+   void Instance_DropEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_Code_44 = e.Code;
+      event_UnityEngine_GameObject_Delta_44 = e.Delta;
+      event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+      event_UnityEngine_GameObject_State_44 = e.State;
+      event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+      Relay_DropEvent_44();
+   }
+
+   void Instance_HoverEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_Code_44 = e.Code;
+      event_UnityEngine_GameObject_Delta_44 = e.Delta;
+      event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+      event_UnityEngine_GameObject_State_44 = e.State;
+      event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+      Relay_HoverEvent_44();
+   }
+
+   void Instance_InputEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_Code_44 = e.Code;
+      event_UnityEngine_GameObject_Delta_44 = e.Delta;
+      event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+      event_UnityEngine_GameObject_State_44 = e.State;
+      event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+      Relay_InputEvent_44();
+   }
+
+   void Instance_KeyEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_Code_44 = e.Code;
+      event_UnityEngine_GameObject_Delta_44 = e.Delta;
+      event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+      event_UnityEngine_GameObject_State_44 = e.State;
+      event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+      Relay_KeyEvent_44();
+   }
+
+   void Instance_PressEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_Code_44 = e.Code;
+      event_UnityEngine_GameObject_Delta_44 = e.Delta;
+      event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+      event_UnityEngine_GameObject_State_44 = e.State;
+      event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+      Relay_PressEvent_44();
+   }
+
+   void Instance_ScrollEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_Code_44 = e.Code;
+      event_UnityEngine_GameObject_Delta_44 = e.Delta;
+      event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+      event_UnityEngine_GameObject_State_44 = e.State;
+      event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+      Relay_ScrollEvent_44();
+   }
+
+   void Instance_SelectEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_Code_44 = e.Code;
+      event_UnityEngine_GameObject_Delta_44 = e.Delta;
+      event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+      event_UnityEngine_GameObject_State_44 = e.State;
+      event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+      Relay_SelectEvent_44();
+   }
+
+   void Instance_TooltipEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_Code_44 = e.Code;
+      event_UnityEngine_GameObject_Delta_44 = e.Delta;
+      event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+      event_UnityEngine_GameObject_State_44 = e.State;
+      event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+      Relay_TooltipEvent_44();
+   }
+
+   void Instance_uScriptLateStart_54(object o, System.EventArgs e)
+   {
+      Relay_uScriptLateStart_54();
+   }
+
+   void Instance_uScriptStart_54(object o, System.EventArgs e)
+   {
+      Relay_uScriptStart_54();
+   }
+
+   void Instance_KeyEvent_75(object o, System.EventArgs e)
+   {
+      Relay_KeyEvent_75();
+   }
+
+   void Instance_OnUpdate_182(object o, System.EventArgs e)
+   {
+      Relay_OnUpdate_182();
+   }
+
+   void Instance_OnReceiveSignal_223(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+   {
+      event_UnityEngine_GameObject_Signal_223 = e.Signal;
+      Relay_OnReceiveSignal_223();
+   }
+
+   void Instance_OnReceiveSignal_236(object o, uScript_ReceiveSignalString.ReceiveSignalEventArgs e)
+   {
+      event_UnityEngine_GameObject_EventData_236 = e.EventData;
+      event_UnityEngine_GameObject_Signal_236 = e.Signal;
+      Relay_OnReceiveSignal_236();
+   }
+
+   void Instance_OnCustomEventBool_248(object o, uScript_CustomEventBool.CustomEventBoolArgs e)
+   {
+      event_UnityEngine_GameObject_EventData_248 = e.EventData;
+      event_UnityEngine_GameObject_EventName_248 = e.EventName;
+      event_UnityEngine_GameObject_Sender_248 = e.Sender;
+      Relay_OnCustomEventBool_248();
+   }
+
+   void Instance_DestroyEvent_290(object o, System.EventArgs e)
+   {
+      Relay_DestroyEvent_290();
+   }
+
+   void Instance_DisableEvent_290(object o, System.EventArgs e)
+   {
+      Relay_DisableEvent_290();
+   }
+
+   void Instance_EnableEvent_290(object o, System.EventArgs e)
+   {
+      Relay_EnableEvent_290();
+   }
+}
