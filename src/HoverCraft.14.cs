@@ -245,7 +245,7 @@ public partial class HoverCraft : uScriptLogic
    float logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_184 = (float)0;
    UnityEngine.Vector3 logic_uScriptAct_MultiplyQuaternionVector3_result_185 = new UnityEngine.Vector3( );
    UnityEngine.ForceMode logic_uScriptAct_AddForceAtPosition_ForceModeType_186 = UnityEngine.ForceMode.Impulse;
-   float logic_uScriptAct_AddForceAtPosition_Scale_186 = (float)0;
+   float logic_uScriptAct_AddForceAtPosition_Scale_186 = 1f;
    UnityEngine.GameObject logic_uScriptAct_AddForceAtPosition_Target_186 = (GameObject)null;
    bool logic_uScriptAct_AddForceAtPosition_UseForceMode_186 = (bool)false;
    float logic_uScriptAct_GetAngleVector3_Angle_189 = (float)0;
@@ -270,11 +270,11 @@ public partial class HoverCraft : uScriptLogic
    float logic_uScriptAct_DivideFloat_FloatResult_218 = (float)0;
    int logic_uScriptAct_DivideFloat_IntResult_218 = (int)0;
    UnityEngine.ForceMode logic_uScriptAct_AddTorque_ForceModeType_220 = UnityEngine.ForceMode.Force;
-   System.Single logic_uScriptAct_AddTorque_Scale_220 = (float)0;
+   System.Single logic_uScriptAct_AddTorque_Scale_220 = 1f;
    UnityEngine.GameObject logic_uScriptAct_AddTorque_Target_220 = (GameObject)null;
    bool logic_uScriptAct_AddTorque_UseForceMode_220 = (bool)false;
    UnityEngine.ForceMode logic_uScriptAct_AddForceAtPosition_ForceModeType_222 = UnityEngine.ForceMode.Impulse;
-   float logic_uScriptAct_AddForceAtPosition_Scale_222 = (float)0;
+   float logic_uScriptAct_AddForceAtPosition_Scale_222 = 1f;
    UnityEngine.GameObject logic_uScriptAct_AddForceAtPosition_Target_222 = (GameObject)null;
    bool logic_uScriptAct_AddForceAtPosition_UseForceMode_222 = (bool)false;
    UnityEngine.Vector3 logic_uScriptAct_MultiplyVector3WithFloat_Result_224 = new UnityEngine.Vector3( );
@@ -414,7 +414,7 @@ public partial class HoverCraft : uScriptLogic
    UnityEngine.Vector3 logic_uScriptAct_MultiplyVector3WithFloat_Result_414 = new UnityEngine.Vector3( );
    float logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_414 = (float)0;
    UnityEngine.ForceMode logic_uScriptAct_AddTorque_ForceModeType_416 = UnityEngine.ForceMode.Force;
-   System.Single logic_uScriptAct_AddTorque_Scale_416 = (float)0;
+   System.Single logic_uScriptAct_AddTorque_Scale_416 = 1f;
    UnityEngine.GameObject logic_uScriptAct_AddTorque_Target_416 = (GameObject)null;
    bool logic_uScriptAct_AddTorque_UseForceMode_416 = (bool)false;
    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_EulerAngles_419 = new UnityEngine.Vector3( );
@@ -433,12 +433,12 @@ public partial class HoverCraft : uScriptLogic
    bool logic_uScriptAct_SetGameObjectPosition_AsOffset_450 = (bool)false;
    GameObject logic_uScriptAct_SetRigidbodyCenterOfMass_Target_454 = (GameObject)null;
    bool logic_uScriptAct_SetRigidbodyCenterOfMass_worldSpace_454 = (bool)false;
-   float logic_uScriptAct_AddForceAtPosition_Scale_458 = (float)0;
+   float logic_uScriptAct_AddForceAtPosition_Scale_458 = 1f;
    UnityEngine.GameObject logic_uScriptAct_AddForceAtPosition_Target_458 = (GameObject)null;
    UnityEngine.Vector3 logic_uScriptAct_SubtractVector3_Result_465 = new UnityEngine.Vector3( );
    UnityEngine.Vector3 logic_uScriptAct_AddTwoVector3s_Result_466 = new UnityEngine.Vector3( );
    UnityEngine.ForceMode logic_uScriptAct_AddForceAtPosition_ForceModeType_474 = UnityEngine.ForceMode.Impulse;
-   float logic_uScriptAct_AddForceAtPosition_Scale_474 = (float)0;
+   float logic_uScriptAct_AddForceAtPosition_Scale_474 = 1f;
    UnityEngine.GameObject logic_uScriptAct_AddForceAtPosition_Target_474 = (GameObject)null;
    bool logic_uScriptAct_AddForceAtPosition_UseForceMode_474 = (bool)false;
    UnityEngine.Vector3 logic_uScriptAct_SubtractVector3_Result_480 = new UnityEngine.Vector3( );

@@ -33,16 +33,16 @@ public partial class ModellingInput : uScriptLogic
    string local_Event_System_String = "";
    UnityEngine.Vector2 local_PanDelta_UnityEngine_Vector2 = new UnityEngine.Vector2( );
    UnityEngine.Vector2 local_PanOffset_UnityEngine_Vector2 = new UnityEngine.Vector2( );
-   string local_RecallAll_System_String = "";
-   string local_Remove_System_String = "";
+   string local_RecallAll_System_String = "RecallAllVoxels";
+   string local_Remove_System_String = "Remove";
    float local_ReturnOffset_System_Single = (float)0;
    UnityEngine.Quaternion local_RotFinal_UnityEngine_Quaternion = new UnityEngine.Quaternion(0f, 0f, 0f, 1f);
    UnityEngine.Quaternion local_RotXAxis_UnityEngine_Quaternion = new UnityEngine.Quaternion(0f, 0f, 0f, 1f);
    UnityEngine.Quaternion local_RotYAxis_UnityEngine_Quaternion = new UnityEngine.Quaternion(0f, 0f, 0f, 1f);
    string local_SetAdd_System_String = "";
-   string local_SetColor_System_String = "";
+   string local_SetColor_System_String = "SetColor";
    string local_SetRemove_System_String = "";
-   string local_SetSprite_System_String = "";
+   string local_SetSprite_System_String = "SetSprite";
    string local_SignalString_System_String = "";
    string local_Signal_System_String = "";
    UnityEngine.Vector3 local_TargetPos_UnityEngine_Vector3 = new UnityEngine.Vector3( );
@@ -212,4 +212,9 @@ public partial class ModellingInput : uScriptLogic
    string event_UnityEngine_GameObject_EventData_236 = "";
    string event_UnityEngine_GameObject_Signal_236 = "";
    string event_UnityEngine_GameObject_EventName_248 = "";
+   uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_8 = new uScriptAct_GetPositionAndRotation( );
+   uScriptAct_NGUI_Get_CurrentTouchInfo logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_9 = new uScriptAct_NGUI_Get_CurrentTouchInfo( );
+   uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_15 = new uScriptAct_GetPositionAndRotation( );
+   bool logic_uScriptAct_GetPositionAndRotation_GetLocal_15 = (bool)false;
+   uScriptAct_NGUI_Set_InputEventHandler logic_uScriptAct_NGUI_Set_InputEventHandler_uScriptAct_NGUI_Set_InputEventHandler_35 = new uScriptAct_NGUI_Set_InputEventHandler( );
 }

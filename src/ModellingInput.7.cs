@@ -7,6 +7,10 @@ public partial class ModellingInput : uScriptLogic
    {
       parentGameObject = g;
       
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_8.SetParent(g);
+      logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_9.SetParent(g);
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_15.SetParent(g);
+      logic_uScriptAct_NGUI_Set_InputEventHandler_uScriptAct_NGUI_Set_InputEventHandler_35.SetParent(g);
       logic_uScriptAct_SetBool_uScriptAct_SetBool_50.SetParent(g);
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_52.SetParent(g);
       logic_uScriptAct_SendSignalVector3_uScriptAct_SendSignalVector3_57.SetParent(g);
@@ -89,21 +93,46 @@ public partial class ModellingInput : uScriptLogic
 
    public void Awake()
    {
+      logic_DragGestureHandling_DragGestureHandling_89.Awake();
+      logic_DragMultiTouchGestureHandling_DragMultiTouchGestureHandling_147.Awake();
+      logic_DragGestureHandling_DragGestureHandling_162.Awake();
+      logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221.Awake();
+      logic_DragGestureHandling_DragGestureHandling_89.Active += new DragGestureHandling.uScriptEventHandler(DragGestureHandling_Active_89);
+      logic_DragGestureHandling_DragGestureHandling_89.Inactive += new DragGestureHandling.uScriptEventHandler(DragGestureHandling_Inactive_89);
+      logic_DragGestureHandling_DragGestureHandling_89.Reset_Done += new DragGestureHandling.uScriptEventHandler(DragGestureHandling_Reset_Done_89);
+      logic_DragGestureHandling_DragGestureHandling_89.Bounds_Refreshed += new DragGestureHandling.uScriptEventHandler(DragGestureHandling_Bounds_Refreshed_89);
+      logic_DragMultiTouchGestureHandling_DragMultiTouchGestureHandling_147.Active += new DragMultiTouchGestureHandling.uScriptEventHandler(DragMultiTouchGestureHandling_Active_147);
+      logic_DragMultiTouchGestureHandling_DragMultiTouchGestureHandling_147.Inactive += new DragMultiTouchGestureHandling.uScriptEventHandler(DragMultiTouchGestureHandling_Inactive_147);
+      logic_DragMultiTouchGestureHandling_DragMultiTouchGestureHandling_147.Reset_Done += new DragMultiTouchGestureHandling.uScriptEventHandler(DragMultiTouchGestureHandling_Reset_Done_147);
+      logic_DragMultiTouchGestureHandling_DragMultiTouchGestureHandling_147.Bounds_Refreshed += new DragMultiTouchGestureHandling.uScriptEventHandler(DragMultiTouchGestureHandling_Bounds_Refreshed_147);
+      logic_DragGestureHandling_DragGestureHandling_162.Active += new DragGestureHandling.uScriptEventHandler(DragGestureHandling_Active_162);
+      logic_DragGestureHandling_DragGestureHandling_162.Inactive += new DragGestureHandling.uScriptEventHandler(DragGestureHandling_Inactive_162);
+      logic_DragGestureHandling_DragGestureHandling_162.Reset_Done += new DragGestureHandling.uScriptEventHandler(DragGestureHandling_Reset_Done_162);
+      logic_DragGestureHandling_DragGestureHandling_162.Bounds_Refreshed += new DragGestureHandling.uScriptEventHandler(DragGestureHandling_Bounds_Refreshed_162);
+      logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221.Active += new PinchZoomGestureHandling.uScriptEventHandler(PinchZoomGestureHandling_Active_221);
+      logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221.Inactive += new PinchZoomGestureHandling.uScriptEventHandler(PinchZoomGestureHandling_Inactive_221);
+      logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221.Reset_Done += new PinchZoomGestureHandling.uScriptEventHandler(PinchZoomGestureHandling_Reset_Done_221);
+      logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221.Bounds_Refreshed += new PinchZoomGestureHandling.uScriptEventHandler(PinchZoomGestureHandling_Bounds_Refreshed_221);
    }
 
    public void Start()
    {
       SyncUnityHooks();
       m_RegisteredForEvents = true;
+      logic_DragGestureHandling_DragGestureHandling_89.Start();
+      logic_DragMultiTouchGestureHandling_DragMultiTouchGestureHandling_147.Start();
+      logic_DragGestureHandling_DragGestureHandling_162.Start();
+      logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221.Start();
    }
 
    public void OnEnable()
    {
+      RegisterForUnityHooks();
+      m_RegisteredForEvents = true;
       logic_DragGestureHandling_DragGestureHandling_89.OnEnable();
       logic_DragMultiTouchGestureHandling_DragMultiTouchGestureHandling_147.OnEnable();
       logic_DragGestureHandling_DragGestureHandling_162.OnEnable();
-      RegisterForUnityHooks();
-      m_RegisteredForEvents = true;
+      logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221.OnEnable();
    }
 
    public void OnDisable()
@@ -111,6 +140,7 @@ public partial class ModellingInput : uScriptLogic
       logic_DragGestureHandling_DragGestureHandling_89.OnDisable();
       logic_DragMultiTouchGestureHandling_DragMultiTouchGestureHandling_147.OnDisable();
       logic_DragGestureHandling_DragGestureHandling_162.OnDisable();
+      logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221.OnDisable();
       UnregisterEventListeners();
       m_RegisteredForEvents = false;
    }
@@ -121,6 +151,7 @@ public partial class ModellingInput : uScriptLogic
       logic_DragGestureHandling_DragGestureHandling_89.Update();
       logic_DragMultiTouchGestureHandling_DragMultiTouchGestureHandling_147.Update();
       logic_DragGestureHandling_DragGestureHandling_162.Update();
+      logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221.Update();
    }
 
    public void OnDestroy()
@@ -128,6 +159,23 @@ public partial class ModellingInput : uScriptLogic
       logic_DragGestureHandling_DragGestureHandling_89.OnDestroy();
       logic_DragMultiTouchGestureHandling_DragMultiTouchGestureHandling_147.OnDestroy();
       logic_DragGestureHandling_DragGestureHandling_162.OnDestroy();
+      logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221.OnDestroy();
+      logic_DragGestureHandling_DragGestureHandling_89.Active -= new DragGestureHandling.uScriptEventHandler(DragGestureHandling_Active_89);
+      logic_DragGestureHandling_DragGestureHandling_89.Inactive -= new DragGestureHandling.uScriptEventHandler(DragGestureHandling_Inactive_89);
+      logic_DragGestureHandling_DragGestureHandling_89.Reset_Done -= new DragGestureHandling.uScriptEventHandler(DragGestureHandling_Reset_Done_89);
+      logic_DragGestureHandling_DragGestureHandling_89.Bounds_Refreshed -= new DragGestureHandling.uScriptEventHandler(DragGestureHandling_Bounds_Refreshed_89);
+      logic_DragMultiTouchGestureHandling_DragMultiTouchGestureHandling_147.Active -= new DragMultiTouchGestureHandling.uScriptEventHandler(DragMultiTouchGestureHandling_Active_147);
+      logic_DragMultiTouchGestureHandling_DragMultiTouchGestureHandling_147.Inactive -= new DragMultiTouchGestureHandling.uScriptEventHandler(DragMultiTouchGestureHandling_Inactive_147);
+      logic_DragMultiTouchGestureHandling_DragMultiTouchGestureHandling_147.Reset_Done -= new DragMultiTouchGestureHandling.uScriptEventHandler(DragMultiTouchGestureHandling_Reset_Done_147);
+      logic_DragMultiTouchGestureHandling_DragMultiTouchGestureHandling_147.Bounds_Refreshed -= new DragMultiTouchGestureHandling.uScriptEventHandler(DragMultiTouchGestureHandling_Bounds_Refreshed_147);
+      logic_DragGestureHandling_DragGestureHandling_162.Active -= new DragGestureHandling.uScriptEventHandler(DragGestureHandling_Active_162);
+      logic_DragGestureHandling_DragGestureHandling_162.Inactive -= new DragGestureHandling.uScriptEventHandler(DragGestureHandling_Inactive_162);
+      logic_DragGestureHandling_DragGestureHandling_162.Reset_Done -= new DragGestureHandling.uScriptEventHandler(DragGestureHandling_Reset_Done_162);
+      logic_DragGestureHandling_DragGestureHandling_162.Bounds_Refreshed -= new DragGestureHandling.uScriptEventHandler(DragGestureHandling_Bounds_Refreshed_162);
+      logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221.Active -= new PinchZoomGestureHandling.uScriptEventHandler(PinchZoomGestureHandling_Active_221);
+      logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221.Inactive -= new PinchZoomGestureHandling.uScriptEventHandler(PinchZoomGestureHandling_Inactive_221);
+      logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221.Reset_Done -= new PinchZoomGestureHandling.uScriptEventHandler(PinchZoomGestureHandling_Reset_Done_221);
+      logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221.Bounds_Refreshed -= new PinchZoomGestureHandling.uScriptEventHandler(PinchZoomGestureHandling_Bounds_Refreshed_221);
    }
 
    void Instance_ClickEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
@@ -335,4 +383,128 @@ public partial class ModellingInput : uScriptLogic
    {
       Relay_EnableEvent_290();
    }
+   void DragGestureHandling_Active_89(object o, DragGestureHandling.LogicEventArgs e)
+   {
+      logic_DragGestureHandling_Drag_X_89 = e.Drag_X;
+      logic_DragGestureHandling_Drag_Y_89 = e.Drag_Y;
+      logic_DragGestureHandling_Gesture_Active_89 = e.Gesture_Active;
+      Relay_Active_89();
+   }
+
+   void DragGestureHandling_Inactive_89(object o, DragGestureHandling.LogicEventArgs e)
+   {
+      logic_DragGestureHandling_Drag_X_89 = e.Drag_X;
+      logic_DragGestureHandling_Drag_Y_89 = e.Drag_Y;
+      logic_DragGestureHandling_Gesture_Active_89 = e.Gesture_Active;
+      Relay_Inactive_89();
+   }
+
+   void DragGestureHandling_Reset_Done_89(object o, DragGestureHandling.LogicEventArgs e)
+   {
+      logic_DragGestureHandling_Drag_X_89 = e.Drag_X;
+      logic_DragGestureHandling_Drag_Y_89 = e.Drag_Y;
+      logic_DragGestureHandling_Gesture_Active_89 = e.Gesture_Active;
+      Relay_Reset_Done_89();
+   }
+
+   void DragGestureHandling_Bounds_Refreshed_89(object o, DragGestureHandling.LogicEventArgs e)
+   {
+      logic_DragGestureHandling_Drag_X_89 = e.Drag_X;
+      logic_DragGestureHandling_Drag_Y_89 = e.Drag_Y;
+      logic_DragGestureHandling_Gesture_Active_89 = e.Gesture_Active;
+      Relay_Bounds_Refreshed_89();
+   }
+
+   void DragMultiTouchGestureHandling_Active_147(object o, DragMultiTouchGestureHandling.LogicEventArgs e)
+   {
+      logic_DragMultiTouchGestureHandling_Gesture_Valid_147 = e.Gesture_Valid;
+      logic_DragMultiTouchGestureHandling_Gesture_Active_147 = e.Gesture_Active;
+      logic_DragMultiTouchGestureHandling_Drag_147 = e.Drag;
+      Relay_Active_147();
+   }
+
+   void DragMultiTouchGestureHandling_Inactive_147(object o, DragMultiTouchGestureHandling.LogicEventArgs e)
+   {
+      logic_DragMultiTouchGestureHandling_Gesture_Valid_147 = e.Gesture_Valid;
+      logic_DragMultiTouchGestureHandling_Gesture_Active_147 = e.Gesture_Active;
+      logic_DragMultiTouchGestureHandling_Drag_147 = e.Drag;
+      Relay_Inactive_147();
+   }
+
+   void DragMultiTouchGestureHandling_Reset_Done_147(object o, DragMultiTouchGestureHandling.LogicEventArgs e)
+   {
+      logic_DragMultiTouchGestureHandling_Gesture_Valid_147 = e.Gesture_Valid;
+      logic_DragMultiTouchGestureHandling_Gesture_Active_147 = e.Gesture_Active;
+      logic_DragMultiTouchGestureHandling_Drag_147 = e.Drag;
+      Relay_Reset_Done_147();
+   }
+
+   void DragMultiTouchGestureHandling_Bounds_Refreshed_147(object o, DragMultiTouchGestureHandling.LogicEventArgs e)
+   {
+      logic_DragMultiTouchGestureHandling_Gesture_Valid_147 = e.Gesture_Valid;
+      logic_DragMultiTouchGestureHandling_Gesture_Active_147 = e.Gesture_Active;
+      logic_DragMultiTouchGestureHandling_Drag_147 = e.Drag;
+      Relay_Bounds_Refreshed_147();
+   }
+
+   void DragGestureHandling_Active_162(object o, DragGestureHandling.LogicEventArgs e)
+   {
+      logic_DragGestureHandling_Drag_X_162 = e.Drag_X;
+      logic_DragGestureHandling_Drag_Y_162 = e.Drag_Y;
+      logic_DragGestureHandling_Gesture_Active_162 = e.Gesture_Active;
+      Relay_Active_162();
+   }
+
+   void DragGestureHandling_Inactive_162(object o, DragGestureHandling.LogicEventArgs e)
+   {
+      logic_DragGestureHandling_Drag_X_162 = e.Drag_X;
+      logic_DragGestureHandling_Drag_Y_162 = e.Drag_Y;
+      logic_DragGestureHandling_Gesture_Active_162 = e.Gesture_Active;
+      Relay_Inactive_162();
+   }
+
+   void DragGestureHandling_Reset_Done_162(object o, DragGestureHandling.LogicEventArgs e)
+   {
+      logic_DragGestureHandling_Drag_X_162 = e.Drag_X;
+      logic_DragGestureHandling_Drag_Y_162 = e.Drag_Y;
+      logic_DragGestureHandling_Gesture_Active_162 = e.Gesture_Active;
+      Relay_Reset_Done_162();
+   }
+
+   void DragGestureHandling_Bounds_Refreshed_162(object o, DragGestureHandling.LogicEventArgs e)
+   {
+      logic_DragGestureHandling_Drag_X_162 = e.Drag_X;
+      logic_DragGestureHandling_Drag_Y_162 = e.Drag_Y;
+      logic_DragGestureHandling_Gesture_Active_162 = e.Gesture_Active;
+      Relay_Bounds_Refreshed_162();
+   }
+
+   void PinchZoomGestureHandling_Active_221(object o, PinchZoomGestureHandling.LogicEventArgs e)
+   {
+      logic_PinchZoomGestureHandling_Zoom_221 = e.Zoom;
+      logic_PinchZoomGestureHandling_Gesture_Valid_221 = e.Gesture_Valid;
+      Relay_Active_221();
+   }
+
+   void PinchZoomGestureHandling_Inactive_221(object o, PinchZoomGestureHandling.LogicEventArgs e)
+   {
+      logic_PinchZoomGestureHandling_Zoom_221 = e.Zoom;
+      logic_PinchZoomGestureHandling_Gesture_Valid_221 = e.Gesture_Valid;
+      Relay_Inactive_221();
+   }
+
+   void PinchZoomGestureHandling_Reset_Done_221(object o, PinchZoomGestureHandling.LogicEventArgs e)
+   {
+      logic_PinchZoomGestureHandling_Zoom_221 = e.Zoom;
+      logic_PinchZoomGestureHandling_Gesture_Valid_221 = e.Gesture_Valid;
+      Relay_Reset_Done_221();
+   }
+
+   void PinchZoomGestureHandling_Bounds_Refreshed_221(object o, PinchZoomGestureHandling.LogicEventArgs e)
+   {
+      logic_PinchZoomGestureHandling_Zoom_221 = e.Zoom;
+      logic_PinchZoomGestureHandling_Gesture_Valid_221 = e.Gesture_Valid;
+      Relay_Bounds_Refreshed_221();
+   }
+
 }

@@ -112,12 +112,14 @@ public partial class MultiNodeHovering : uScriptLogic
 
    public void Awake()
    {
+      logic_NodeHovering_NodeHovering_35.Awake();
    }
 
    public void Start()
    {
       SyncUnityHooks();
       m_RegisteredForEvents = true;
+      logic_NodeHovering_NodeHovering_35.Start();
    }
 
    public void OnEnable()

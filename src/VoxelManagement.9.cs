@@ -58,9 +58,9 @@ public partial class VoxelManagement : uScriptLogic
    void Relay_In_228()
    {
       System.Collections.Generic.List<UnityEngine.GameObject> list = new System.Collections.Generic.List<UnityEngine.GameObject>();
-      list.Add(local_RemoveIterator_UnityEngine_GameObject);
-      list.Add(local_AllocateIterator_UnityEngine_GameObject);
       list.Add(local_SaveIterator_UnityEngine_GameObject);
+      list.Add(local_AllocateIterator_UnityEngine_GameObject);
+      list.Add(local_RemoveIterator_UnityEngine_GameObject);
       list.Add(local_RecallIterator_UnityEngine_GameObject);
       logic_uScriptAct_SetGameObjectPosition_Target_228 = list.ToArray();
       logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_228.In(logic_uScriptAct_SetGameObjectPosition_Target_228, logic_uScriptAct_SetGameObjectPosition_Position_228, logic_uScriptAct_SetGameObjectPosition_AsOffset_228, logic_uScriptAct_SetGameObjectPosition_AsLocal_228);
