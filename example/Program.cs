@@ -1,39 +1,61 @@
-// The start: plays the engine's part. It builds the scene's objects, adds the game's components to them,
-// sets the references between them that a scene would hold, and runs the engine stand-in's frame loop,
-// printing what the game logs and the signals that reach the UI root.
+// The start: plays the engine's part. It builds the game's scene (GameScene), runs the engine
+// stand-in's frame loop, plays the player's taps, and prints what the game logs (Debug.Log prints),
+// the custom events and signals that go between the graphs, and a few key states.
 using System;
 using UnityEngine;
 
 public static class Program
 {
+    static GameScene s_Scene;
+
+    static void Print(string what)
+    {
+        bool inGameplay;
+        new uScriptAct_GetPersistentDataBool().In("in_gameplay", "Default", PersistentData.DataType.Persistent, false, out inGameplay);
+        Console.WriteLine("[" + Time.time.ToString("0.00") + " s] " + what + ": in_gameplay=" + inGameplay
+            + ", TapToStart " + (s_Scene.TapToStart.activeSelf ? "shown" : "hidden")
+            + ", tutorial " + (s_Scene.Tutorial.activeSelf ? "shown" : "hidden")
+            + ", pause panel " + (s_Scene.PausePanel.activeSelf ? "shown" : "hidden")
+            + ", speed '" + s_Scene.SpeedLabel.GetComponent<UILabel>().text + "'"
+            + ", model counter '" + s_Scene.ModelCounterLabel.GetComponent<UILabel>().text + "'");
+    }
+
+    static void Tap(GameObject button)
+    {
+        Console.WriteLine("[" + Time.time.ToString("0.00") + " s] the player taps " + button.name);
+        UICamera.Press(0, button, new Vector2(Screen.width / 2f, Screen.height / 2f));
+        UICamera.Release(0);
+    }
+
     public static void Main()
     {
+        // The engine plays the editor: MainMenu starts loading by itself only there.
+        Application.SetPlatform(RuntimePlatform.LinuxEditor);
         Host.Reset();
+        s_Scene = new GameScene();
 
-        new GameObject("PersistentData").AddComponent<PersistentData>();
+        // Show the custom events (every listener with send group All hears them) and the signals to
+        // the objects whose own graphs are not in the source (time manager, menu panels, camera rig).
+        new GameObject("EventLog").AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) =>
+            Console.WriteLine("[" + Time.time.ToString("0.00") + " s] custom event " + e.EventName + " from " + (e.Sender ? e.Sender.name : "?"));
+        foreach (GameObject target in new GameObject[] { s_Scene.TimeManager, s_Scene.MainMenuRoot, s_Scene.GameplayHUD, s_Scene.CameraRollover, s_Scene.MainMenu.gameObject })
+        {
+            string name = target.name;
+            target.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) =>
+                Console.WriteLine("[" + Time.time.ToString("0.00") + " s] signal " + e.Signal + " -> " + name);
+        }
 
-        GameObject uiRoot = new GameObject("UIRoot");
-        CoreUI_Component coreUI = uiRoot.AddComponent<CoreUI_Component>();
-        coreUI.ExposedVariables.ModelingInterface = new GameObject("ModelingInterface");
-        coreUI.ExposedVariables.ModelingInterfaceRoot = coreUI.ExposedVariables.ModelingInterface;
-        coreUI.ExposedVariables.GameplayInterface = new GameObject("GameplayInterface");
-        coreUI.ExposedVariables.GameplayInterfaceRoot = coreUI.ExposedVariables.GameplayInterface;
-        coreUI.ExposedVariables.ModelingCamera = new GameObject("ModelingCamera");
-        coreUI.ExposedVariables.GameplayCamera = new GameObject("GameplayCamera");
-        coreUI.ExposedVariables.InputBlocker = new GameObject("InputBlocker");
-        coreUI.ExposedVariables.TimeManager = new GameObject("TimeManager");
-        coreUI.ExposedVariables.CameraRollover = new GameObject("CameraRollover");
-        coreUI.ExposedVariables.ModelingInterface.SetActive(false);
+        Host.Run(3f);
+        Print("booted");
 
+        Tap(s_Scene.TapToStart);
         Host.Run(1f);
-        Console.WriteLine("frame " + Time.frameCount + ": mode switch to modelling");
-        new uScriptAct_SendSignal().SendSignal(uiRoot, "ModelingMode");
-        Host.Run(2f);
+        Print("run started");
+        Host.Run(3f);
+        Print("flying");
 
-        string mode;
-        new uScriptAct_GetPersistentDataString().In("UserMode", "Default", PersistentData.DataType.Temporary, "", out mode);
-        Console.WriteLine("frame " + Time.frameCount + ": UserMode = " + mode
-            + ", modelling interface " + (coreUI.ExposedVariables.ModelingInterface.activeSelf ? "shown" : "hidden")
-            + ", gameplay interface " + (coreUI.ExposedVariables.GameplayInterface.activeSelf ? "shown" : "hidden"));
+        Tap(s_Scene.PauseButtonObject);
+        Host.Run(0.5f);
+        Print("paused");
     }
 }

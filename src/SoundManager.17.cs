@@ -28,10 +28,10 @@ public partial class SoundManager : uScriptLogic
     private string local_237_System_String = "UserMode";
     private string local_240_System_String = "Gameplay";
     private string local_257_System_String = "HoverStart";
-    private string local_275_System_String = "music_off";
-    private string local_281_System_String = "music_off";
+    private string local_275_System_String = "";
+    private string local_281_System_String = "";
     private string local_285_System_String = "sfx_off";
-    private string local_290_System_String = "music_off";
+    private string local_290_System_String = "";
     private string local_296_System_String = "sfx_off";
     private string local_304_System_String = "sfx_off";
     private string local_340_System_String = "HighScore";
@@ -395,9 +395,6 @@ public partial class SoundManager : uScriptLogic
         logic_uScriptAct_PlayAudioSourceSingleArgument_uScriptAct_PlayAudioSourceSingleArgument_827.SetParent(g);
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_828.SetParent(g);
         logic_uScript_GraphEvents_uScript_GraphEvents_246.SetParent(g);
-        owner_Connection_115 = parentGameObject;
-        owner_Connection_297 = parentGameObject;
-        owner_Connection_298 = parentGameObject;
     }
 
     public void Awake()
