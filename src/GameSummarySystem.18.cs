@@ -125,7 +125,7 @@ public partial class GameSummarySystem : uScriptLogic
 
    private System.Int32 event_UnityEngine_GameObject_EventData_278 = (int) 0;
 
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_1 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_1 = PersistentData.DataType.Local;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_1 = (int) 0;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_valueData_1 = (int) 0;
    private int logic_uScriptAct_SubtractInt_A_4 = (int) 0;
@@ -143,7 +143,7 @@ public partial class GameSummarySystem : uScriptLogic
    private int logic_uScriptAct_GetPersistentDataTime_hours_20 = (int) 0;
    private int logic_uScriptAct_GetPersistentDataTime_minutes_20 = (int) 0;
    private int logic_uScriptAct_GetPersistentDataTime_seconds_20 = (int) 0;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_23 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_23 = PersistentData.DataType.Local;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_23 = (int) 0;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_valueData_23 = (int) 0;
    private GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_28 = default(GameObject);
@@ -154,7 +154,7 @@ public partial class GameSummarySystem : uScriptLogic
    private System.Int32 logic_uScriptCon_CompareInt_B_30 = (int) 0;
    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_43 = PersistentData.DataType.Temporary;
    private GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_56 = default(GameObject);
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_71 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_71 = PersistentData.DataType.Local;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_71 = (int) 0;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_valueData_71 = (int) 0;
    private int logic_uScriptCon_CompareInt_A_72 = (int) 0;
@@ -163,7 +163,7 @@ public partial class GameSummarySystem : uScriptLogic
    private uScriptAct_IntToString.FormatType logic_uScriptAct_IntToString_StandardFormat_79 = uScriptAct_IntToString.FormatType.Standard_C_Number;
    private System.String logic_uScriptAct_IntToString_Result_79 = "";
    private GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_81 = default(GameObject);
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_84 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_84 = PersistentData.DataType.Local;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_84 = (int) 0;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_valueData_84 = (int) 0;
    private GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_88 = default(GameObject);
@@ -253,7 +253,7 @@ public partial class GameSummarySystem : uScriptLogic
    private string logic_uScriptAct_Concatenate_Result_288 = "";
    private int logic_uScriptCon_CompareInt_A_296 = (int) 0;
    private System.Int32 logic_uScriptCon_CompareInt_B_296 = (int) 0;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_299 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_299 = PersistentData.DataType.Local;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_299 = (int) 0;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_valueData_299 = (int) 0;
    private GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_301 = default(GameObject);
@@ -484,7 +484,7 @@ public partial class GameSummarySystem : uScriptLogic
    private System.Single logic_uScriptAct_Delay_TimeRemaining_775 = (float) 0;
    private bool logic_uScriptAct_Delay_DrivenDelay_775 = (bool)false;
    private GameObject logic_uScriptAct_SendSignal_objectToSignal_778 = default(GameObject);
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_780 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_780 = PersistentData.DataType.Local;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_780 = (int) 0;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_valueData_780 = (int) 0;
    private int logic_uScriptAct_SubtractInt_A_782 = (int) 0;
@@ -494,7 +494,7 @@ public partial class GameSummarySystem : uScriptLogic
    private int logic_uScriptCon_CompareInt_A_786 = (int) 0;
    private System.Int32 logic_uScriptCon_CompareInt_B_786 = (int) 0;
    private int logic_uScriptAct_SetPersistentDataInt_valueData_787 = (int) 0;
-   private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_787 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_787 = PersistentData.DataType.Local;
    private bool logic_uScriptCon_CompareBool_Bool_791 = (bool)false;
    private bool logic_uScriptAct_SetBool_Target_793 = (bool)false;
    private bool logic_uScriptAct_SetBool_Target_796 = (bool)false;

@@ -12,7 +12,7 @@ public partial class PopUpDisplayManager : uScriptLogic
     void Instance_TooltipEvent_123(object o, uScript_NGUI_Input.TriggerEventArgs e)
     {
         event_UnityEngine_GameObject_State_123 = e.State;
-        event_UnityEngine_GameObject_Code_123 = e.Code;
+        event_UnityEngine_GameObject_Code_123 = (System.Int32) e.Code;
         event_UnityEngine_GameObject_Scroll_123 = e.Scroll;
         event_UnityEngine_GameObject_Delta_123 = e.Delta;
         event_UnityEngine_GameObject_InputString_123 = e.InputString;

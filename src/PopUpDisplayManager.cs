@@ -228,13 +228,14 @@ public partial class PopUpDisplayManager : uScriptLogic
     private UnityEngine.GameObject event_UnityEngine_GameObject_Sender_0;
     private bool event_UnityEngine_GameObject_State_121;
     /// <summary>
-    /// Like the filter key, this starts at KeyCode.None until an event stores a code.
+    /// Holds the key code as the handlers store it, an int. It starts at 0 (KeyCode.None) until an
+    /// event stores a code.
     /// </summary>
-    private UnityEngine.KeyCode event_UnityEngine_GameObject_Code_121;
+    private int event_UnityEngine_GameObject_Code_121;
     private float event_UnityEngine_GameObject_Scroll_121;
     private UnityEngine.GameObject event_UnityEngine_GameObject_TargetObject_121;
     private bool event_UnityEngine_GameObject_State_123;
-    private UnityEngine.KeyCode event_UnityEngine_GameObject_Code_123;
+    private int event_UnityEngine_GameObject_Code_123;
     private float event_UnityEngine_GameObject_Scroll_123;
     private UnityEngine.GameObject event_UnityEngine_GameObject_TargetObject_123;
     private UnityEngine.GameObject event_UnityEngine_GameObject_Sender_140;

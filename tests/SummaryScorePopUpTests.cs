@@ -1,0 +1,160 @@
+using UnityEngine;
+using Xunit;
+
+// Jobs of the summary, score and pop-up graphs, each run through its component and the frame loop.
+public class SummaryScorePopUpTests
+{
+    static int GetInt(string key, PersistentData.DataType type)
+    {
+        int value;
+        new uScriptAct_GetPersistentDataInt().In(key, "Default", type, 0, out value);
+        return value;
+    }
+
+    static GameObject Label(string name)
+    {
+        GameObject label = new GameObject(name);
+        label.AddComponent<UILabel>();
+        return label;
+    }
+
+    [Fact]
+    public void SummaryOnOpenShowsCoinsToGoAndCountsTheSession()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 40);
+        GameObject summary = new GameObject("GameSummary");
+        summary.SetActive(false);
+        GameSummarySystem graph = summary.AddComponent<GameSummarySystem_Component>().ExposedVariables;
+        graph.CoinsToGoLabel = Label("CoinsToGoLabel");
+
+        summary.SetActive(true);
+        Host.Run(0.5f);
+
+        Assert.StartsWith("60", graph.CoinsToGoLabel.GetComponent<UILabel>().text);
+        Assert.Equal(1, GetInt("Sessions", PersistentData.DataType.Temporary));
+    }
+
+    [Fact]
+    public void FreeGiftAddsTheShownCoinsAndMovesTheGiftIndexOn()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 40);
+        GameObject summary = new GameObject("GameSummary");
+        summary.SetActive(false);
+        GameSummarySystem graph = summary.AddComponent<GameSummarySystem_Component>().ExposedVariables;
+        graph.GiftDisplayLabel = Label("GiftDisplayLabel");
+        summary.SetActive(true);
+        Host.Run(0.5f);
+
+        new uScriptAct_SendSignal().SendSignal(summary, "FreeGift");
+        Host.Run(0.5f);
+
+        string shown = graph.GiftDisplayLabel.GetComponent<UILabel>().text;
+        int gift = int.Parse(shown.Substring(0, shown.IndexOf(' ')));
+        Assert.InRange(gift, 10, 100);
+        Assert.Equal(40 + gift, GetInt("Coins", PersistentData.DataType.Local));
+        Assert.Equal(1, GetInt("GiftTimeIndex", PersistentData.DataType.Temporary));
+    }
+
+    [Fact]
+    public void WatchedVideoShowsTheCoinsAndCountsTheReward()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 60);
+        GameObject summary = new GameObject("GameSummary");
+        summary.SetActive(false);
+        GameSummarySystem graph = summary.AddComponent<GameSummarySystem_Component>().ExposedVariables;
+        graph.CoinDisplay = Label("CoinDisplay");
+        graph.EarnCoins = new GameObject("EarnCoins");
+        summary.SetActive(true);
+        Host.Run(0.5f);
+
+        new uScriptAct_SendSignalInt().SendSignal(summary, "VidWatched", 20);
+        Host.Run(0.5f);
+
+        Assert.Equal("60", graph.CoinDisplay.GetComponent<UILabel>().text);
+        Assert.False(graph.EarnCoins.activeSelf);
+        Assert.Equal(1, GetInt("EarnedCoinsActivate", PersistentData.DataType.Temporary));
+    }
+
+    [Fact]
+    public void DistanceAddsScoreAndACollectedCoinAddsOne()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 7);
+        GameObject owner = new GameObject("ScoreSystem");
+        owner.AddComponent<ScoreSystem_Component>();
+        Host.Run(0.5f);
+
+        new uScriptAct_SendSignalFloat().SendSignal(owner, "DistanceTravelled", 250f);
+        new uScriptAct_SendCustomEvent().SendCustomEvent("CoinCollected", uScriptCustomEvent.SendGroup.All, owner);
+        Host.Run(0.5f);
+
+        float total;
+        new uScriptAct_GetPersistentDataFloat().In("TotalScore", "Default", PersistentData.DataType.Temporary, 0f, out total);
+        Assert.Equal(25f, total);
+        Assert.Equal(8, GetInt("Coins", PersistentData.DataType.Local));
+    }
+
+    [Fact]
+    public void GameOverStoresABetterRunAsTheHighScore()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        new uScriptAct_SetPersistentDataFloat().In("HighScore", "Default", PersistentData.DataType.Local, 10f);
+        GameObject owner = new GameObject("ScoreSystem");
+        owner.AddComponent<ScoreSystem_Component>();
+        Host.Run(0.5f);
+
+        new uScriptAct_SendSignalFloat().SendSignal(owner, "DistanceTravelled", 250f);
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, owner);
+        Host.Run(0.5f);
+
+        float best;
+        new uScriptAct_GetPersistentDataFloat().In("HighScore", "Default", PersistentData.DataType.Local, 0f, out best);
+        Assert.Equal(25f, best);
+    }
+
+    [Fact]
+    public void ConfirmShowsThePanelAndThePositiveButtonAnswersTheSender()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        GameObject manager = new GameObject("PopUpDisplay");
+        manager.SetActive(false);
+        PopUpDisplayManager graph = manager.AddComponent<PopUpDisplayManager_Component>().ExposedVariables;
+        GameObject panel = new GameObject("ConfirmPanel");
+        panel.SetActive(false);
+        graph.PopUpPanels = new GameObject[] { new GameObject("PromptPanel"), panel, new GameObject("BlockerPanel") };
+        graph.PopUpMessages = new GameObject[] { Label("M0"), Label("M1"), Label("M2") };
+        graph.PopUpTitles = new GameObject[] { Label("T0"), Label("T1"), Label("T2") };
+        graph.PopUpTweens = new GameObject[] { new GameObject("W0"), panel, new GameObject("W2") };
+        TweenTransform outro = panel.AddComponent<TweenTransform>();
+        outro.tweenGroup = 2;
+        outro.duration = 0.2f;
+        outro.enabled = false;
+        graph.PopUpButtonPositive = new GameObject("Positive");
+        manager.SetActive(true);
+        GameObject sender = new GameObject("Toolbar");
+        string answer = null;
+        sender.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => { if (e.Signal != "PopUp Dismissed") answer = e.Signal; };
+        Host.Step();
+
+        new uScriptAct_SendCustomEventStringList().SendCustomEvent("Display Confirm", new string[] { "reset message", "reset title" }, uScriptCustomEvent.SendGroup.All, sender);
+        Host.Run(0.5f);
+        bool open;
+        new uScriptAct_GetPersistentDataBool().In("data_popup_open", "Default", PersistentData.DataType.Temporary, false, out open);
+        Assert.True(panel.activeSelf);
+        Assert.True(open);
+
+        UICamera.Press(0, graph.PopUpButtonPositive, new Vector2(10f, 10f));
+        UICamera.Release(0);
+        Host.Run(2f);
+        Assert.Equal("PopUp Positive", answer);
+    }
+}
