@@ -78,4 +78,20 @@ public class PersistentDataTests : IDisposable
         Assert.InRange(hours * 3600 + minutes * 60 + seconds, 1790, 1800);
         Assert.StartsWith("00:", differential);
     }
+
+    [Fact]
+    public void FuelCounterStoresTheFuelOfTheFixedVoxels()
+    {
+        new uScriptAct_SetPersistentDataInt().In("MaxVoxels", "Modelling", PersistentData.DataType.Temporary, 100);
+        new uScriptAct_SetPersistentDataFloat().In("FuelPerVoxel", "Modelling", PersistentData.DataType.Temporary, 5f);
+        new uScriptAct_SetPersistentDataInt().In("VoxelRigidBodies", "Default", PersistentData.DataType.Temporary, 2);
+        new uScriptAct_SetPersistentDataInt().In("VoxelsCurrent", "VoxelCounts", PersistentData.DataType.Temporary, 10);
+        GameObject counter = new GameObject("FuelCounter");
+        counter.AddComponent<FuelCounter_Component>().ExposedVariables.DataListener = counter;
+        Host.Step();
+
+        float fuel;
+        new uScriptAct_GetPersistentDataFloat().In("FuelTotal", "VoxelCounts", PersistentData.DataType.Temporary, 0f, out fuel);
+        Assert.Equal(40f, fuel);
+    }
 }
