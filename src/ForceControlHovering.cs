@@ -206,7 +206,7 @@ public class ForceControlHovering : uScriptLogic
     private UnityEngine.GameObject logic_uScriptAct_AddForceAtPosition_Target_43;
     private UnityEngine.Vector3 logic_uScriptAct_AddForceAtPosition_Force_43 = default(UnityEngine.Vector3);
     private UnityEngine.Vector3 logic_uScriptAct_AddForceAtPosition_ForcePosition_43 = default(UnityEngine.Vector3);
-    private System.Single logic_uScriptAct_AddForceAtPosition_Scale_43;
+    private System.Single logic_uScriptAct_AddForceAtPosition_Scale_43 = (float)1;
     private bool logic_uScriptAct_AddForceAtPosition_UseForceMode_43 = (bool)false;
     private UnityEngine.ForceMode logic_uScriptAct_AddForceAtPosition_ForceModeType_43;
     private bool logic_uScriptAct_AddForceAtPosition_Out_43 = true;
@@ -284,7 +284,7 @@ public class ForceControlHovering : uScriptLogic
     private uScriptAct_AddTorque logic_uScriptAct_AddTorque_uScriptAct_AddTorque_91 = new uScriptAct_AddTorque( );
     private UnityEngine.GameObject logic_uScriptAct_AddTorque_Target_91;
     private UnityEngine.Vector3 logic_uScriptAct_AddTorque_Force_91 = default(UnityEngine.Vector3);
-    private System.Single logic_uScriptAct_AddTorque_Scale_91;
+    private System.Single logic_uScriptAct_AddTorque_Scale_91 = (float)1;
     private bool logic_uScriptAct_AddTorque_UseForceMode_91 = (bool)false;
     private UnityEngine.ForceMode logic_uScriptAct_AddTorque_ForceModeType_91;
     private bool logic_uScriptAct_AddTorque_Out_91 = true;

@@ -295,7 +295,7 @@ public partial class HoverCameraControl : uScriptLogic
 	private bool logic_uScriptCon_CompareBool_Bool_295;
 	private bool logic_uScriptCon_CompareBool_Bool_296;
 	private UnityEngine.GameObject logic_uScriptAct_AddForce_Target_298;
-	private System.Single logic_uScriptAct_AddForce_Scale_298;
+	private System.Single logic_uScriptAct_AddForce_Scale_298 = (float)1;
 	private bool logic_uScriptCon_CompareBool_Bool_301;
 	private bool logic_uScriptAct_SetBool_Target_309;
 	private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_311;

@@ -5,6 +5,215 @@ public partial class MultiNodeHovering : uScriptLogic
 {
    void Relay_OnFixedUpdate_21()
    {
+      Relay_In_24();
+   }
+
+   void Relay_In_24()
+   {
+      {
+         System.Collections.Generic.List<UnityEngine.GameObject> _locallist = new System.Collections.Generic.List<UnityEngine.GameObject>();
+         _locallist.AddRange( ForceNodes );
+         logic_uScriptAct_GetListSizeGameObject_List_24 = _locallist.ToArray();
+      }
+      logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_24.In( logic_uScriptAct_GetListSizeGameObject_List_24, out logic_uScriptAct_GetListSizeGameObject_ListSize_24 );
+      local_NodeCount_System_Int32 = logic_uScriptAct_GetListSizeGameObject_ListSize_24;
+      if ( logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_24.Out == true )
+      {
+         Relay_In_31();
+      }
+   }
+
+   void Relay_In_31()
+   {
+      logic_uScriptCon_CompareIntEquality_A_31 = local_NodeCount_System_Int32;
+      logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_31.In( logic_uScriptCon_CompareIntEquality_A_31, logic_uScriptCon_CompareIntEquality_B_31 );
+      bool test_0 = logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_31.NotEqualTo;
+      if ( test_0 == true )
+      {
+         Relay_In_27();
+      }
+   }
+
+   void Relay_In_27()
+   {
+      logic_uScriptAct_ConvertIntToFloat_value_27 = local_NodeCount_System_Int32;
+      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_27.In( logic_uScriptAct_ConvertIntToFloat_value_27, out logic_uScriptAct_ConvertIntToFloat_result_27 );
+      local_NodeCountFloat_System_Single = logic_uScriptAct_ConvertIntToFloat_result_27;
+      if ( logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_27.Out == true )
+      {
+         Relay_In_30();
+      }
+   }
+
+   void Relay_In_30()
+   {
+      logic_uScriptAct_DivideFloat_B_30 = local_NodeCountFloat_System_Single;
+      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_30.In( logic_uScriptAct_DivideFloat_A_30, logic_uScriptAct_DivideFloat_B_30, out logic_uScriptAct_DivideFloat_FloatResult_30, out logic_uScriptAct_DivideFloat_IntResult_30 );
+      local_ForceScalar_System_Single = logic_uScriptAct_DivideFloat_FloatResult_30;
+      if ( logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_30.Out == true )
+      {
+         Relay_In_14();
+      }
+   }
+
+   void Relay_In_14()
+   {
+      logic_uScriptAct_GetRigidbodyMass_Target_14 = owner_Connection_19;
+      logic_uScriptAct_GetRigidbodyMass_uScriptAct_GetRigidbodyMass_14.In( logic_uScriptAct_GetRigidbodyMass_Target_14, out logic_uScriptAct_GetRigidbodyMass_Mass_14 );
+      local_Mass_System_Single = logic_uScriptAct_GetRigidbodyMass_Mass_14;
+      if ( logic_uScriptAct_GetRigidbodyMass_uScriptAct_GetRigidbodyMass_14.Out == true )
+      {
+         Relay_In_165();
+      }
+   }
+
+   void Relay_In_165()
+   {
+      logic_uScriptAct_MultiplyTwoFloats_A_165 = local_Mass_System_Single;
+      logic_uScriptAct_MultiplyTwoFloats_B_165 = local_ForceScalar_System_Single;
+      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_165.In( logic_uScriptAct_MultiplyTwoFloats_A_165, logic_uScriptAct_MultiplyTwoFloats_B_165, out logic_uScriptAct_MultiplyTwoFloats_FloatResult_165 );
+      local_ScaledMass_System_Single = logic_uScriptAct_MultiplyTwoFloats_FloatResult_165;
+      if ( logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_165.Out == true )
+      {
+         Relay_In_1();
+      }
+   }
+
+   void Relay_In_1()
+   {
+      logic_uScriptAct_MultiplyTwoFloats_A_1 = local_ScaledMass_System_Single;
+      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_1.In( logic_uScriptAct_MultiplyTwoFloats_A_1, logic_uScriptAct_MultiplyTwoFloats_B_1, out logic_uScriptAct_MultiplyTwoFloats_FloatResult_1 );
+      local_ForceScalar_System_Single = logic_uScriptAct_MultiplyTwoFloats_FloatResult_1;
+      if ( logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_1.Out == true )
+      {
+         Relay_In_13();
+      }
+   }
+
+   void Relay_In_13()
+   {
+      logic_uScriptAct_GetGravity_uScriptAct_GetGravity_13.In( out logic_uScriptAct_GetGravity_Gravity_13 );
+      local_Gravity_UnityEngine_Vector3 = logic_uScriptAct_GetGravity_Gravity_13;
+      if ( logic_uScriptAct_GetGravity_uScriptAct_GetGravity_13.Out == true )
+      {
+         Relay_In_62();
+      }
+   }
+
+   void Relay_In_62()
+   {
+      logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_62 = local_Gravity_UnityEngine_Vector3;
+      logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_62 = local_ForceScalar_System_Single;
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_62.In( logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_62, logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_62, out logic_uScriptAct_MultiplyVector3WithFloat_Result_62 );
+      local_AntiGrav_UnityEngine_Vector3 = logic_uScriptAct_MultiplyVector3WithFloat_Result_62;
+      if ( logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_62.Out == true )
+      {
+         Relay_In_3();
+      }
+   }
+
+   void Relay_In_3()
+   {
+      logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_3 = local_Gravity_UnityEngine_Vector3;
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_3.In( logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_3, logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_3, out logic_uScriptAct_MultiplyVector3WithFloat_Result_3 );
+      local_Down_UnityEngine_Vector3 = logic_uScriptAct_MultiplyVector3WithFloat_Result_3;
+      if ( logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_3.Out == true )
+      {
+         Relay_In_188();
+      }
+   }
+
+   void Relay_In_188()
+   {
+      logic_uScriptAct_GetPositionAndRotation_Target_188 = owner_Connection_186;
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_188.In( logic_uScriptAct_GetPositionAndRotation_Target_188, logic_uScriptAct_GetPositionAndRotation_GetLocal_188, out logic_uScriptAct_GetPositionAndRotation_Position_188, out logic_uScriptAct_GetPositionAndRotation_Rotation_188, out logic_uScriptAct_GetPositionAndRotation_EulerAngles_188, out logic_uScriptAct_GetPositionAndRotation_Forward_188, out logic_uScriptAct_GetPositionAndRotation_Up_188, out logic_uScriptAct_GetPositionAndRotation_Right_188 );
+      local_ForceOrientation_UnityEngine_Quaternion = logic_uScriptAct_GetPositionAndRotation_Rotation_188;
+      if ( logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_188.Out == true )
+      {
+         Relay_In_171();
+      }
+   }
+
+   void Relay_In_171()
+   {
+      logic_uScriptAct_MultiplyQuaternionVector3_a_171 = local_ForceOrientation_UnityEngine_Quaternion;
+      logic_uScriptAct_MultiplyQuaternionVector3_b_171 = local_172_UnityEngine_Vector3;
+      logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_171.In( logic_uScriptAct_MultiplyQuaternionVector3_a_171, logic_uScriptAct_MultiplyQuaternionVector3_b_171, out logic_uScriptAct_MultiplyQuaternionVector3_result_171 );
+      if ( logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_171.Out == true )
+      {
+         Relay_In_170();
+      }
+   }
+
+   void Relay_In_170()
+   {
+      logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_170 = logic_uScriptAct_MultiplyQuaternionVector3_result_171;
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_170.In( logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_170, logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_170, out logic_uScriptAct_MultiplyVector3WithFloat_Result_170 );
+      local_RayExtent_UnityEngine_Vector3 = logic_uScriptAct_MultiplyVector3WithFloat_Result_170;
+      if ( logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_170.Out == true )
+      {
+         Relay_In_178();
+      }
+   }
+
+   void Relay_In_178()
+   {
+      logic_uScriptAct_MultiplyQuaternionVector3_a_178 = local_ForceOrientation_UnityEngine_Quaternion;
+      logic_uScriptAct_MultiplyQuaternionVector3_b_178 = HeightOffsetForce;
+      logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_178.In( logic_uScriptAct_MultiplyQuaternionVector3_a_178, logic_uScriptAct_MultiplyQuaternionVector3_b_178, out logic_uScriptAct_MultiplyQuaternionVector3_result_178 );
+      local_OffsetForce_UnityEngine_Vector3 = logic_uScriptAct_MultiplyQuaternionVector3_result_178;
+      if ( logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_178.Out == true )
+      {
+         Relay_In_151();
+      }
+   }
+
+   void Relay_In_151()
+   {
+      {
+         System.Collections.Generic.List<UnityEngine.GameObject> _locallist = new System.Collections.Generic.List<UnityEngine.GameObject>();
+         _locallist.AddRange( ForceNodes );
+         logic_uScriptCon_ForLoopGameObject_objectList_151 = _locallist.ToArray();
+      }
+      if ( local_UpdateNodeIterator_UnityEngine_GameObject_previous == null || local_UpdateNodeIterator_UnityEngine_GameObject_previous != local_UpdateNodeIterator_UnityEngine_GameObject || m_RegisteredForEvents == false )
+      {
+         local_UpdateNodeIterator_UnityEngine_GameObject_previous = local_UpdateNodeIterator_UnityEngine_GameObject;
+      }
+      logic_uScriptCon_ForLoopGameObject_eventListener_151 = local_UpdateNodeIterator_UnityEngine_GameObject;
+      logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_151.In( logic_uScriptCon_ForLoopGameObject_objectList_151, logic_uScriptCon_ForLoopGameObject_reverseIteration_151, logic_uScriptCon_ForLoopGameObject_eventListener_151 );
+   }
+
+   void Relay_In_40()
+   {
+      if ( local_Node_UnityEngine_GameObject_previous == null || local_Node_UnityEngine_GameObject_previous != local_Node_UnityEngine_GameObject || m_RegisteredForEvents == false )
+      {
+         local_Node_UnityEngine_GameObject_previous = local_Node_UnityEngine_GameObject;
+      }
+      logic_uScriptAct_IsActive_Target_40 = local_Node_UnityEngine_GameObject;
+      logic_uScriptAct_IsActive_uScriptAct_IsActive_40.In( logic_uScriptAct_IsActive_Target_40 );
+      bool test_0 = logic_uScriptAct_IsActive_uScriptAct_IsActive_40.Active;
+      if ( test_0 == true )
+      {
+         Relay_Initiate_35();
+      }
+   }
+
+   void Relay_Initiate_35()
+   {
+      if ( local_Node_UnityEngine_GameObject_previous == null || local_Node_UnityEngine_GameObject_previous != local_Node_UnityEngine_GameObject || m_RegisteredForEvents == false )
+      {
+         local_Node_UnityEngine_GameObject_previous = local_Node_UnityEngine_GameObject;
+      }
+      logic_NodeHovering_Rigid_Body_35 = owner_Connection_38;
+      logic_NodeHovering_Node_35 = local_Node_UnityEngine_GameObject;
+      logic_NodeHovering_Down_35 = local_Down_UnityEngine_Vector3;
+      logic_NodeHovering_Platform_Ray_35 = local_RayExtent_UnityEngine_Vector3;
+      logic_NodeHovering_Platform_Layers_35 = PlatformLayers;
+      logic_NodeHovering_Height_Target_35 = HeightTarget;
+      logic_NodeHovering_Height_Offset_Force_35 = local_OffsetForce_UnityEngine_Vector3;
+      logic_NodeHovering_Anti_Gravity_35 = local_AntiGrav_UnityEngine_Vector3;
+      logic_NodeHovering_Offset_Force_Falloff_35 = HeightOffsetForceFalloff;
+      logic_NodeHovering_NodeHovering_35.Initiate( logic_NodeHovering_Rigid_Body_35, logic_NodeHovering_Node_35, logic_NodeHovering_Down_35, logic_NodeHovering_Platform_Ray_35, logic_NodeHovering_Platform_Layers_35, logic_NodeHovering_Height_Target_35, logic_NodeHovering_Height_Offset_Force_35, logic_NodeHovering_Anti_Gravity_35, logic_NodeHovering_Offset_Force_Falloff_35 );
    }
 
    void Relay_In_46()
@@ -71,7 +280,7 @@ public partial class MultiNodeHovering : uScriptLogic
       {
          local_Node_UnityEngine_GameObject_previous = local_Node_UnityEngine_GameObject;
       }
-      Relay_In_330();
+      Relay_In_40();
    }
 
    void Relay_Finally_152()
@@ -129,6 +338,69 @@ public partial class MultiNodeHovering : uScriptLogic
 
    void Relay_uScriptStart_237()
    {
+      Relay_In_235();
+   }
+
+   void Relay_In_235()
+   {
+      logic_uScriptAct_CreateGameObject_Name_235 = local_236_System_String;
+      logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_235.In( logic_uScriptAct_CreateGameObject_Name_235, logic_uScriptAct_CreateGameObject_Location_235, out logic_uScriptAct_CreateGameObject_newGameObject_235 );
+      local_UpdateNodeIterator_UnityEngine_GameObject = logic_uScriptAct_CreateGameObject_newGameObject_235;
+      if ( local_UpdateNodeIterator_UnityEngine_GameObject_previous != local_UpdateNodeIterator_UnityEngine_GameObject || m_RegisteredForEvents == false )
+      {
+         if ( null != local_UpdateNodeIterator_UnityEngine_GameObject_previous )
+         {
+            uScript_ForLoopGameObject component = local_UpdateNodeIterator_UnityEngine_GameObject_previous.GetComponent<uScript_ForLoopGameObject>();
+            if ( null != component )
+            {
+               component.Iterate -= Instance_Iterate_152;
+               component.Finally -= Instance_Finally_152;
+            }
+         }
+         local_UpdateNodeIterator_UnityEngine_GameObject_previous = local_UpdateNodeIterator_UnityEngine_GameObject;
+         if ( null != local_UpdateNodeIterator_UnityEngine_GameObject )
+         {
+            uScript_ForLoopGameObject component = local_UpdateNodeIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
+            if ( null == component )
+            {
+               component = local_UpdateNodeIterator_UnityEngine_GameObject.AddComponent<uScript_ForLoopGameObject>();
+            }
+            if ( null != component )
+            {
+               component.Iterate += Instance_Iterate_152;
+               component.Finally += Instance_Finally_152;
+            }
+         }
+      }
+      if ( logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_235.Out == true )
+      {
+         Relay_In_239();
+      }
+   }
+
+   void Relay_In_239()
+   {
+      {
+         System.Collections.Generic.List<UnityEngine.GameObject> _locallist = new System.Collections.Generic.List<UnityEngine.GameObject>();
+         _locallist.Add( local_UpdateNodeIterator_UnityEngine_GameObject );
+         logic_uScriptAct_SetParent_Target_239 = _locallist.ToArray();
+      }
+      logic_uScriptAct_SetParent_Parent_239 = owner_Connection_238;
+      logic_uScriptAct_SetParent_uScriptAct_SetParent_239.In( logic_uScriptAct_SetParent_Target_239, logic_uScriptAct_SetParent_Parent_239 );
+      if ( logic_uScriptAct_SetParent_uScriptAct_SetParent_239.Out == true )
+      {
+         Relay_In_233();
+      }
+   }
+
+   void Relay_In_233()
+   {
+      {
+         System.Collections.Generic.List<UnityEngine.GameObject> _locallist = new System.Collections.Generic.List<UnityEngine.GameObject>();
+         _locallist.Add( local_UpdateNodeIterator_UnityEngine_GameObject );
+         logic_uScriptAct_SetGameObjectPosition_Target_233 = _locallist.ToArray();
+      }
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_233.In( logic_uScriptAct_SetGameObjectPosition_Target_233, logic_uScriptAct_SetGameObjectPosition_Position_233, logic_uScriptAct_SetGameObjectPosition_AsOffset_233, logic_uScriptAct_SetGameObjectPosition_AsLocal_233 );
    }
 
    void Relay_uScriptLateStart_237()

@@ -73,6 +73,10 @@ public partial class VoxelManagement : uScriptLogic
    GameObject owner_Connection_601 = null;
    GameObject owner_Connection_605 = null;
    GameObject owner_Connection_612 = null;
+   System.Int32 logic_uScriptAct_SubtractInt_A_5 = (int)0;
+   System.Int32 logic_uScriptAct_SubtractInt_B_5 = (int)0;
+   System.Int32 logic_uScriptAct_SubtractInt_IntResult_5 = (int)0;
+   System.Single logic_uScriptAct_SubtractInt_FloatResult_5 = (float)0;
    bool logic_uScriptCon_CompareBool_Bool_81 = (bool)false;
    System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_84 = (int)0;
    System.Int32 logic_uScriptAct_GetPersistentDataInt_valueData_84 = (int)0;

@@ -18,6 +18,22 @@ public partial class VoxelManagement : uScriptLogic
    void Relay_In_10()
    {
       logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_10.In(logic_uScriptAct_GetPersistentDataInt_keyName_10, logic_uScriptAct_GetPersistentDataInt_collection_10, logic_uScriptAct_GetPersistentDataInt_type_10, logic_uScriptAct_GetPersistentDataInt_defaultValue_10, out logic_uScriptAct_GetPersistentDataInt_valueData_10);
+      if ( logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_10.Out == true )
+      {
+         Relay_In_5();
+      }
+   }
+
+   void Relay_In_5()
+   {
+      logic_uScriptAct_SubtractInt_A_5 = local_MaxVoxels_System_Int32;
+      logic_uScriptAct_SubtractInt_B_5 = local_VoxelCount_System_Int32;
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_5.In(logic_uScriptAct_SubtractInt_A_5, logic_uScriptAct_SubtractInt_B_5, out logic_uScriptAct_SubtractInt_IntResult_5, out logic_uScriptAct_SubtractInt_FloatResult_5);
+      local_AllocateCount_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_5;
+      if ( logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_5.Out == true )
+      {
+         Relay_In_156();
+      }
    }
 
    void Relay_In_216()
@@ -38,6 +54,10 @@ public partial class VoxelManagement : uScriptLogic
       }
       logic_uScriptAct_SetGameObjectLayer_Target_225 = local_Instance_UnityEngine_GameObject;
       logic_uScriptAct_SetGameObjectLayer_uScriptAct_SetGameObjectLayer_225.In(logic_uScriptAct_SetGameObjectLayer_Target_225, logic_uScriptAct_SetGameObjectLayer_Layer_225, logic_uScriptAct_SetGameObjectLayer_ApplyToChildren_225);
+      if ( logic_uScriptAct_SetGameObjectLayer_uScriptAct_SetGameObjectLayer_225.Out == true )
+      {
+         Relay_In_179();
+      }
    }
 
    void Relay_In_226()
@@ -64,6 +84,10 @@ public partial class VoxelManagement : uScriptLogic
       list.Add(local_RecallIterator_UnityEngine_GameObject);
       logic_uScriptAct_SetGameObjectPosition_Target_228 = list.ToArray();
       logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_228.In(logic_uScriptAct_SetGameObjectPosition_Target_228, logic_uScriptAct_SetGameObjectPosition_Position_228, logic_uScriptAct_SetGameObjectPosition_AsOffset_228, logic_uScriptAct_SetGameObjectPosition_AsLocal_228);
+      if ( logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_228.Out == true )
+      {
+         Relay_In_81();
+      }
    }
 
    void Relay_In_232()

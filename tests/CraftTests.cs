@@ -40,4 +40,92 @@ public class CraftTests
         new uScriptAct_GetPersistentDataFloat().In("ThrusterCount", "VoxelCounts", PersistentData.DataType.Temporary, 0f, out thrusters);
         Assert.Equal(1f, thrusters);
     }
+
+    [Fact]
+    public void RegisteredThrusterHoldsTheCraftAboveThePlatform()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        GameObject platform = new GameObject("Track");
+        platform.AddComponent<BoxCollider>().size = new Vector3(50f, 1f, 50f);
+        GameObject craft = new GameObject("HoverCraft");
+        craft.transform.position = new Vector3(0f, 3f, 0f);
+        craft.AddComponent<Rigidbody>();
+        MultiNodeHovering_Component hovering = craft.AddComponent<MultiNodeHovering_Component>();
+        hovering.HeightOffsetForceFalloff = new AnimationCurve(new Keyframe(0f, 1f), new Keyframe(1f, 0f));
+        GameObject node = new GameObject("Thruster");
+        node.transform.parent = craft.transform;
+        node.transform.localPosition = new Vector3(0f, -0.5f, 0f);
+        Host.Step();
+
+        new uScriptAct_SendSignalGameObject().SendSignal(craft, "RegisterHoverNode", node);
+        Host.Run(2f);
+
+        Assert.InRange(craft.transform.position.y, 2.9f, 4f);
+    }
+
+    [Fact]
+    public void LoadVoxelsIsAnsweredWithVoxelsLoadedOnceThePoolIsAllocated()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        new uScriptAct_SetPersistentDataInt().In("MaxVoxels", "Modelling", PersistentData.DataType.Temporary, 4);
+        GameObject prefab = new GameObject("Voxel");
+        Host.MakePrefab(prefab);
+        GameObject manager = new GameObject("VoxelManager");
+        manager.AddComponent<VoxelManagement_Component>().ExposedVariables.VoxelPrefab = prefab;
+        GameObject loader = new GameObject("MainMenu");
+        System.Collections.Generic.List<string> heard = new System.Collections.Generic.List<string>();
+        loader.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        Host.Run(0.5f);
+
+        new uScriptAct_SendCustomEventGameObject().SendCustomEvent("LoadVoxels", loader, uScriptCustomEvent.SendGroup.All, loader);
+        Host.Run(0.5f);
+
+        Assert.Equal(new[] { "VoxelsLoaded" }, heard);
+        Assert.Equal(4, System.Array.FindAll(Object.FindObjectsOfType<GameObject>(), g => g.name.StartsWith("Voxel_")).Length);
+    }
+
+    [Fact]
+    public void HorizontalAxisPushesTheCraftWithForceRight()
+    {
+        Host.Reset();
+        GameObject craft = new GameObject("HoverCraft");
+        Rigidbody body = craft.AddComponent<Rigidbody>();
+        body.useGravity = false;
+        craft.AddComponent<ForceControlHovering_Component>().ForceRight = new Vector3(10f, 0f, 0f);
+        Host.Step();
+
+        Input.SetAxis("Horizontal", 0.2f);
+        Host.Run(1f);
+
+        Assert.InRange(body.velocity.x, 9f, 10f);
+    }
+
+    [Fact]
+    public void TapToStartBeginsTheRunAndLosingTheLastVoxelEndsIt()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        System.Collections.Generic.List<string> heard = new System.Collections.Generic.List<string>();
+        new GameObject("EventLog").AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => heard.Add(e.EventName);
+        GameObject craft = new GameObject("HoverCraft");
+        craft.AddComponent<Rigidbody>().useGravity = false;
+        GameObject model = new GameObject("Model");
+        model.transform.SetParent(craft.transform, false);
+        GameObject voxel = new GameObject("Voxel");
+        voxel.transform.SetParent(model.transform, false);
+        craft.AddComponent<HoverCraft_Component>().ModelObject = model;
+        Host.Run(1f);
+        new uScriptAct_SendSignalBool().SendSignal(craft, "ModelLoading", false);
+        Host.Run(1f);
+
+        new uScriptAct_SendSignal().SendSignal(craft, "TapToStart");
+        Host.Run(1f);
+        voxel.transform.SetParent(null, true);
+        new uScriptAct_SendSignalGameObject().SendSignal(craft, "ConnectionLost", voxel);
+        Host.Run(1f);
+
+        Assert.Equal(new[] { "HoverReady", "HoverStart", "GameOver" }, heard);
+    }
 }

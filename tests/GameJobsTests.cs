@@ -70,9 +70,7 @@ public class GameJobsTests : IDisposable
         Assert.Contains("TrafficLoaded -> MainMenu", heard);
         Assert.DoesNotContain("event LoadComplete", heard);
 
-        Signal(scene.MainMenu.gameObject, "VoxelsLoaded");
-        Assert.DoesNotContain("event LoadComplete", heard);
-        Signal(scene.MainMenu.gameObject, "VoxelsLoaded");
+        Assert.Contains("VoxelsLoaded -> MainMenu", heard);
         Signal(scene.MainMenu.gameObject, "VoxelsLoaded");
         Assert.Single(heard.FindAll(h => h == "event LoadComplete"));
     }
