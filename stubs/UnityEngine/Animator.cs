@@ -20,7 +20,5 @@ namespace UnityEngine
         public void SetFloat(string name, float value) { m_Parameters[name] = value; }
         public int GetInteger(string name) { return Get<int>(name); }
         public void SetInteger(string name, int value) { m_Parameters[name] = value; }
-        public void SetTrigger(string name) { m_Parameters[name] = true; }
-        public void ResetTrigger(string name) { m_Parameters[name] = false; }
     }
 }

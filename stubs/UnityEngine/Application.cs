@@ -34,11 +34,6 @@ namespace UnityEngine
             get { RuntimePlatform p = platform; return p == RuntimePlatform.WindowsEditor || p == RuntimePlatform.OSXEditor || p == RuntimePlatform.LinuxEditor; }
         }
 
-        public static bool isMobilePlatform
-        {
-            get { RuntimePlatform p = platform; return p == RuntimePlatform.Android || p == RuntimePlatform.IPhonePlayer; }
-        }
-
         public static bool isPlaying { get { return true; } }
 
         public static NetworkReachability internetReachability { get { return s_Reachability; } }

@@ -28,8 +28,6 @@ namespace UnityEngine
         public float volume { get; set; } = 1f;
         public float pitch { get; set; } = 1f;
         public bool loop { get; set; }
-        public bool mute { get; set; }
-        public bool playOnAwake { get; set; } = true;
 
         public bool isPlaying
         {
@@ -53,14 +51,6 @@ namespace UnityEngine
             m_Sounding = sound;
         }
 
-        public void Play(ulong delay) { Play(); }
         public void Stop() { m_Playing = false; }
-        public void Pause() { m_Playing = false; }
-
-        public void PlayOneShot(AudioClip clip) { PlayOneShot(clip, 1f); }
-        public void PlayOneShot(AudioClip clip, float volumeScale) { if (!isPlaying) Begin(clip); }
-
-        public static void PlayClipAtPoint(AudioClip clip, Vector3 position) { }
-        public static void PlayClipAtPoint(AudioClip clip, Vector3 position, float volume) { }
     }
 }

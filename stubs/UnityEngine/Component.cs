@@ -90,7 +90,5 @@ namespace UnityEngine
         internal bool m_Started;
 
         public bool useGUILayout { get; set; } = true;
-
-        public static void print(object message) { Debug.Log(message); }
     }
 }

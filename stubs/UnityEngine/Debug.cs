@@ -22,10 +22,6 @@ namespace UnityEngine
             Application.Emit(LogType.Exception, exception.GetType().Name + ": " + exception.Message, context, exception.StackTrace);
         }
 
-        public static void LogFormat(string format, params object[] args) { Log(string.Format(format, args)); }
-        public static void LogWarningFormat(string format, params object[] args) { LogWarning(string.Format(format, args)); }
-        public static void LogErrorFormat(string format, params object[] args) { LogError(string.Format(format, args)); }
-
         public static void Break() { Host.BreakRequested = true; }
 
         public static void DrawLine(Vector3 start, Vector3 end) { }

@@ -1,6 +1,7 @@
 // The engine stand-in's host side (not part of the engine's API): the scene registry and the frame
 // loop that plays the engine's part. The example and the tests call Host.Reset(), Host.Step() and
-// Host.Run(seconds), and Host.SetApplicationPaused/SetApplicationFocus for the device's events.
+// Host.Run(seconds), Host.MakePrefab for the prefabs a scene refers to, and
+// Host.SetApplicationPaused/SetApplicationFocus for the device's events.
 // Unity's messages (Awake, OnEnable, Start, FixedUpdate, Update, LateUpdate, OnGUI, OnDisable,
 // OnDestroy) are found by name, at any access level and in base classes, and called in the engine's
 // order; an exception in one is logged with Debug.LogException and the frame goes on.
@@ -48,7 +49,6 @@ namespace UnityEngine
             QuitRequested = false;
             OpenedURLs.Clear();
             Physics.Reset();
-            RenderTexture.active = null;
         }
 
         /// <summary>Runs one frame.</summary>

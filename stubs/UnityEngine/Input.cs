@@ -17,8 +17,6 @@ namespace UnityEngine
         static readonly HashSet<string> s_Buttons = new HashSet<string>();
         static Touch[] s_Touches = new Touch[0];
 
-        public static bool multiTouchEnabled { get; set; } = true;
-
         public static Vector3 mousePosition { get; private set; }
 
         public static void SetKey(KeyCode key, bool down)
@@ -58,8 +56,6 @@ namespace UnityEngine
             return s_Axes.TryGetValue(axisName, out v) ? v : 0f;
         }
 
-        public static float GetAxisRaw(string axisName) { return GetAxis(axisName); }
-
         public static int touchCount { get { return s_Touches.Length; } }
         public static Touch[] touches { get { return (Touch[])s_Touches.Clone(); } }
         public static Touch GetTouch(int index) { return s_Touches[index]; }
@@ -92,10 +88,7 @@ namespace UnityEngine
     {
         public int fingerId { get; set; }
         public Vector2 position { get; set; }
-        public Vector2 rawPosition { get; set; }
         public Vector2 deltaPosition { get; set; }
-        public float deltaTime { get; set; }
-        public int tapCount { get; set; }
         public TouchPhase phase { get; set; }
     }
 

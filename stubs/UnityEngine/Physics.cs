@@ -19,7 +19,6 @@ namespace UnityEngine
         public float maxAngularVelocity { get; set; } = 7f;
         public bool useGravity { get; set; } = true;
         public bool isKinematic { get; set; }
-        public bool detectCollisions { get; set; } = true;
         public RigidbodyConstraints constraints { get; set; }
         public Vector3 velocity { get; set; }
         public Vector3 angularVelocity { get; set; }
@@ -31,9 +30,6 @@ namespace UnityEngine
 
         public Vector3 position { get { return transform.position; } set { transform.position = value; } }
         public Quaternion rotation { get { return transform.rotation; } set { transform.rotation = value; } }
-
-        public void MovePosition(Vector3 position) { transform.position = position; }
-        public void MoveRotation(Quaternion rot) { transform.rotation = rot; }
 
         public void AddForce(Vector3 force) { AddForce(force, ForceMode.Force); }
         public void AddForce(float x, float y, float z) { AddForce(new Vector3(x, y, z), ForceMode.Force); }
@@ -54,9 +50,6 @@ namespace UnityEngine
                 t = new Vector3(Div(t.x, i.x), Div(t.y, i.y), Div(t.z, i.z));
             m_PendingAngular += t;
         }
-
-        public void AddRelativeTorque(Vector3 torque) { AddTorque(transform.TransformDirection(torque), ForceMode.Force); }
-        public void AddRelativeTorque(Vector3 torque, ForceMode mode) { AddTorque(transform.TransformDirection(torque), mode); }
 
         public void AddForceAtPosition(Vector3 force, Vector3 position) { AddForceAtPosition(force, position, ForceMode.Force); }
 
@@ -86,11 +79,6 @@ namespace UnityEngine
             if (explosionRadius > 0f && distance > explosionRadius) return;
             float scale = explosionRadius > 0f ? 1f - distance / explosionRadius : 1f;
             AddForce(dir.normalized * explosionForce * scale, mode);
-        }
-
-        public Vector3 GetPointVelocity(Vector3 worldPoint)
-        {
-            return velocity + Vector3.Cross(angularVelocity, worldPoint - worldCenterOfMass);
         }
 
         static float Div(float a, float b) { return b == 0f ? 0f : a / b; }
@@ -198,14 +186,6 @@ namespace UnityEngine
         }
     }
 
-    public partial class MeshCollider : Collider
-    {
-        public Mesh sharedMesh { get; set; }
-        public bool convex { get; set; }
-
-        internal override Bounds LocalBounds() { return sharedMesh != null ? sharedMesh.bounds : base.LocalBounds(); }
-    }
-
     public partial class Collider2D : Component
     {
         public bool enabled { get; set; } = true;
@@ -237,9 +217,6 @@ namespace UnityEngine
     {
         public Vector3 point { get; internal set; }
         public Vector3 normal { get; internal set; }
-        public Collider thisCollider { get; internal set; }
-        public Collider otherCollider { get; internal set; }
-        public float separation { get; internal set; }
     }
 
     /// <summary>What a collision message carries, as seen from the object that receives it.</summary>
@@ -256,18 +233,15 @@ namespace UnityEngine
     public static partial class Physics
     {
         public const int DefaultRaycastLayers = -5;
-        public const int IgnoreRaycastLayer = 4;
         public const int AllLayers = -1;
 
         public static Vector3 gravity { get; set; } = new Vector3(0f, -9.81f, 0f);
-        public static bool queriesHitTriggers { get; set; } = true;
 
         static readonly HashSet<(Collider, Collider)> s_Touching = new HashSet<(Collider, Collider)>();
 
         internal static void Reset()
         {
             gravity = new Vector3(0f, -9.81f, 0f);
-            queriesHitTriggers = true;
             s_Touching.Clear();
         }
 
@@ -311,7 +285,7 @@ namespace UnityEngine
             List<RaycastHit> hits = new List<RaycastHit>();
             foreach (Collider c in LiveColliders())
             {
-                if (!InMask(c, layerMask) || (c.isTrigger && !queriesHitTriggers)) continue;
+                if (!InMask(c, layerMask)) continue;
                 RaycastHit h;
                 if (HitCollider(c, ray, maxDistance, out h)) hits.Add(h);
             }
@@ -350,7 +324,7 @@ namespace UnityEngine
         {
             List<Collider> found = new List<Collider>();
             foreach (Collider c in LiveColliders())
-                if (InMask(c, layerMask) && (!c.isTrigger || queriesHitTriggers) && c.bounds.SqrDistance(position) <= radius * radius) found.Add(c);
+                if (InMask(c, layerMask) && c.bounds.SqrDistance(position) <= radius * radius) found.Add(c);
             return found.ToArray();
         }
 
@@ -376,7 +350,7 @@ namespace UnityEngine
                     Rigidbody rbb = b.attachedRigidbody;
                     if ((ra == null && rbb == null) || ra == rbb) continue;
                     bool trigger = a.isTrigger || b.isTrigger;
-                    bool dynamicBody = (ra != null && !ra.isKinematic && ra.detectCollisions) || (rbb != null && !rbb.isKinematic && rbb.detectCollisions);
+                    bool dynamicBody = (ra != null && !ra.isKinematic) || (rbb != null && !rbb.isKinematic);
                     if (!trigger && !dynamicBody) continue;
                     if (ba.Intersects(b.bounds)) now.Add((a, b));
                 }
@@ -409,7 +383,7 @@ namespace UnityEngine
             Vector3 normal = (bs.center - point).normalized;
             Rigidbody rs = self.attachedRigidbody, ro = other.attachedRigidbody;
             Vector3 vs = rs != null ? rs.velocity : Vector3.zero, vo = ro != null ? ro.velocity : Vector3.zero;
-            ContactPoint cp = new ContactPoint { point = point, normal = normal, thisCollider = self, otherCollider = other };
+            ContactPoint cp = new ContactPoint { point = point, normal = normal };
             return new Collision { collider = other, contacts = new[] { cp }, relativeVelocity = vo - vs };
         }
 

@@ -1,8 +1,7 @@
 // Stand-in for the engine's rendering types (engine stand-in, not the engine): Renderer,
-// MeshRenderer, Material, Shader, Mesh, MeshFilter, Camera, Light, Projector, Skybox, RenderSettings,
+// MeshRenderer, Material, Shader, Mesh, MeshFilter, Camera, Light, Projector, Skybox,
 // StaticBatchingUtility and ParticleSystem. Nothing is drawn: they keep their state, a Camera
-// computes its screen/world mapping from its transform, and Camera.Render with a target texture
-// clears it to the background colour. Each frame after LateUpdate, Host checks every renderer's
+// computes its screen/world mapping from its transform. Each frame after LateUpdate, Host checks every renderer's
 // bounds against the enabled cameras and sends OnBecameVisible/OnBecameInvisible when that changes.
 using System;
 using System.Collections.Generic;
@@ -107,30 +106,12 @@ namespace UnityEngine
     {
     }
 
+    /// <summary>A mesh here is only its box, which gives a renderer its bounds.</summary>
     public partial class Mesh : Object
     {
-        Vector3[] m_Vertices = new Vector3[0];
-
         public Mesh() { name = ""; }
 
-        public Vector3[] vertices
-        {
-            get { return (Vector3[])m_Vertices.Clone(); }
-            set { m_Vertices = (Vector3[])value.Clone(); RecalculateBounds(); }
-        }
-
-        public int vertexCount { get { return m_Vertices.Length; } }
         public Bounds bounds { get; set; }
-
-        public void RecalculateBounds()
-        {
-            if (m_Vertices.Length == 0) { bounds = new Bounds(); return; }
-            Bounds b = new Bounds(m_Vertices[0], Vector3.zero);
-            foreach (Vector3 v in m_Vertices) b.Encapsulate(v);
-            bounds = b;
-        }
-
-        internal override void AfterClone() { m_Vertices = (Vector3[])m_Vertices.Clone(); }
     }
 
     public partial class MeshFilter : Component
@@ -174,14 +155,6 @@ namespace UnityEngine
             object v;
             return s_Globals.TryGetValue(propertyName, out v) && v is Color c ? c : Color.clear;
         }
-
-        public static void SetGlobalFloat(string propertyName, float value) { s_Globals[propertyName] = value; }
-
-        public static float GetGlobalFloat(string propertyName)
-        {
-            object v;
-            return s_Globals.TryGetValue(propertyName, out v) && v is float f ? f : 0f;
-        }
     }
 
     public partial class Material : Object
@@ -194,14 +167,12 @@ namespace UnityEngine
         {
             shader = source.shader;
             name = source.name;
-            renderQueue = source.renderQueue;
             m_Properties = new Dictionary<string, object>(source.m_Properties);
         }
 
         internal override void AfterClone() { m_Properties = new Dictionary<string, object>(m_Properties); }
 
         public Shader shader { get; set; }
-        public int renderQueue { get; set; } = -1;
 
         T Get<T>(string propertyName, T fallback)
         {
@@ -209,16 +180,12 @@ namespace UnityEngine
             return m_Properties.TryGetValue(propertyName, out v) && v is T t ? t : fallback;
         }
 
-        public bool HasProperty(string propertyName) { return m_Properties.ContainsKey(propertyName); }
-
         public float GetFloat(string propertyName) { return Get(propertyName, 0f); }
         public void SetFloat(string propertyName, float value) { m_Properties[propertyName] = value; }
         public int GetInt(string propertyName) { return (int)GetFloat(propertyName); }
         public void SetInt(string propertyName, int value) { SetFloat(propertyName, value); }
         public Color GetColor(string propertyName) { return Get(propertyName, Color.clear); }
         public void SetColor(string propertyName, Color color) { m_Properties[propertyName] = color; }
-        public Vector4 GetVector(string propertyName) { return Get(propertyName, Vector4.zero); }
-        public void SetVector(string propertyName, Vector4 vector) { m_Properties[propertyName] = vector; }
         public Texture GetTexture(string propertyName) { return Get<Texture>(propertyName, null); }
         public void SetTexture(string propertyName, Texture texture) { m_Properties[propertyName] = texture; }
 
@@ -242,7 +209,6 @@ namespace UnityEngine
         public float orthographicSize { get; set; } = 5f;
         public float depth { get; set; }
         public int cullingMask { get; set; } = -1;
-        public Color backgroundColor { get; set; } = new Color(0.192156866f, 0.3019608f, 0.4745098f, 0f);
         public RenderTexture targetTexture { get; set; }
         public Shader replacementShader { get; private set; }
         public string replacementTag { get; private set; }
@@ -252,8 +218,6 @@ namespace UnityEngine
             replacementShader = shader;
             this.replacementTag = replacementTag;
         }
-
-        public void ResetReplacementShader() { SetReplacementShader(null, null); }
 
         public int pixelWidth { get { return targetTexture != null ? targetTexture.width : Screen.width; } }
         public int pixelHeight { get { return targetTexture != null ? targetTexture.height : Screen.height; } }
@@ -273,11 +237,8 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>Draws nothing; a target texture is cleared to the background colour.</summary>
-        public void Render()
-        {
-            if (targetTexture != null) targetTexture.Fill(backgroundColor);
-        }
+        /// <summary>Nothing is drawn here.</summary>
+        public void Render() { }
 
         /// <summary>False only when all corners of the box lie beyond one side of the view.</summary>
         internal bool Sees(Bounds b)
@@ -329,49 +290,22 @@ namespace UnityEngine
         {
             return ViewportToWorldPoint(new Vector3(position.x / pixelWidth, position.y / pixelHeight, position.z));
         }
-
-        public Ray ScreenPointToRay(Vector3 position)
-        {
-            Vector3 near = ScreenToWorldPoint(new Vector3(position.x, position.y, nearClipPlane));
-            Vector3 from = orthographic ? near - transform.forward * nearClipPlane : transform.position;
-            return new Ray(from, near - from);
-        }
     }
-
-    public enum LightType { Spot = 0, Directional = 1, Point = 2, Area = 3 }
 
     public partial class Light : Behaviour
     {
-        public LightType type { get; set; } = LightType.Point;
         public Color color { get; set; } = Color.white;
         public float intensity { get; set; } = 1f;
-        public float range { get; set; } = 10f;
-        public float spotAngle { get; set; } = 30f;
     }
 
     public partial class Projector : Behaviour
     {
         public Material material { get; set; }
-        public float nearClipPlane { get; set; } = 0.1f;
-        public float farClipPlane { get; set; } = 100f;
-        public float fieldOfView { get; set; } = 60f;
-        public float aspectRatio { get; set; } = 1f;
-        public bool orthographic { get; set; }
-        public float orthographicSize { get; set; } = 10f;
-        public int ignoreLayers { get; set; }
     }
 
     public partial class Skybox : Behaviour
     {
         public Material material { get; set; }
-    }
-
-    public static partial class RenderSettings
-    {
-        public static Material skybox { get; set; }
-        public static bool fog { get; set; }
-        public static Color fogColor { get; set; } = Color.gray;
-        public static Color ambientLight { get; set; } = new Color(0.2f, 0.2f, 0.2f, 1f);
     }
 
     /// <summary>Static batching only changes how the engine draws, so there is nothing to do here.</summary>
@@ -387,17 +321,9 @@ namespace UnityEngine
         public Color startColor { get; set; } = Color.white;
         public float startSpeed { get; set; } = 5f;
         public bool isPlaying { get { return m_Playing; } }
-        public bool isStopped { get { return !m_Playing; } }
 
         public void Play() { m_Playing = true; }
-        public void Play(bool withChildren) { ForTree(withChildren, p => p.m_Playing = true); }
         public void Stop() { m_Playing = false; }
-        public void Stop(bool withChildren) { ForTree(withChildren, p => p.m_Playing = false); }
-
-        void ForTree(bool withChildren, Action<ParticleSystem> act)
-        {
-            foreach (ParticleSystem p in withChildren ? GetComponentsInChildren<ParticleSystem>(true) : new[] { this }) act(p);
-        }
     }
 
     public partial class ParticleEmitter : Component

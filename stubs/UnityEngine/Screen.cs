@@ -14,14 +14,11 @@ namespace UnityEngine
         public static int height { get { return s_Resolution.height; } }
         public static float dpi { get { return s_Dpi; } }
         public static Resolution currentResolution { get { return s_Resolution; } }
-        public static bool fullScreen { get; set; } = true;
-        public static int sleepTimeout { get; set; }
 
         public static void SetResolution(int width, int height, bool fullscreen)
         {
             s_Resolution.width = width;
             s_Resolution.height = height;
-            fullScreen = fullscreen;
         }
 
         public static void SetDpi(float dpi) { s_Dpi = dpi; }

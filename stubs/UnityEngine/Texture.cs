@@ -1,9 +1,8 @@
 // Stand-in for the engine's textures (engine stand-in, not the engine): Texture, Texture2D (its
-// pixels, with a real PNG encoder and decoder for EncodeToPNG/LoadImage) and RenderTexture (a pixel
-// buffer that Camera.Render clears and Texture2D.ReadPixels reads). Rows run from the bottom up, as
-// in the engine; a PNG's first row is the top one.
+// pixels, with a real PNG encoder and decoder for EncodeToPNG/LoadImage) and RenderTexture (its size
+// and format; nothing is drawn into it). Rows run from the bottom up, as in the engine; a PNG's first
+// row is the top one.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 
@@ -11,37 +10,18 @@ namespace UnityEngine
 {
     public enum TextureFormat { Alpha8 = 1, ARGB4444 = 2, RGB24 = 3, RGBA32 = 4, ARGB32 = 5, RGB565 = 7 }
 
-    public enum TextureWrapMode { Repeat = 0, Clamp = 1 }
-
-    public enum FilterMode { Point = 0, Bilinear = 1, Trilinear = 2 }
-
     public partial class Texture : Object
     {
         internal int m_Width, m_Height;
-        internal Color[] m_Pixels = new Color[0];
 
         public int width { get { return m_Width; } }
         public int height { get { return m_Height; } }
-        public TextureWrapMode wrapMode { get; set; }
-        public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
-
-        internal void Allocate(int w, int h)
-        {
-            m_Width = w;
-            m_Height = h;
-            m_Pixels = new Color[Math.Max(0, w) * Math.Max(0, h)];
-        }
-
-        internal void Fill(Color c)
-        {
-            for (int i = 0; i < m_Pixels.Length; i++) m_Pixels[i] = c;
-        }
-
-        internal override void AfterClone() { m_Pixels = (Color[])m_Pixels.Clone(); }
     }
 
     public partial class Texture2D : Texture
     {
+        internal Color[] m_Pixels = new Color[0];
+
         public Texture2D(int width, int height) : this(width, height, TextureFormat.RGBA32, true) { }
 
         public Texture2D(int width, int height, TextureFormat format, bool mipmap)
@@ -53,18 +33,14 @@ namespace UnityEngine
 
         public TextureFormat format { get; private set; }
 
-        public Color GetPixel(int x, int y)
+        internal void Allocate(int w, int h)
         {
-            if (m_Pixels.Length == 0) return Color.clear;
-            x = Mathf.Clamp(x, 0, m_Width - 1);
-            y = Mathf.Clamp(y, 0, m_Height - 1);
-            return m_Pixels[y * m_Width + x];
+            m_Width = w;
+            m_Height = h;
+            m_Pixels = new Color[Math.Max(0, w) * Math.Max(0, h)];
         }
 
-        public void SetPixel(int x, int y, Color color)
-        {
-            if (x >= 0 && y >= 0 && x < m_Width && y < m_Height) m_Pixels[y * m_Width + x] = color;
-        }
+        internal override void AfterClone() { m_Pixels = (Color[])m_Pixels.Clone(); }
 
         public Color[] GetPixels() { return (Color[])m_Pixels.Clone(); }
 
@@ -74,38 +50,8 @@ namespace UnityEngine
             colors.CopyTo(m_Pixels, 0);
         }
 
-        public Color32[] GetPixels32() { return Array.ConvertAll(m_Pixels, c => (Color32)c); }
-
-        public void SetPixels32(Color32[] colors) { SetPixels(Array.ConvertAll(colors, c => (Color)c)); }
-
-        /// <summary>Sends the pixels to the graphics card in the engine; nothing to do here.</summary>
-        public void Apply() { }
-        public void Apply(bool updateMipmaps) { }
-
         /// <summary>Compression only changes how the engine stores the pixels; they stay as they are here.</summary>
         public void Compress(bool highQuality) { }
-
-        public bool Resize(int width, int height)
-        {
-            Allocate(width, height);
-            return true;
-        }
-
-        /// <summary>Copies a block of the active RenderTexture (black where none is active).</summary>
-        public void ReadPixels(Rect source, int destX, int destY)
-        {
-            RenderTexture from = RenderTexture.active;
-            for (int y = 0; y < (int)source.height; y++)
-                for (int x = 0; x < (int)source.width; x++)
-                {
-                    int sx = (int)source.x + x, sy = (int)source.y + y;
-                    Color c = Color.black;
-                    if (from != null && sx >= 0 && sy >= 0 && sx < from.m_Width && sy < from.m_Height) c = from.m_Pixels[sy * from.m_Width + sx];
-                    SetPixel(destX + x, destY + y, c);
-                }
-        }
-
-        public void ReadPixels(Rect source, int destX, int destY, bool recalculateMipMaps) { ReadPixels(source, destX, destY); }
 
         public byte[] EncodeToPNG() { return Png.Encode(this); }
 
@@ -115,42 +61,21 @@ namespace UnityEngine
 
     public partial class RenderTexture : Texture
     {
-        static readonly List<RenderTexture> s_Free = new List<RenderTexture>();
-
-        public RenderTexture(int width, int height, int depth) : this(width, height, depth, RenderTextureFormat.Default) { }
-
         public RenderTexture(int width, int height, int depth, RenderTextureFormat format)
         {
             name = "";
             this.depth = depth;
             this.format = format;
-            Allocate(width, height);
+            m_Width = width;
+            m_Height = height;
         }
-
-        public static RenderTexture active { get; set; }
 
         public int depth { get; set; }
         public RenderTextureFormat format { get; set; }
-        public bool IsCreated() { return m_Created; }
-        bool m_Created;
 
-        public bool Create() { m_Created = true; return true; }
-        public void Release() { m_Created = false; }
-
-        public static RenderTexture GetTemporary(int width, int height) { return GetTemporary(width, height, 0, RenderTextureFormat.Default); }
-        public static RenderTexture GetTemporary(int width, int height, int depthBuffer) { return GetTemporary(width, height, depthBuffer, RenderTextureFormat.Default); }
-
-        /// <summary>Reuses a released temporary texture of the same kind, or makes one.</summary>
         public static RenderTexture GetTemporary(int width, int height, int depthBuffer, RenderTextureFormat format)
         {
-            RenderTexture t = s_Free.Find(r => r && r.m_Width == width && r.m_Height == height && r.depth == depthBuffer && r.format == format);
-            if (t != null) { s_Free.Remove(t); return t; }
             return new RenderTexture(width, height, depthBuffer, format);
-        }
-
-        public static void ReleaseTemporary(RenderTexture temp)
-        {
-            if (temp != null && !s_Free.Contains(temp)) s_Free.Add(temp);
         }
     }
 
