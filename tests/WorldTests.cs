@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
@@ -84,5 +85,163 @@ public class WorldTests
         Host.Run(1f);
 
         Assert.Same(car.gameObject, returned);
+    }
+
+    static GameObject StraightSurface(float length)
+    {
+        GameObject surface = new GameObject("Surface");
+        Spline spline = surface.AddComponent<Spline>();
+        for (int i = 0; i < 2; i++)
+        {
+            GameObject node = new GameObject("Node" + i);
+            node.transform.parent = surface.transform;
+            node.transform.position = new Vector3(0f, 0f, length * i);
+            spline.splineNodesArray.Add(node.AddComponent<SplineNode>());
+        }
+        return surface;
+    }
+
+    [Fact]
+    public void TrafficCarSlidesToTheLaneItIsToldToChangeTo()
+    {
+        Host.Reset();
+        GameObject laneListener = new GameObject("Avoidance");
+        List<bool> laneChanges = new List<bool>();
+        laneListener.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => { if (e.Signal == "LaneChange") laneChanges.Add(e.EventData); };
+        TrafficObject_Component car = new GameObject("Car").AddComponent<TrafficObject_Component>();
+        car.ExposedVariables.SignalOnLaneChange = laneListener;
+        car.ExposedVariables.LinkForNormalUpdate = car.gameObject;
+        car.ExposedVariables.LaneChangePosInterp = new AnimationCurve(new Keyframe(0f, 0f), new Keyframe(1f, 1f));
+        Host.Run(0.1f);
+        GameObject c = car.gameObject;
+        new uScriptAct_SendSignalInt().SendSignal(c, "SetLaneCount", 4);
+        new uScriptAct_SendSignalVector3().SendSignal(c, "SetOffset", new Vector3(30f, 0f, 0f));
+        new uScriptAct_SendSignalGameObject().SendSignal(c, "SegmentSpline", StraightSurface(1000f));
+        new uScriptAct_SendSignalBool().SendSignal(c, "SetActive", true);
+        new uScriptAct_SendSignalInt().SendSignal(c, "SetLaneIndex", -1);
+        Host.Step();
+        Assert.Equal(-15f, c.transform.position.x, 2);
+
+        new uScriptAct_SendSignalInt().SendSignal(c, "ChangeLaneIndex", 1);
+        Host.Run(0.5f);
+        Assert.Equal(new List<bool> { true }, laneChanges);
+        Host.Run(0.7f);
+
+        Assert.Equal(new List<bool> { true, false }, laneChanges);
+        Assert.Equal(15f, c.transform.position.x, 2);
+        Assert.True(c.transform.position.z > 10f);
+    }
+
+    [Fact]
+    public void HovercraftPassingTheScoreColliderCountsANearMiss()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        GameObject scoreCollider = new GameObject("ScoreCollider");
+        TrafficObject_Component car = new GameObject("Car").AddComponent<TrafficObject_Component>();
+        car.ExposedVariables.ScoreCollider = scoreCollider;
+        int multiUps = 0;
+        car.gameObject.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => { if (e.EventName == "MultiUp") multiUps++; };
+        Collider craft = new GameObject("Hovercraft").AddComponent<BoxCollider>();
+        Host.Run(0.1f);
+        uScriptAct_GetPersistentDataInt read = new uScriptAct_GetPersistentDataInt();
+        int occupied;
+
+        scoreCollider.SendMessage("OnTriggerEnter", craft);
+        read.In("OccupiedTrafficTriggers", "Default", PersistentData.DataType.Temporary, 0, out occupied);
+        Assert.Equal(1, occupied);
+        Assert.Equal(0, multiUps);
+        scoreCollider.SendMessage("OnTriggerExit", craft);
+
+        read.In("OccupiedTrafficTriggers", "Default", PersistentData.DataType.Temporary, 0, out occupied);
+        Assert.Equal(0, occupied);
+        Assert.Equal(1, multiUps);
+    }
+
+    [Fact]
+    public void TrackSegmentsAreLaidOutEndToEnd()
+    {
+        Host.Reset();
+        GameObject[] segments = new GameObject[2];
+        for (int i = 0; i < 2; i++)
+        {
+            TrackSegmentSpline_Component segment = new GameObject("Segment" + i).AddComponent<TrackSegmentSpline_Component>();
+            GameObject spline = StraightSurface(200f);
+            spline.transform.parent = segment.transform;
+            segment.ExposedVariables.Spline = spline;
+            segments[i] = segment.gameObject;
+        }
+        TrackSegmentManager_Component track = new GameObject("Track").AddComponent<TrackSegmentManager_Component>();
+        track.ExposedVariables.TrackSegments = segments;
+        GameObject next = null;
+        segments[0].AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "NextSegment") next = e.EventData; };
+        Host.Run(0.1f);
+
+        new uScriptAct_SendCustomEventGameObject().SendCustomEvent("LoadTraffic", track.gameObject, uScriptCustomEvent.SendGroup.All, track.gameObject);
+        Host.Run(0.1f);
+
+        Assert.Equal(new Vector3(0f, 0f, 200f), segments[1].transform.Find("Start Point").position);
+        new uScriptAct_SendSignalGameObject().SendSignal(segments[0], "GetNextSegment", segments[0]);
+        Assert.Same(segments[1], next);
+    }
+
+    [Fact]
+    public void ReloadingTheModelBrowserBuildsOneItemPerSavedModel()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        uScriptAct_SetPersistentDataTime saved = new uScriptAct_SetPersistentDataTime();
+        saved.In("A", "BrowserUser", PersistentData.DataType.Persistent, 0, 0, 0);
+        saved.In("B", "BrowserUser", PersistentData.DataType.Persistent, 0, 0, 0);
+        saved.In("G1", "BrowserGame", PersistentData.DataType.Temporary, 0, 0, 0);
+        saved.In("G2", "BrowserGame", PersistentData.DataType.Temporary, 0, 0, 0);
+        FileDialogList_Component list = new GameObject("List").AddComponent<FileDialogList_Component>();
+        list.ExposedVariables.FileItemPrefab = new GameObject("Prefab");
+        list.ExposedVariables.ListScrollView = new GameObject("ScrollView");
+        list.ExposedVariables.ModelCollectionUser = "BrowserUser";
+        list.ExposedVariables.ModelCollectionGame = "BrowserGame";
+        list.ExposedVariables.GameFilesToExclude = new string[] { "G2" };
+        Host.Run(1.5f);
+
+        new uScriptAct_SendSignal().SendSignal(list.gameObject, "ReloadFileList");
+        Host.Run(3f);
+
+        int items = 0;
+        foreach (Transform child in list.transform) if (child.name.StartsWith("File Item ")) items++;
+        Assert.Equal(3, items);
+    }
+
+    [Fact]
+    public void HovercraftHittingATrafficCarKnocksItOver()
+    {
+        Host.Reset();
+        GameObject visuals = new GameObject("Visuals");
+        visuals.AddComponent<BoxCollider>();
+        GameObject body = new GameObject("RigidBody");
+        body.AddComponent<Rigidbody>().useGravity = false;
+        body.SetActive(false);
+        TrafficObject_Component car = new GameObject("Car").AddComponent<TrafficObject_Component>();
+        AudioSource source = car.gameObject.AddComponent<AudioSource>();
+        car.ExposedVariables.Visuals = visuals;
+        car.ExposedVariables.RigidBody = body;
+        car.ExposedVariables.HitCarSFX = new AudioClip();
+        int hits = 0;
+        car.gameObject.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => { if (e.EventName == "TrafficObjectHit") hits++; };
+        Host.Run(0.1f);
+
+        GameObject craft = new GameObject("Hovercraft");
+        craft.AddComponent<BoxCollider>();
+        Rigidbody craftBody = craft.AddComponent<Rigidbody>();
+        craftBody.useGravity = false;
+        craftBody.velocity = new Vector3(0f, 0f, 20f);
+        Host.Run(0.1f);
+
+        Assert.True(source.isPlaying);
+        Assert.Same(car.ExposedVariables.HitCarSFX, source.clip);
+        Assert.True(body.activeSelf);
+        Assert.False(visuals.activeSelf);
+        Assert.Equal(0, hits);
+        Host.Run(2f);
+        Assert.Equal(1, hits);
     }
 }
