@@ -179,10 +179,10 @@ public partial class GameSummarySystem : uScriptLogic
    private System.Int32 logic_uScriptCon_CompareInt_B_150 = (int) 0;
    private string logic_GameModelSelection_FileName_154 = "";
    private UnityEngine.GameObject logic_GameModelSelection_GameFileIterator_154 = default(UnityEngine.GameObject);
-   private System.Boolean logic_GameModelSelection_IncludeOwned_154 = (bool)true;
+   private System.Boolean logic_GameModelSelection_IncludeOwned_154 = (bool)false;
    private string logic_GameModelSelection_FileName_155 = "";
    private UnityEngine.GameObject logic_GameModelSelection_GameFileIterator_155 = default(UnityEngine.GameObject);
-   private System.Boolean logic_GameModelSelection_ExcludeUnavailable_155 = (bool)true;
+   private System.Boolean logic_GameModelSelection_ExcludeUnavailable_155 = (bool)false;
    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_156 = PersistentData.DataType.Temporary;
    private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_156 = (bool)true;
    private bool logic_uScriptAct_GetPersistentDataBool_valueData_156 = (bool)false;

@@ -8,6 +8,24 @@ public partial class GameSummarySystem : uScriptLogic
    /// </summary>
    public void Awake()
    {
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_32.OnOut += uScriptAct_Toggle_OnOut_32;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_32.OffOut += uScriptAct_Toggle_OffOut_32;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_32.ToggleOut += uScriptAct_Toggle_ToggleOut_32;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_59.OnOut += uScriptAct_Toggle_OnOut_59;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_59.OffOut += uScriptAct_Toggle_OffOut_59;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_59.ToggleOut += uScriptAct_Toggle_ToggleOut_59;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_68.OnOut += uScriptAct_Toggle_OnOut_68;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_68.OffOut += uScriptAct_Toggle_OffOut_68;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_68.ToggleOut += uScriptAct_Toggle_ToggleOut_68;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_75.OnOut += uScriptAct_Toggle_OnOut_75;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_75.OffOut += uScriptAct_Toggle_OffOut_75;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_75.ToggleOut += uScriptAct_Toggle_ToggleOut_75;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_100.OnOut += uScriptAct_Toggle_OnOut_100;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_100.OffOut += uScriptAct_Toggle_OffOut_100;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_100.ToggleOut += uScriptAct_Toggle_ToggleOut_100;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_103.OnOut += uScriptAct_Toggle_OnOut_103;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_103.OffOut += uScriptAct_Toggle_OffOut_103;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_103.ToggleOut += uScriptAct_Toggle_ToggleOut_103;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_108.ToggleOut += uScriptAct_Toggle_ToggleOut_108;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_110.OnOut += uScriptAct_Toggle_OnOut_110;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_110.OffOut += uScriptAct_Toggle_OffOut_110;
@@ -240,6 +258,24 @@ public partial class GameSummarySystem : uScriptLogic
    
    public void OnDestroy()
    {
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_32.OnOut -= uScriptAct_Toggle_OnOut_32;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_32.OffOut -= uScriptAct_Toggle_OffOut_32;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_32.ToggleOut -= uScriptAct_Toggle_ToggleOut_32;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_59.OnOut -= uScriptAct_Toggle_OnOut_59;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_59.OffOut -= uScriptAct_Toggle_OffOut_59;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_59.ToggleOut -= uScriptAct_Toggle_ToggleOut_59;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_68.OnOut -= uScriptAct_Toggle_OnOut_68;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_68.OffOut -= uScriptAct_Toggle_OffOut_68;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_68.ToggleOut -= uScriptAct_Toggle_ToggleOut_68;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_75.OnOut -= uScriptAct_Toggle_OnOut_75;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_75.OffOut -= uScriptAct_Toggle_OffOut_75;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_75.ToggleOut -= uScriptAct_Toggle_ToggleOut_75;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_100.OnOut -= uScriptAct_Toggle_OnOut_100;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_100.OffOut -= uScriptAct_Toggle_OffOut_100;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_100.ToggleOut -= uScriptAct_Toggle_ToggleOut_100;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_103.OnOut -= uScriptAct_Toggle_OnOut_103;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_103.OffOut -= uScriptAct_Toggle_OffOut_103;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_103.ToggleOut -= uScriptAct_Toggle_ToggleOut_103;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_108.ToggleOut -= uScriptAct_Toggle_ToggleOut_108;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_110.OnOut -= uScriptAct_Toggle_OnOut_110;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_110.OffOut -= uScriptAct_Toggle_OffOut_110;
@@ -362,6 +398,99 @@ public partial class GameSummarySystem : uScriptLogic
       logic_uScriptAct_GP_Login_uScriptAct_GP_Login_758.LoginFailed -= uScriptAct_GP_Login_LoginFailed_758;
       logic_AdsPrioritySystem_AdsPrioritySystem_645.OnDestroy();
       Relay_uScriptDestroy_0();
+   }
+   
+   /// <summary>
+   /// The toggles below 108 forward their outputs like those in GameSummarySystem.5.cs.
+   /// </summary>
+   void uScriptAct_Toggle_OnOut_32(object o, System.EventArgs e)
+   {
+      Relay_OnOut_32();
+   }
+   
+   void uScriptAct_Toggle_OffOut_32(object o, System.EventArgs e)
+   {
+      Relay_OffOut_32();
+   }
+   
+   void uScriptAct_Toggle_ToggleOut_32(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_32();
+   }
+   
+   void uScriptAct_Toggle_OnOut_59(object o, System.EventArgs e)
+   {
+      Relay_OnOut_59();
+   }
+   
+   void uScriptAct_Toggle_OffOut_59(object o, System.EventArgs e)
+   {
+      Relay_OffOut_59();
+   }
+   
+   void uScriptAct_Toggle_ToggleOut_59(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_59();
+   }
+   
+   void uScriptAct_Toggle_OnOut_68(object o, System.EventArgs e)
+   {
+      Relay_OnOut_68();
+   }
+   
+   void uScriptAct_Toggle_OffOut_68(object o, System.EventArgs e)
+   {
+      Relay_OffOut_68();
+   }
+   
+   void uScriptAct_Toggle_ToggleOut_68(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_68();
+   }
+   
+   void uScriptAct_Toggle_OnOut_75(object o, System.EventArgs e)
+   {
+      Relay_OnOut_75();
+   }
+   
+   void uScriptAct_Toggle_OffOut_75(object o, System.EventArgs e)
+   {
+      Relay_OffOut_75();
+   }
+   
+   void uScriptAct_Toggle_ToggleOut_75(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_75();
+   }
+   
+   void uScriptAct_Toggle_OnOut_100(object o, System.EventArgs e)
+   {
+      Relay_OnOut_100();
+   }
+   
+   void uScriptAct_Toggle_OffOut_100(object o, System.EventArgs e)
+   {
+      Relay_OffOut_100();
+   }
+   
+   void uScriptAct_Toggle_ToggleOut_100(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_100();
+   }
+   
+   void uScriptAct_Toggle_OnOut_103(object o, System.EventArgs e)
+   {
+      Relay_OnOut_103();
+   }
+   
+   void uScriptAct_Toggle_OffOut_103(object o, System.EventArgs e)
+   {
+      Relay_OffOut_103();
+   }
+   
+   void uScriptAct_Toggle_ToggleOut_103(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_103();
    }
    
    private void Instance_OnReceiveSignal_11(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)

@@ -266,6 +266,56 @@ public partial class ScoreSystem : uScriptLogic
    private void Relay_OnCustomEvent_360()
    {
       local_String_System_String = (System.String)event_UnityEngine_GameObject_EventName_360;
+      Relay_In_362();
+   }
+   
+   /// <summary>
+   /// Only "HoverStart" (local_365) goes on to read the replay setting (370).
+   /// </summary>
+   private void Relay_In_362()
+   {
+      logic_uScriptCon_CompareString_A_362 = (System.String)local_String_System_String;
+      logic_uScriptCon_CompareString_B_362 = (System.String)local_365_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_362.In(logic_uScriptCon_CompareString_A_362, logic_uScriptCon_CompareString_B_362);
+      bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_362.Same;
+      if(test_0 == true)
+      {
+         Relay_In_370();
+      }
+   }
+   
+   /// <summary>
+   /// Reads the replay setting under local_ReplayEnabled into local_ReplayOn, then tests it (366).
+   /// </summary>
+   private void Relay_In_370()
+   {
+      logic_uScriptAct_GetPersistentDataBool_keyName_370 = (System.String)local_ReplayEnabled_System_String;
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_370.In(logic_uScriptAct_GetPersistentDataBool_keyName_370, logic_uScriptAct_GetPersistentDataBool_collection_370, logic_uScriptAct_GetPersistentDataBool_type_370, logic_uScriptAct_GetPersistentDataBool_defaultValue_370, out logic_uScriptAct_GetPersistentDataBool_valueData_370);
+      local_ReplayOn_System_Boolean = (System.Boolean)logic_uScriptAct_GetPersistentDataBool_valueData_370;
+      bool test_0 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_370.Out;
+      if(test_0 == true)
+      {
+         Relay_In_366();
+      }
+   }
+   
+   /// <summary>
+   /// With replays on, the run is recorded (297).
+   /// </summary>
+   private void Relay_In_366()
+   {
+      logic_uScriptCon_CompareBool_Bool_366 = (System.Boolean)local_ReplayOn_System_Boolean;
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_366.In(logic_uScriptCon_CompareBool_Bool_366);
+      bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_366.True;
+      if(test_0 == true)
+      {
+         Relay_In_297();
+      }
+   }
+   
+   private void Relay_In_297()
+   {
+      logic_uScriptAct_StartReplayRecording_uScriptAct_StartReplayRecording_297.In();
    }
    
    private void Relay_PostSucceed_747()

@@ -3,7 +3,7 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-// Jobs that reach the outside services' stand-ins: the ad-network picker.
+// Jobs that reach the outside services' stand-ins: the ad-network picker and buying a model.
 public class ServicesTests
 {
     public ServicesTests()
@@ -34,6 +34,47 @@ public class ServicesTests
         finally
         {
             UnityAds.SetReady("rewardedVideoZone", false);
+        }
+    }
+
+    [Fact]
+    public void BuyingAModelEndsUnpaidWhileTheBlockerShowsThePurchaseInProgress()
+    {
+        RuntimePlatform platform = Application.platform;
+        Application.SetPlatform(RuntimePlatform.IPhonePlayer);
+        Application.SetInternetReachability(NetworkReachability.ReachableViaLocalAreaNetwork);
+        StoreKit.AddProduct("hover07.product", "Hover 07", "A model", "0.99", "$0.99", "USD");
+        StoreKit.SetAvailable(true);
+        new uScriptAct_SetPersistentDataTime().In("Hover07", "ModelCollections", PersistentData.DataType.Temporary, 0, 0, 0);
+        new uScriptAct_SetPersistentDataString().In("ProductID", "Hover07", PersistentData.DataType.Temporary, "hover07.product");
+        string purchase = null;
+        Action<string, int, bool> finished = (id, quantity, paid) => purchase = id + (paid ? " paid" : " unpaid");
+        StoreKit.PurchaseFinished += finished;
+        try
+        {
+            GameObject owner = new GameObject("GameSummary");
+            owner.SetActive(false);
+            owner.AddComponent<GameSummarySystem_Component>().ExposedVariables.GameFileUpSellIterator = new GameObject("UpSellIterator");
+            string[] blocker = null;
+            new GameObject("PopUps").AddComponent<uScript_CustomEventStringList>().OnCustomEventString += (o, e) => { if (e.EventName == "Display Blocker") blocker = e.EventData; };
+            owner.SetActive(true);
+            Host.Run(0.5f);
+
+            new uScriptAct_SendSignal().SendSignal(owner, "BuyButton");
+            Host.Run(0.5f);
+
+            bool owned;
+            new uScriptAct_GetPersistentDataBool().In("Hover07", "PurchasedModels", PersistentData.DataType.Temporary, false, out owned);
+            Assert.Equal("hover07.product unpaid", purchase);
+            Assert.Equal("iap in progress", blocker[1]);
+            Assert.False(owned);
+        }
+        finally
+        {
+            StoreKit.PurchaseFinished -= finished;
+            StoreKit.SetAvailable(false);
+            Application.SetInternetReachability(NetworkReachability.NotReachable);
+            Application.SetPlatform(platform);
         }
     }
 }

@@ -121,14 +121,41 @@ public class SummaryScorePopUpTests
     }
 
     [Fact]
-    public void ConfirmShowsThePanelAndThePositiveButtonAnswersTheSender()
+    public void ABestRunIsRecordedFromHoverStartToGameOverForTheReplay()
     {
         Host.Reset();
         new GameObject("PersistentData").AddComponent<PersistentData>();
+        GameObject owner = new GameObject("ScoreSystem");
+        owner.AddComponent<ScoreSystem_Component>();
+        string recorder = "";
+        System.Action started = () => recorder += "started ";
+        System.Action stopped = () => recorder += "stopped";
+        Everyplay.RecordingStarted += started;
+        Everyplay.RecordingStopped += stopped;
+        try
+        {
+            Host.Run(0.5f);
+            new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.All, owner);
+            new uScriptAct_SendSignalFloat().SendSignal(owner, "DistanceTravelled", 250f);
+            Host.Run(0.5f);
+            new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, owner);
+            Host.Run(0.5f);
+
+            Assert.Equal("started stopped", recorder);
+        }
+        finally
+        {
+            Everyplay.RecordingStarted -= started;
+            Everyplay.RecordingStopped -= stopped;
+        }
+    }
+
+    static PopUpDisplayManager PopUps(out GameObject panel)
+    {
         GameObject manager = new GameObject("PopUpDisplay");
         manager.SetActive(false);
         PopUpDisplayManager graph = manager.AddComponent<PopUpDisplayManager_Component>().ExposedVariables;
-        GameObject panel = new GameObject("ConfirmPanel");
+        panel = new GameObject("ConfirmPanel");
         panel.SetActive(false);
         graph.PopUpPanels = new GameObject[] { new GameObject("PromptPanel"), panel, new GameObject("BlockerPanel") };
         graph.PopUpMessages = new GameObject[] { Label("M0"), Label("M1"), Label("M2") };
@@ -140,6 +167,16 @@ public class SummaryScorePopUpTests
         outro.enabled = false;
         graph.PopUpButtonPositive = new GameObject("Positive");
         manager.SetActive(true);
+        return graph;
+    }
+
+    [Fact]
+    public void ConfirmShowsThePanelAndThePositiveButtonAnswersTheSender()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        GameObject panel;
+        PopUpDisplayManager graph = PopUps(out panel);
         GameObject sender = new GameObject("Toolbar");
         string answer = null;
         sender.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => { if (e.Signal != "PopUp Dismissed") answer = e.Signal; };
@@ -156,5 +193,60 @@ public class SummaryScorePopUpTests
         UICamera.Release(0);
         Host.Run(2f);
         Assert.Equal("PopUp Positive", answer);
+    }
+
+    [Fact]
+    public void ResetSceneIsPassedToUIRootOnlyAfterTheConfirmation()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        GameObject panel;
+        PopUpDisplayManager popUps = PopUps(out panel);
+        GameObject toolbar = new GameObject("ModelingToolbar");
+        ModelingToolbar graph = toolbar.AddComponent<ModelingToolbar_Component>().ExposedVariables;
+        graph.ResetScenePromptText = new string[] { "reset message", "reset title" };
+        graph.UIRoot = new GameObject("UIRoot");
+        string reset = null;
+        graph.UIRoot.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => reset = e.Signal;
+        Host.Step();
+
+        new uScriptAct_SendSignal().SendSignal(toolbar, "ResetScene");
+        Host.Run(0.5f);
+        Assert.True(panel.activeSelf);
+        Assert.Null(reset);
+
+        UICamera.Press(0, popUps.PopUpButtonPositive, new Vector2(10f, 10f));
+        UICamera.Release(0);
+        Host.Run(2f);
+        Assert.Equal("ResetScene", reset);
+    }
+
+    [Fact]
+    public void WinningAModelSpendsTheCostAndDismissingItRechecksTheNextPrize()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 120);
+        new uScriptAct_SetPersistentDataTime().In("Hover07", "ModelCollections", PersistentData.DataType.Temporary, 0, 0, 0);
+        GameObject owner = new GameObject("GameSummary");
+        owner.SetActive(false);
+        GameSummarySystem graph = owner.AddComponent<GameSummarySystem_Component>().ExposedVariables;
+        graph.GameFilePrizeIterator = new GameObject("PrizeIterator");
+        graph.CoinDisplay = Label("CoinDisplay");
+        graph.WinModel = new GameObject("WinModel");
+        owner.SetActive(true);
+        Host.Run(0.5f);
+
+        new uScriptAct_SendSignal().SendSignal(owner, "WinModel");
+        Host.Run(0.5f);
+        bool owned;
+        new uScriptAct_GetPersistentDataBool().In("Hover07", "PurchasedModels", PersistentData.DataType.Temporary, false, out owned);
+        Assert.True(owned);
+        Assert.Equal("20", graph.CoinDisplay.GetComponent<UILabel>().text);
+        Assert.True(graph.WinModel.activeSelf);
+
+        new uScriptAct_SendSignal().SendSignal(owner, "ModelPrizeDismiss");
+        Host.Run(0.5f);
+        Assert.False(graph.WinModel.activeSelf);
     }
 }
