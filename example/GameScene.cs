@@ -2,9 +2,8 @@
 // graph, the objects that the graphs' public slots name (cameras, interfaces, HUD labels, buttons, the
 // hovercraft, the track, the traffic prefabs), and the references between them that the graphs signal
 // each other through. It sets what a scene author sets (slots, names, layers, settings) and nothing
-// that a graph computes. The graphs whose code is not built yet (VoxelManagement, ScoreSystem,
-// GameSummarySystem, PopUpDisplayManager) keep their plain objects, so the slots that
-// name them are set.
+// that a graph computes. The graphs that the source leaves out (the time manager, the camera rig, the
+// menus' open/close animation) keep plain objects, so the slots that name them are set.
 using UnityEngine;
 
 public class GameScene
@@ -64,14 +63,27 @@ public class GameScene
     public VoxelCollisionManagement_Component VoxelCollision;
     public GameObject ModelingCameraRoot, ModelingPan, ModeDisplay;
 
-    // Objects of the graphs that are not built yet.
+    // Voxels, score, the summary screen and the pop-ups.
     public VoxelManagement_Component VoxelManagement;
+    public VoxelManagementIO_Component VoxelIO;
     public GameObject VoxelManager, ScoreSystem, GameSummary, PopUpDisplay;
+    public ScoreSystem_Component Score;
+    public GameObject ScoreLabel, MultiLabel, CoinLabel, WrapUp, HighScoreLabel, BestScoreLabel;
+    public GameSummarySystem_Component Summary;
+    public GameObject SummaryCoins, CoinsToGoLabel;
+    public PopUpDisplayManager_Component PopUps;
+    public GameObject[] PopUpPanels;
+    public GameObject PopUpPositive, PopUpNegative, PopUpDismiss;
+    public FileDialogList_Component FileList;
+    public GameObject FileItemPrefab, FileScrollView;
+    public ModelingSnapshots_Component ModelingSnapshots;
+    public ShadowCameraProjection_Component Shadow;
+    public NotificationHandler_Component Notifications;
 
     public SoundManager_Component Sound;
 
     // Buttons: each a ButtonSignal graph that sends its signal to the graph that handles it.
-    public ButtonSignal_Component TapToStartButton, PauseButton;
+    public ButtonSignal_Component TapToStartButton, PauseButton, TutorialCloseButton;
     public GameObject PauseButtonObject;
 
     static GameObject Make(string name, GameObject parent = null)
@@ -118,9 +130,14 @@ public class GameScene
         CameraLookAtPosition1 = Make("CameraLookAtPosition1");
         VoxelManagement = Graph<VoxelManagement_Component>("VoxelManagement");
         VoxelManager = VoxelManagement.gameObject;
-        ScoreSystem = Make("ScoreSystem");
+        Score = Graph<ScoreSystem_Component>("ScoreSystem");
+        ScoreSystem = Score.gameObject;
+        // The summary screen opens when a run ends: it stays inactive until then.
         GameSummary = Make("GameSummarySystem");
-        PopUpDisplay = Make("PopUpDisplayManager");
+        GameSummary.SetActive(false);
+        Summary = GameSummary.AddComponent<GameSummarySystem_Component>();
+        PopUps = Graph<PopUpDisplayManager_Component>("PopUpDisplayManager");
+        PopUpDisplay = PopUps.gameObject;
 
         // Cameras.
         GameplayCamera = Make("GameplayCamera");
@@ -170,13 +187,14 @@ public class GameScene
         HovercraftModel = Make("Model", Hovercraft);
         HovercraftLights = Make("Lights", Hovercraft);
 
-        // Environment: one look per time of day, chosen when a run starts.
+        // Environment: one look per time of day, chosen when a run starts; the day look until then.
         Environments = new EnvironmentSettings_Component[]
         {
             Graph<EnvironmentSettings_Component>("EnvironmentSettings Day"),
             Graph<EnvironmentSettings_Component>("EnvironmentSettings Night"),
         };
         Environments[1].ExposedVariables.NightMode = true;
+        m_Waking.Remove(Environments[1].gameObject);
         EnvironmentManager = Graph<EnvironmentSettingsManager_Component>("EnvironmentSettingsManager");
         EnvironmentManager.ExposedVariables.Settings = new GameObject[] { Environments[0].gameObject, Environments[1].gameObject };
         LiveEnvironment = Make("LiveEnvironment");
@@ -219,6 +237,9 @@ public class GameScene
         m.VoxelManager = VoxelManager;
         m.EnvironmentSettings = EnvironmentManager.gameObject;
         m.TapToStart = TapToStart;
+        uScript_PersistentDataListenerBool blinkListener = MainMenu.gameObject.AddComponent<uScript_PersistentDataListenerBool>();
+        blinkListener.Keys = new string[] { "BlinkLoadButton" };
+        blinkListener.Type = global::PersistentData.DataType.All;
         Tutorial.SetActive(false);
         Slider.SetActive(false);
         PausePanel.SetActive(false);
@@ -254,6 +275,15 @@ public class GameScene
         FuelBurnCounter.ExposedVariables.BurnCountListenerInt = FuelBurnCounter.gameObject;
         FuelBurnCounter.ExposedVariables.BurnLabel = BurnLabel;
         FuelBurnCounter.ExposedVariables.HoverCraft = Hovercraft;
+        // The listeners watch the counts that the fuel graphs compute from.
+        uScript_PersistentDataListenerInt voxelsListener = FuelCounter.gameObject.AddComponent<uScript_PersistentDataListenerInt>();
+        voxelsListener.Keys = new string[] { "VoxelsCurrent" };
+        voxelsListener.Collection = "VoxelCounts";
+        voxelsListener.Type = global::PersistentData.DataType.All;
+        uScript_PersistentDataListenerFloat thrustersListener = FuelBurnCounter.gameObject.AddComponent<uScript_PersistentDataListenerFloat>();
+        thrustersListener.Keys = new string[] { "ThrusterCount" };
+        thrustersListener.Collection = "VoxelCounts";
+        thrustersListener.Type = global::PersistentData.DataType.All;
 
         PauseMenu = Graph<PauseMenu_Component>("PauseMenu");
         PauseMenu.ExposedVariables.PausePanel = PausePanel;
@@ -321,6 +351,10 @@ public class GameScene
         tanker.ExposedVariables.Owner = TankerPrefab;
         tanker.ExposedVariables.Lights = Make("Lights", TankerPrefab);
         tanker.ExposedVariables.PostDepartureTweeners = Make("DepartureTweeners", TankerPrefab);
+        // The tanker's fade-out after it has left (tween group 0).
+        TweenTransform departure = tanker.ExposedVariables.PostDepartureTweeners.AddComponent<TweenTransform>();
+        departure.duration = 1f;
+        departure.enabled = false;
         TrafficObjectAvoidance_Component tankerAvoidance = TankerPrefab.AddComponent<TrafficObjectAvoidance_Component>();
         tankerAvoidance.ExposedVariables.Owner = TankerPrefab;
         tankerAvoidance.ExposedVariables.SignalOnPendingLaneChange = TankerPrefab;
@@ -361,6 +395,10 @@ public class GameScene
         s.GameplayRayOrigin2 = Make("SnapshotRayOrigin2", Hovercraft);
         s.GameplayRayOriginFallback = Make("SnapshotRayOriginFallback", Hovercraft);
         h.SignalWithImpactMagnitude = SnapshotManager.gameObject;
+        // Close calls: the count of traffic score triggers that the craft is inside.
+        uScript_PersistentDataListenerInt closeCalls = SnapshotManager.gameObject.AddComponent<uScript_PersistentDataListenerInt>();
+        closeCalls.Keys = new string[] { "OccupiedTrafficTriggers" };
+        closeCalls.Type = global::PersistentData.DataType.Temporary;
 
         SummarySnapshots = Graph<GameSummarySnapshots_Component>("GameSummarySnapshots");
         GameSummarySnapshots g = SummarySnapshots.ExposedVariables;
@@ -383,6 +421,14 @@ public class GameScene
         g.ScreenCaptureFrame2.AddComponent<UISprite>();
         g.ScreenCaptureButton1 = Button("ScreenCaptureButton1", ScreenCapture1);
         g.ScreenCaptureButton2 = Button("ScreenCaptureButton2", ScreenCapture2);
+        // Each capture panel tweens in (tween group 3) once its shot is shown.
+        foreach (GameObject capture in new GameObject[] { ScreenCapture1, ScreenCapture2 })
+        {
+            TweenTransform intro = capture.AddComponent<TweenTransform>();
+            intro.tweenGroup = 3;
+            intro.duration = 0.3f;
+            intro.enabled = false;
+        }
 
         // Modelling.
         ModellingInput = Graph<ModellingInput_Component>("ModellingInput");
@@ -409,6 +455,10 @@ public class GameScene
         TapToStartButton.ExposedVariables.Button = TapToStart;
         TapToStartButton.ExposedVariables.SignalName = "TapToStart";
         TapToStartButton.ExposedVariables.SignalTarget = MainMenu.gameObject;
+        TutorialCloseButton = Graph<ButtonSignal_Component>("ButtonSignal TutorialClose");
+        TutorialCloseButton.ExposedVariables.Button = TutorialBackground;
+        TutorialCloseButton.ExposedVariables.SignalName = "TutorialClose";
+        TutorialCloseButton.ExposedVariables.SignalTarget = MainMenu.gameObject;
         PauseButtonObject = Button("PauseButton", GameplayHUD);
         PauseButton = Graph<ButtonSignal_Component>("ButtonSignal Pause");
         PauseButton.ExposedVariables.Button = PauseButtonObject;
@@ -417,6 +467,133 @@ public class GameScene
 
         Sound = Graph<SoundManager_Component>("SoundManager");
         Sound.ExposedVariables.Hovercraft = Hovercraft;
+
+        // Score: the HUD's labels during a run, the wrap-up panel with the bests when it ends.
+        ScoreSystem sc = Score.ExposedVariables;
+        ScoreLabel = Label("ScoreLabel", GameplayHUD);
+        MultiLabel = Label("MultiLabel", GameplayHUD);
+        CoinLabel = Label("CoinLabel", GameplayHUD);
+        WrapUp = Make("WrapUp", GameplayHUD);
+        HighScoreLabel = Label("HighScoreLabel", WrapUp);
+        BestScoreLabel = Label("BestScoreLabel", WrapUp);
+        WrapUp.SetActive(false);
+        sc.ScoreDisplay = ScoreLabel;
+        sc.MultiDisplay = MultiLabel;
+        sc.CoinDisplay = CoinLabel;
+        sc.CoinGotDisplay = Label("CoinGotLabel", GameplayHUD);
+        sc.CollisionPointsDisplay = Label("CollisionPointsLabel", GameplayHUD);
+        sc.NearMissDisplay = Label("NearMissLabel", GameplayHUD);
+        sc.WrapUp = WrapUp;
+        sc.HighScoreDisplay = HighScoreLabel;
+        sc.HighComboDisplay = Label("HighComboLabel", WrapUp);
+        sc.BestParent = Make("Best", WrapUp);
+        sc.BestLabel = Label("BestLabel", sc.BestParent);
+        sc.BestScoreDisplay = BestScoreLabel;
+        sc.GameplayHUD = GameplayHUD;
+        sc.PauseButton = PauseButtonObject;
+        sc.Slider = Slider;
+
+        // The summary screen: coins, the free gift, the video offer, the model prize and purchase.
+        GameSummarySystem gs = Summary.ExposedVariables;
+        SummaryCoins = Label("SummaryCoins", GameSummary);
+        CoinsToGoLabel = Label("CoinsToGoLabel", GameSummary);
+        gs.CoinDisplay = SummaryCoins;
+        gs.CoinsToGo = Make("CoinsToGo", GameSummary);
+        gs.CoinsToGoLabel = CoinsToGoLabel;
+        gs.FreeButton = Button("FreeButton", GameSummary);
+        gs.FreeCoinGift = Make("FreeCoinGift", GameSummary);
+        gs.FreeGiftIn = Make("FreeGiftIn", GameSummary);
+        gs.FreeGiftInLabel = Label("FreeGiftInLabel", gs.FreeGiftIn);
+        gs.GiftDisplay = Make("GiftDisplay", GameSummary);
+        gs.GiftDisplayLabel = Label("GiftDisplayLabel", gs.GiftDisplay);
+        gs.GiftLabel = Label("GiftLabel", gs.GiftDisplay);
+        gs.GiftIcon1 = Button("GiftIcon1", gs.GiftDisplay);
+        gs.GiftIcon2 = Button("GiftIcon2", gs.GiftDisplay);
+        gs.EarnButton = Button("EarnButton", GameSummary);
+        gs.EarnCoins = Make("EarnCoins", GameSummary);
+        gs.EarnedCoins = Make("EarnedCoins", GameSummary);
+        gs.EarnedCoinsLabel = Label("EarnedCoinsLabel", gs.EarnedCoins);
+        gs.WinButton = Button("WinButton", GameSummary);
+        gs.WinModel = Make("WinModel", GameSummary);
+        gs.ModelDisplay = Make("ModelDisplay", GameSummary);
+        gs.NameLabel = Label("NameLabel", gs.ModelDisplay);
+        gs.PurchaseX = Make("PurchaseX", GameSummary);
+        gs.PurchaseXName = Label("PurchaseXName", gs.PurchaseX);
+        gs.PurchaseXPrice = Label("PurchaseXPrice", gs.PurchaseX);
+        gs.GameFilePrizeIterator = Make("GameFilePrizeIterator", GameSummary);
+        gs.GameFileUpSellIterator = Make("GameFileUpSellIterator", GameSummary);
+        gs.ButtonPlay = Button("ButtonPlay", GameSummary);
+        gs.ButtonLeader = Button("ButtonLeader", GameSummary);
+        gs.ReplayButton = Button("ReplayButton", GameSummary);
+        gs.PointerGift = Make("PointerGift", GameSummary);
+        gs.PointerWin = Make("PointerWin", GameSummary);
+        gs.RateUs = Make("RateUs", GameSummary);
+        gs.CanyonCrashers = Make("CanyonCrashers", GameSummary);
+        gs.AdsManager = Make("AdsManager");
+        gs.MainMenuRoot = MainMenuRoot;
+        gs.ResetSceneListener = CoreUI.gameObject;
+        gs.VoxelManager = VoxelManager;
+        foreach (GameObject go in new GameObject[] { gs.GiftDisplay, gs.EarnedCoins, gs.ModelDisplay, gs.PurchaseX, gs.PointerGift, gs.PointerWin, gs.RateUs, gs.CanyonCrashers })
+            go.SetActive(false);
+
+        // Pop-ups, one panel a kind (prompt, confirm, blocker), each with its title, message and the
+        // outro tween that closes it.
+        PopUpDisplayManager pu = PopUps.ExposedVariables;
+        string[] kinds = { "Prompt", "Confirm", "Blocker" };
+        PopUpPanels = new GameObject[kinds.Length];
+        pu.PopUpMessages = new GameObject[kinds.Length];
+        pu.PopUpTitles = new GameObject[kinds.Length];
+        for (int i = 0; i < kinds.Length; i++)
+        {
+            PopUpPanels[i] = Make("PopUp" + kinds[i], GameplayInterface);
+            pu.PopUpMessages[i] = Label("Message", PopUpPanels[i]);
+            pu.PopUpTitles[i] = Label("Title", PopUpPanels[i]);
+            TweenTransform outro = PopUpPanels[i].AddComponent<TweenTransform>();
+            outro.tweenGroup = pu.PopUpTweenGroupOutro;
+            outro.duration = 0.2f;
+            outro.enabled = false;
+            PopUpPanels[i].SetActive(false);
+        }
+        pu.PopUpPanels = PopUpPanels;
+        pu.PopUpTweens = PopUpPanels;
+        PopUpDismiss = pu.PopUpButtonDismiss = Button("Dismiss", PopUpPanels[0]);
+        PopUpPositive = pu.PopUpButtonPositive = Button("Positive", PopUpPanels[1]);
+        PopUpNegative = pu.PopUpButtonNegative = Button("Negative", PopUpPanels[1]);
+
+        // The model browser: a scroll view of file items, each with its preview graph.
+        FileScrollView = Make("FileScrollView", ModelingInterface);
+        FileScrollView.AddComponent<UIScrollView>();
+        FileItemPrefab = Make("FileItem");
+        Host.MakePrefab(FileItemPrefab);
+        ModelPreviewConfig preview = FileItemPrefab.AddComponent<ModelPreviewConfig_Component>().ExposedVariables;
+        preview.Name = Label("Name", FileItemPrefab);
+        preview.TimeStamp = Label("TimeStamp", FileItemPrefab);
+        preview.PreviewImage = Make("PreviewImage", FileItemPrefab);
+        preview.PreviewImage.AddComponent<UITexture>();
+        FileList = Graph<FileDialogList_Component>("FileDialogList");
+        FileList.ExposedVariables.FileItemPrefab = FileItemPrefab;
+        FileList.ExposedVariables.ListScrollView = FileScrollView;
+
+        // Saving and loading models, the modelling snapshot, the craft's shadow, the notifications.
+        VoxelIO = Graph<VoxelManagementIO_Component>("VoxelManagementIO");
+        VoxelIO.ExposedVariables.VoxelManager = VoxelManager;
+        VoxelIO.ExposedVariables.ModelParent = HovercraftModel;
+        ModelingSnapshots = Graph<ModelingSnapshots_Component>("ModelingSnapshots");
+        ModelingSnapshots m2 = ModelingSnapshots.ExposedVariables;
+        m2.SnapshotManager = SnapshotManager.gameObject;
+        m2.TweenRoot = ModelingInterface;
+        m2.ModelingGrid = VoxelManagement.ExposedVariables.ModellingGrid;
+        m2.ModelingGrid.AddComponent<UISprite>();
+        m2.ModelingDirection = Make("ModelingDirection", m2.ModelingGrid);
+        m2.ModelingDirection.AddComponent<UISprite>();
+        GameObject shadowCamera = Make("ShadowCamera");
+        shadowCamera.AddComponent<Camera>();
+        shadowCamera.AddComponent<Projector>();
+        Shadow = Graph<ShadowCameraProjection_Component>("ShadowCameraProjection");
+        Shadow.HoverCraft = Hovercraft;
+        Shadow.Camera = shadowCamera;
+        Shadow.ProjectorMaterial = new Material(Shader.Find("Projector/Multiply"));
+        Notifications = Graph<NotificationHandler_Component>("NotificationHandler");
 
         foreach (GameObject go in m_Waking) go.SetActive(true);
     }

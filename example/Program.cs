@@ -1,6 +1,8 @@
 // The start: plays the engine's part. It builds the game's scene (GameScene), runs the engine
 // stand-in's frame loop, plays the player's taps, and prints what the game logs (Debug.Log prints),
-// the custom events and signals that go between the graphs, and a few key states.
+// the custom events and signals that go between the graphs, and a few key states. Where a graph that
+// the source leaves out would act (the model file loader, a voxel's own script, the HUD's menu
+// graph), the start plays its part and says so.
 using System;
 using UnityEngine;
 
@@ -17,7 +19,8 @@ public static class Program
             + ", tutorial " + (s_Scene.Tutorial.activeSelf ? "shown" : "hidden")
             + ", pause panel " + (s_Scene.PausePanel.activeSelf ? "shown" : "hidden")
             + ", speed '" + s_Scene.SpeedLabel.GetComponent<UILabel>().text + "'"
-            + ", model counter '" + s_Scene.ModelCounterLabel.GetComponent<UILabel>().text + "'");
+            + ", score '" + s_Scene.ScoreLabel.GetComponent<UILabel>().text + "'"
+            + ", summary " + (s_Scene.GameSummary.activeSelf ? "open" : "closed"));
     }
 
     static void Tap(GameObject button)
@@ -46,6 +49,11 @@ public static class Program
         }
 
         Host.Run(3f);
+        // The model file loader puts the default model's voxel under the craft and reports it loaded.
+        GameObject voxel = new GameObject("Voxel");
+        voxel.transform.SetParent(s_Scene.HovercraftModel.transform, false);
+        new uScriptAct_SendSignalBool().SendSignal(s_Scene.Hovercraft, "ModelLoading", false);
+        Host.Run(1f);
         Print("booted");
 
         Tap(s_Scene.TapToStart);
@@ -53,9 +61,31 @@ public static class Program
         Print("run started");
         Host.Run(3f);
         Print("flying");
+        Tap(s_Scene.TutorialBackground);
+        Host.Run(0.5f);
+        Print("tutorial closed");
 
         Tap(s_Scene.PauseButtonObject);
         Host.Run(0.5f);
         Print("paused");
+        Time.timeScale = 0f;    // the time manager's answer to Pause
+        Tap(s_Scene.PauseButtonObject);
+        Time.timeScale = 1f;    // and to UnPause
+        Host.Run(0.5f);
+        Print("resumed");
+
+        // The craft hits a car: its last voxel breaks away and reports the lost connection.
+        Console.WriteLine("[" + Time.time.ToString("0.00") + " s] the last voxel breaks away");
+        voxel.transform.SetParent(null, true);
+        new uScriptAct_SendSignalGameObject().SendSignal(s_Scene.Hovercraft, "ConnectionLost", voxel);
+        Host.Run(3f);
+        Print("run over");
+
+        // The menus' own graph (not in the source) opens the summary screen once the run is over.
+        s_Scene.GameSummary.SetActive(true);
+        Host.Run(1f);
+        Print("summary");
+        Console.WriteLine("summary: coins '" + s_Scene.SummaryCoins.GetComponent<UILabel>().text + "', coins to go '"
+            + s_Scene.CoinsToGoLabel.GetComponent<UILabel>().text + "'");
     }
 }

@@ -44,7 +44,8 @@ public class uScriptAct_LoadTexture2DFromPNG : uScriptLogic
 		m_Out = true;
 		m_Loaded = m_Failed = false;
 
-		string path = loadPath;
+		// The callers pass a file:// address.
+		string path = loadPath.StartsWith("file://") ? new Uri(loadPath).LocalPath : loadPath;
 		m_Load = Task.Run(() => File.ReadAllBytes(path));
 
 		texture = m_Texture;

@@ -6,8 +6,8 @@ using Xunit;
 
 // The game's jobs (shared/gaps/jobs.md, section 1), each through the scene that the start builds
 // (example/GameScene.cs): its components, the engine stand-in's frame loop and the player's taps.
-// Every test starts from empty persistent data. VoxelManagement is not built yet, so where a job
-// needs a loaded model the test plays its answer (a voxel under the model, "ModelLoading" false).
+// Every test starts from empty persistent data. The model file loader is not in the source, so where
+// a job needs a loaded model the test plays its answer (a voxel under the model, "ModelLoading" false).
 public class GameJobsTests : IDisposable
 {
     GameScene scene;
@@ -29,6 +29,7 @@ public class GameJobsTests : IDisposable
 
     public void Dispose()
     {
+        Everyplay.StopRecording();  // a run that a test leaves open would still record in the next test
         Host.Reset();
         Application.SetPlatform(RuntimePlatform.LinuxPlayer);
         Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", null);
@@ -215,4 +216,146 @@ public class GameJobsTests : IDisposable
         Host.Run(0.5f);
         Assert.NotNull(slowed);
     }
+
+    [Fact]
+    public void SpawnerPlacesATankerAheadOnceTheInitialIntervalHasPassed()
+    {
+        TrafficObjectSpawner spawner = scene.TankerSpawner.ExposedVariables;
+        spawner.SpawnProbability = 1f;      // every attempt spawns
+        spawner.SpawnIntervalInitial = 1f;
+        Host.Run(0.1f);
+        bool spawned = false;
+        float distance = 0f;
+        int lane = 99;
+        foreach (Transform tanker in spawner.ObjectPoolRoot.transform)
+        {
+            tanker.gameObject.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => spawned |= e.Signal == "SetActive" && e.EventData;
+            tanker.gameObject.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => distance = e.Signal == "SetDistance" ? e.EventData : distance;
+            tanker.gameObject.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => lane = e.Signal == "SetLaneIndex" ? e.EventData : lane;
+        }
+        StartRun();
+        Host.Run(0.8f);
+        Assert.False(spawned);
+        Host.Run(0.4f);
+        Assert.True(spawned);
+        Assert.InRange(distance, spawner.SpawnOffsetMin, spawner.SpawnOffsetMax);
+        Assert.InRange(lane, -2, 2);
+    }
+
+    [Fact]
+    public void CarCloseBehindAnotherSlowsAndChangesLane()
+    {
+        Host.Step();
+        GameObject back = UnityEngine.Object.Instantiate(scene.CarPrefab);
+        GameObject front = UnityEngine.Object.Instantiate(scene.CarPrefab);
+        back.GetComponent<TrafficObjectAvoidance_Component>().ExposedVariables.LaneChangeProbability = 1f;
+        back.GetComponent<Rigidbody>().useGravity = front.GetComponent<Rigidbody>().useGravity = false;
+        float speedScale = 1f;
+        bool pending = false;
+        int changedTo = 99;
+        back.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => speedScale = e.Signal == "SetSpeedScale" ? e.EventData : speedScale;
+        back.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => pending |= e.Signal == "LaneChangePending" && e.EventData;
+        back.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => changedTo = e.Signal == "ChangeLaneIndex" ? e.EventData : changedTo;
+        Host.Step();
+        front.transform.position = new Vector3(0f, 0f, 15f);
+        for (int i = 0; i < 150; i++)
+        {
+            // The traffic manager asks its active cars for a proximity check on every tick.
+            Signal(back, "ProximityUpdate");
+            Signal(front, "ProximityUpdate");
+            Host.Step();
+        }
+        Assert.True(speedScale < 1f);
+        Assert.True(pending);
+        Assert.InRange(changedTo, -2, 2);
+    }
+
+    [Fact]
+    public void TankerChangesLaneThenDepartsAndGoesBackToItsPool()
+    {
+        TankerBehavior behavior = scene.TankerPrefab.GetComponent<TankerBehavior_Component>().ExposedVariables;
+        behavior.LaneChangesToDepart = 1;
+        behavior.DeccelerateDuration = behavior.LaneChangeDelay = behavior.AccelerateDuration = 0.5f;
+        behavior.PostDepartureDelay = 0.5f;
+        Host.Run(0.2f);
+        PersistentData.Instance.SetBool("NightMode", "Default", PersistentData.DataType.Temporary, false);
+        GameObject pool = scene.TankerSpawner.ExposedVariables.ObjectPoolRoot;
+        GameObject tanker = pool.transform.GetChild(0).gameObject;
+        bool laneChange = false;
+        float speedScale = 0f, speedWhenReturned = 0f;
+        tanker.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => laneChange |= e.Signal == "ChangeLaneIndex";
+        tanker.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => speedScale = e.Signal == "SetSpeedScale" ? e.EventData : speedScale;
+        pool.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => speedWhenReturned = e.Signal == "ObjectNotVisible" && e.EventData == tanker ? speedScale : speedWhenReturned;
+
+        new uScriptAct_SendSignalBool().SendSignal(tanker, "SetActive", true);
+        Host.Step();
+        Assert.False(tanker.GetComponent<TankerBehavior_Component>().ExposedVariables.Lights.activeSelf);
+        Host.Run(2f);
+        Assert.True(laneChange);
+        Assert.Equal(0f, speedWhenReturned);
+        Host.Run(3f);
+        Assert.Equal(behavior.DepartureSpeedScale, speedWhenReturned, 2);
+    }
+
+    [Fact]
+    public void SummaryShowsTheCloseCallAndCrashShotsOfTheRun()
+    {
+        Application.SetPlatform(RuntimePlatform.LinuxPlayer);   // on a device the shots go to the cache folder
+        // The camera rig (not in the source) writes each buffer that it is told to save as a PNG.
+        scene.CameraTransition.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) =>
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(e.EventData));
+            File.WriteAllBytes(e.EventData, new Texture2D(4, 2).EncodeToPNG());
+        };
+        StartRun();
+        // Each kind of shot takes two events: the first picks the viewpoint, the next one captures.
+        foreach (float impact in new[] { 45f, 60f })
+        {
+            new uScriptAct_SendSignalFloat().SendSignal(scene.SnapshotManager.gameObject, "HoverCraftImpactMagnitude", impact);
+            Host.Run(0.5f);
+        }
+        for (int i = 0; i < 2; i++)
+        {
+            new uScriptAct_AddToPersistentDataInt().In("OccupiedTrafficTriggers", "Default", PersistentData.DataType.Temporary, 1, 0);
+            Host.Run(0.5f);
+        }
+        Event("GameOver", scene.Hovercraft);
+        Host.Run(1.5f);
+
+        scene.GameSummary.SetActive(true);
+        Signal(scene.GameSummary, "MenuOpened");
+        Host.Run(2.5f);
+        Assert.NotNull(scene.ScreenCaptureTexture1.GetComponent<UITexture>().mainTexture);
+        Assert.NotNull(scene.ScreenCaptureTexture2.GetComponent<UITexture>().mainTexture);
+    }
+
+    [Fact]
+    public void ThrusterCountSetsTheFuelBurnAndTellsTheCraft()
+    {
+        bool told = false;
+        scene.Hovercraft.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => told |= e.Signal == "UpdateFuelSystem";
+        Host.Run(0.5f);
+        PersistentData.Instance.SetFloat("ThrusterCount", "VoxelCounts", PersistentData.DataType.Temporary, 4f);
+        Host.Step();
+        float burn;
+        new uScriptAct_GetPersistentDataFloat().In("FuelBurn", "VoxelCounts", PersistentData.DataType.Temporary, 0f, out burn);
+        Assert.Equal(2.5f, burn);
+        Assert.Equal("2.5", scene.BurnLabel.GetComponent<UILabel>().text);
+        Assert.True(told);
+    }
+
+    [Fact]
+    public void LoadButtonBlinksOnceAModelIsWon()
+    {
+        Host.Run(0.5f);
+        UISprite sprite = scene.LoadButton.GetComponent<UISprite>();
+        Color before = sprite.color;
+        PersistentData.Instance.SetBool("BlinkLoadButton", "Default", PersistentData.DataType.Persistent, true);
+        Host.Run(0.5f);
+        Color blink = sprite.color;
+        Host.Run(0.4f);
+        Assert.NotEqual(before, blink);
+        Assert.NotEqual(blink, sprite.color);
+    }
 }
+

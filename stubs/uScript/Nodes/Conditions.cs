@@ -174,17 +174,15 @@ public class uScriptCon_CompareGameObjects : uScriptLogic
     public bool Different { get { return m_Different; } }
 
     /// <summary>
-    /// A missing object on either side is a plain mismatch (two missing objects are the same)
-    /// unless ReportNull is set: then it is reported to the console and neither output is set.
+    /// A missing object on either side is a plain mismatch (two missing objects are the same);
+    /// with ReportNull set it is also reported to the console.
     /// </summary>
     public void In(GameObject A, GameObject B, bool CompareByTag, bool CompareByName, bool ReportNull)
     {
-        m_Different = false;
-        m_Same = false;
         if (A == null || B == null)
         {
             if (ReportNull) uScriptDebug.Log("Compare GameObjects: a compared GameObject is null.", uScriptDebug.Type.Warning);
-            else SetResult(A == B);
+            SetResult(A == B);
             return;
         }
         if (CompareByTag) SetResult(A.tag == B.tag);
@@ -210,15 +208,12 @@ public class uScriptCon_CompareTextures : uScriptLogic
     public bool Same { get { return m_Same; } }
     public bool Different { get { return m_Different; } }
 
-    /// <summary>As Compare GameObjects: with ReportNull a missing texture is reported and sets neither output.</summary>
+    /// <summary>As Compare GameObjects: with ReportNull a missing texture is also reported.</summary>
     public void In(Texture2D A, Texture2D B, bool ReportNull)
     {
-        m_Same = false;
-        m_Different = false;
         if ((A == null || B == null) && ReportNull)
         {
             uScriptDebug.Log("Compare Textures: a compared texture is null.", uScriptDebug.Type.Warning);
-            return;
         }
         m_Same = A == B;
         m_Different = !m_Same;
