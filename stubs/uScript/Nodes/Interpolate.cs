@@ -3,16 +3,14 @@
 // Update, Started/Stopped/Interpolating/Finished outputs).
 using UnityEngine;
 
-[NodePath("Actions/Interpolation")]
-[NodeToolTip("Interpolates a float from start to end over time.")]
-[FriendlyName("Interpolate Float Linear Smooth", "Interpolates a float from start to end over time; the graph drives it each frame.")]
-public class uScriptAct_InterpolateFloatLinearSmooth : uScriptLogic
+/// <summary>The run, its outputs and the graph-facing inputs, shared by the typed nodes below.</summary>
+public abstract class uScriptInterpolateLinearSmooth<T> : uScriptLogic
 {
     private uScript_Lerper m_Lerper = new uScript_Lerper();
     private bool m_HasBegun;
-    private float m_Start;
-    private float m_End;
-    private float m_Current;
+    private T m_Start;
+    private T m_End;
+    private T m_Current;
     private bool m_Started;
     private bool m_Stopped;
     private bool m_Interpolating;
@@ -23,7 +21,7 @@ public class uScriptAct_InterpolateFloatLinearSmooth : uScriptLogic
     public bool Interpolating { get { return m_Interpolating; } }
     public bool Finished { get { return m_Finished; } }
 
-    public void Begin(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)
+    public void Begin(T startValue, T endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out T currentValue)
     {
         m_Start = startValue;
         m_End = endValue;
@@ -34,7 +32,7 @@ public class uScriptAct_InterpolateFloatLinearSmooth : uScriptLogic
         currentValue = m_Current;
     }
 
-    public void Stop(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)
+    public void Stop(T startValue, T endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out T currentValue)
     {
         m_Lerper.Stop();
         SetOutputs(false, true, false, false);
@@ -42,7 +40,7 @@ public class uScriptAct_InterpolateFloatLinearSmooth : uScriptLogic
     }
 
     /// <summary>Carries on a stopped run from where it was; with no earlier run it begins one.</summary>
-    public void Resume(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)
+    public void Resume(T startValue, T endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out T currentValue)
     {
         if (!m_HasBegun)
         {
@@ -56,7 +54,7 @@ public class uScriptAct_InterpolateFloatLinearSmooth : uScriptLogic
 
     /// <summary>Advances the run by Time.deltaTime. True while running, including the finishing frame.</summary>
     [Driven]
-    public bool Driven(out float currentValue)
+    public bool Driven(out T currentValue)
     {
         if (!m_Lerper.Running)
         {
@@ -65,7 +63,7 @@ public class uScriptAct_InterpolateFloatLinearSmooth : uScriptLogic
             return false;
         }
         bool done = m_Lerper.Advance(Time.deltaTime);
-        m_Current = Mathf.LerpUnclamped(m_Start, m_End, m_Lerper.Fraction);
+        m_Current = Lerp(m_Start, m_End, m_Lerper.Fraction);
         SetOutputs(false, false, !done, done);
         currentValue = m_Current;
         return true;
@@ -78,81 +76,22 @@ public class uScriptAct_InterpolateFloatLinearSmooth : uScriptLogic
         m_Interpolating = interpolating;
         m_Finished = finished;
     }
+
+    protected abstract T Lerp(T a, T b, float t);
+}
+
+[NodePath("Actions/Interpolation")]
+[NodeToolTip("Interpolates a float from start to end over time.")]
+[FriendlyName("Interpolate Float Linear Smooth", "Interpolates a float from start to end over time; the graph drives it each frame.")]
+public class uScriptAct_InterpolateFloatLinearSmooth : uScriptInterpolateLinearSmooth<float>
+{
+    protected override float Lerp(float a, float b, float t) { return Mathf.LerpUnclamped(a, b, t); }
 }
 
 [NodePath("Actions/Interpolation")]
 [NodeToolTip("Interpolates a Vector3 from start to end over time.")]
 [FriendlyName("Interpolate Vector3 Linear Smooth", "Interpolates a Vector3 from start to end over time; the graph drives it each frame.")]
-public class uScriptAct_InterpolateVector3LinearSmooth : uScriptLogic
+public class uScriptAct_InterpolateVector3LinearSmooth : uScriptInterpolateLinearSmooth<Vector3>
 {
-    private uScript_Lerper m_Lerper = new uScript_Lerper();
-    private bool m_HasBegun;
-    private Vector3 m_Start;
-    private Vector3 m_End;
-    private Vector3 m_Current;
-    private bool m_Started;
-    private bool m_Stopped;
-    private bool m_Interpolating;
-    private bool m_Finished;
-
-    public bool Started { get { return m_Started; } }
-    public bool Stopped { get { return m_Stopped; } }
-    public bool Interpolating { get { return m_Interpolating; } }
-    public bool Finished { get { return m_Finished; } }
-
-    public void Begin(Vector3 startValue, Vector3 endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out Vector3 currentValue)
-    {
-        m_Start = startValue;
-        m_End = endValue;
-        m_Current = startValue;
-        m_Lerper.Set(time, loopType, loopDelay, smooth, loopCount);
-        m_HasBegun = true;
-        SetOutputs(true, false, false, false);
-        currentValue = m_Current;
-    }
-
-    public void Stop(Vector3 startValue, Vector3 endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out Vector3 currentValue)
-    {
-        m_Lerper.Stop();
-        SetOutputs(false, true, false, false);
-        currentValue = m_Current;
-    }
-
-    /// <summary>Carries on a stopped run from where it was; with no earlier run it begins one.</summary>
-    public void Resume(Vector3 startValue, Vector3 endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out Vector3 currentValue)
-    {
-        if (!m_HasBegun)
-        {
-            Begin(startValue, endValue, time, loopType, loopDelay, smooth, loopCount, out currentValue);
-            return;
-        }
-        m_Lerper.Resume();
-        SetOutputs(true, false, false, false);
-        currentValue = m_Current;
-    }
-
-    /// <summary>Advances the run by Time.deltaTime. True while running, including the finishing frame.</summary>
-    [Driven]
-    public bool Driven(out Vector3 currentValue)
-    {
-        if (!m_Lerper.Running)
-        {
-            SetOutputs(false, false, false, false);
-            currentValue = m_Current;
-            return false;
-        }
-        bool done = m_Lerper.Advance(Time.deltaTime);
-        m_Current = Vector3.LerpUnclamped(m_Start, m_End, m_Lerper.Fraction);
-        SetOutputs(false, false, !done, done);
-        currentValue = m_Current;
-        return true;
-    }
-
-    private void SetOutputs(bool started, bool stopped, bool interpolating, bool finished)
-    {
-        m_Started = started;
-        m_Stopped = stopped;
-        m_Interpolating = interpolating;
-        m_Finished = finished;
-    }
+    protected override Vector3 Lerp(Vector3 a, Vector3 b, float t) { return Vector3.LerpUnclamped(a, b, t); }
 }
