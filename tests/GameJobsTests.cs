@@ -32,7 +32,6 @@ public class GameJobsTests : IDisposable
         Everyplay.StopRecording();  // a run that a test leaves open would still record in the next test
         Host.Reset();
         Application.SetPlatform(RuntimePlatform.LinuxPlayer);
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", null);
     }
 
     static void Tap(GameObject button)
