@@ -214,11 +214,43 @@ public partial class ScoreSystem : uScriptLogic
    private void Relay_OnCustomEvent_286()
    {
       local_String_System_String = (System.String)event_UnityEngine_GameObject_EventName_286;
+      Relay_In_285();
    }
    
+   /// <summary>
+   /// Only "HoverStart" (local_287) starts a session (291).
+   /// </summary>
+   private void Relay_In_285()
+   {
+      logic_uScriptCon_CompareString_A_285 = (System.String)local_String_System_String;
+      logic_uScriptCon_CompareString_B_285 = (System.String)local_287_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_285.In(logic_uScriptCon_CompareString_A_285, logic_uScriptCon_CompareString_B_285);
+      bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_285.Same;
+      if(test_0 == true)
+      {
+         Relay_True_291();
+      }
+   }
+   
+   private void Relay_True_291()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_291.True(out logic_uScriptAct_SetBool_Target_291);
+      local_SessionStarted_System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_Target_291;
+   }
+   
+   /// <summary>
+   /// After the wrap-up delay the session ends, so a later "GameOver" waits for the next
+   /// "HoverStart", and the gameplay HUD is told (178).
+   /// </summary>
    private void Relay_False_293()
    {
       logic_uScriptAct_SetBool_uScriptAct_SetBool_293.False(out logic_uScriptAct_SetBool_Target_293);
+      local_SessionStarted_System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_Target_293;
+      bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_293.Out;
+      if(test_0 == true)
+      {
+         Relay_In_178();
+      }
    }
    
    /// <summary>
@@ -245,6 +277,18 @@ public partial class ScoreSystem : uScriptLogic
    private void Relay_OnCustomEvent_328()
    {
       local_String_System_String = (System.String)event_UnityEngine_GameObject_EventName_328;
+      Relay_In_327();
+   }
+   
+   /// <summary>
+   /// Picks out "TrafficObjectHit" (local_TrafficObjectHit); which near-miss step follows is not
+   /// known, so it stops here.
+   /// </summary>
+   private void Relay_In_327()
+   {
+      logic_uScriptCon_CompareString_A_327 = (System.String)local_String_System_String;
+      logic_uScriptCon_CompareString_B_327 = (System.String)local_TrafficObjectHit_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_327.In(logic_uScriptCon_CompareString_A_327, logic_uScriptCon_CompareString_B_327);
    }
    
    private void Relay_PostSucceed_352()

@@ -249,4 +249,45 @@ public class SummaryScorePopUpTests
         Host.Run(0.5f);
         Assert.False(graph.WinModel.activeSelf);
     }
+
+    [Fact]
+    public void AfterTheWrapUpDelayTheActiveHudHearsGameOverOncePerSession()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        GameObject owner = new GameObject("ScoreSystem");
+        ScoreSystem graph = owner.AddComponent<ScoreSystem_Component>().ExposedVariables;
+        graph.GameplayHUD = new GameObject("GameplayHUD");
+        int told = 0;
+        graph.GameplayHUD.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => { if (e.Signal == "GameOver") told++; };
+        Host.Run(0.5f);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.All, owner);
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, owner);
+        Host.Run(0.5f);
+        Assert.Equal(0, told);
+        Host.Run(1f);
+        Assert.Equal(1, told);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, owner);
+        Host.Run(1.5f);
+        Assert.Equal(1, told);
+    }
+
+    [Fact]
+    public void TheLeaderboardButtonAsksASignedOutPlayerToSignIn()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        GameCenterDataManager center = new GameObject("GameCenter").AddComponent<GameCenterDataManager>();
+        GameObject owner = new GameObject("GameSummary");
+        owner.AddComponent<GameSummarySystem_Component>();
+        Host.Run(0.5f);
+
+        new uScriptAct_SendSignal().SendSignal(owner, "LeaderboardButton");
+        Host.Run(0.5f);
+
+        Assert.Equal(1, center.LoginAttempts);
+        Assert.False(center.IsLoggedIn);
+    }
 }

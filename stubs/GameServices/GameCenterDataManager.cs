@@ -12,6 +12,7 @@ public class GameCenterDataManager : SingletonMonoBehavior<GameCenterDataManager
     readonly SocialDataManager m_Data = new SocialDataManager();
     readonly Dictionary<string, float> m_Achievements = new Dictionary<string, float>();
     string m_ShownDisplay;
+    int m_LoginAttempts;
 
     /// <summary>Test hook: signs a local player in (a user id) or out (null).</summary>
     public static void SetSignedIn(string userId)
@@ -25,9 +26,13 @@ public class GameCenterDataManager : SingletonMonoBehavior<GameCenterDataManager
 
     public string LocalUserId { get { return IsLoggedIn ? s_LocalUserId : string.Empty; } }
 
+    /// <summary>How many sign-ins were asked for: a failed one shows nothing else, so a test reads this.</summary>
+    public int LoginAttempts { get { return m_LoginAttempts; } }
+
     /// <summary>The sign-in attempt ends at once; IsLoggedIn tells how it went.</summary>
     public void Login(Action onComplete)
     {
+        m_LoginAttempts++;
         if (onComplete != null) onComplete();
     }
 
