@@ -183,7 +183,11 @@ public class GameScene
         Hovercraft = Make("HoverCraft");
         Hovercraft.SetActive(false);
         m_Waking.Add(Hovercraft);
-        Hovercraft.AddComponent<Rigidbody>();
+        Hovercraft.transform.position = new Vector3(0f, 2f, 0f);
+        // Held still until its graph has configured the loaded model; the air slows it.
+        Rigidbody craftBody = Hovercraft.AddComponent<Rigidbody>();
+        craftBody.isKinematic = true;
+        craftBody.drag = 1f;
         HovercraftModel = Make("Model", Hovercraft);
         HovercraftLights = Make("Lights", Hovercraft);
 
@@ -260,6 +264,12 @@ public class GameScene
         Hovering = Hovercraft.AddComponent<MultiNodeHovering_Component>();
         Hovering.ExposedVariables.PlatformRayCastNode = Hovercraft;
         Hovering.ExposedVariables.SignalWithPlatformInfo = Hovercraft;
+        // Lift: full push at the road, none at the height target, pulling down above it.
+        Hovering.ExposedVariables.HeightOffsetForceFalloff = new AnimationCurve(new Keyframe(0f, 1f), new Keyframe(1f, 0f), new Keyframe(2f, -1f));
+        Hovering.ExposedVariables.HeightOffsetForce = new Vector3(0f, 20f, 0f);
+        // Thrust: forward, ramping up over ConstantForceInterpTime once the run starts.
+        h.ConstantForce = new Vector3(0f, 0f, 20f);
+        h.ConstantForceCurve = new AnimationCurve(new Keyframe(0f, 0f), new Keyframe(1f, 1f));
 
         HoverCamera = Graph<HoverCameraControl_Component>("HoverCameraControl");
         HoverCamera.ExposedVariables.Camera = GameplayCamera;
@@ -320,6 +330,11 @@ public class GameScene
             TrackSegments[i].ExposedVariables.Spline = splineObject;
             TrackSegments[i].ExposedVariables.SplineVisuals = Make("Visuals", segments[i]);
             TrackSegments[i].ExposedVariables.BatchGroupRoot = TrackSegments[i].ExposedVariables.SplineVisuals;
+            // The road surface that the craft hovers over (layer 0, the hover graph's PlatformLayers):
+            // five lanes 30 apart along the spline, its top at the spline's height.
+            BoxCollider road = TrackSegments[i].ExposedVariables.SplineVisuals.AddComponent<BoxCollider>();
+            road.center = new Vector3(0f, -0.5f, 100f);
+            road.size = new Vector3(150f, 1f, 200f);
         }
         TrackManager = Graph<TrackSegmentManager_Component>("TrackSegmentManager");
         TrackManager.ExposedVariables.TrackSegments = segments;

@@ -20,7 +20,8 @@ public static class Program
             + ", pause panel " + (s_Scene.PausePanel.activeSelf ? "shown" : "hidden")
             + ", speed '" + s_Scene.SpeedLabel.GetComponent<UILabel>().text + "'"
             + ", score '" + s_Scene.ScoreLabel.GetComponent<UILabel>().text + "'"
-            + ", summary " + (s_Scene.GameSummary.activeSelf ? "open" : "closed"));
+            + ", summary " + (s_Scene.GameSummary.activeSelf ? "open" : "closed")
+            + ", craft at " + s_Scene.Hovercraft.transform.position.ToString("0.0"));
     }
 
     static void Tap(GameObject button)
@@ -53,6 +54,8 @@ public static class Program
         GameObject voxel = new GameObject("Voxel");
         voxel.transform.SetParent(s_Scene.HovercraftModel.transform, false);
         new uScriptAct_SendSignalBool().SendSignal(s_Scene.Hovercraft, "ModelLoading", false);
+        // The voxel's own script registers it as a hover thruster.
+        new uScriptAct_SendSignalGameObject().SendSignal(s_Scene.Hovercraft, "RegisterHoverNode", voxel);
         Host.Run(1f);
         Print("booted");
 
