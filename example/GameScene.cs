@@ -332,11 +332,13 @@ public class GameScene
             TrackSegments[i].ExposedVariables.BatchGroupRoot = TrackSegments[i].ExposedVariables.SplineVisuals;
             // The road surface that the craft hovers over (layer 0, the hover graph's PlatformLayers):
             // five lanes 30 apart along the spline, its top at the spline's height.
-            BoxCollider road = TrackSegments[i].ExposedVariables.SplineVisuals.AddComponent<BoxCollider>();
+            BoxCollider road = splineObject.AddComponent<BoxCollider>();
             road.center = new Vector3(0f, -0.5f, 100f);
             road.size = new Vector3(150f, 1f, 200f);
         }
-        TrackManager = Graph<TrackSegmentManager_Component>("TrackSegmentManager");
+        // The hover graph signals the surface it flies over to its one SignalWithPlatformInfo object, the
+        // craft, and the track manager listens on its own object: so it sits on the craft.
+        TrackManager = Hovercraft.AddComponent<TrackSegmentManager_Component>();
         TrackManager.ExposedVariables.TrackSegments = segments;
         TrackManager.ExposedVariables.SignalWithDistanceAccumulation = ScoreSystem;
 

@@ -289,6 +289,7 @@ public partial class HoverCraft : uScriptLogic
         if (logic_uScriptAct_GetRigidbodyVelocity_Out_113 == true)
         {
             Relay_In_684();
+            Relay_In_116();
         }
     }
     

@@ -360,11 +360,11 @@ public partial class MultiNodeHovering : uScriptLogic
      }
      
      /// <summary>
-     /// Broadcasts the distance under the name in local_SurfaceDist. objectToSignal_319 is not
-     /// assigned in this method and keeps its field value.
+     /// Sends the distance under the name in local_SurfaceDist to SignalWithPlatformInfo.
      /// </summary>
      private void Relay_SendSignal_319()
      {
+          logic_uScriptAct_SendSignalFloat_objectToSignal_319 = SignalWithPlatformInfo;
           logic_uScriptAct_SendSignalFloat_signalName_319 = local_SurfaceDist_System_String;
           logic_uScriptAct_SendSignalFloat_signalData_319 = local_DistToSpline_System_Single;
           logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_319.SendSignal( logic_uScriptAct_SendSignalFloat_objectToSignal_319, logic_uScriptAct_SendSignalFloat_signalName_319, logic_uScriptAct_SendSignalFloat_signalData_319 );

@@ -226,6 +226,23 @@ public partial class MultiNodeHovering : uScriptLogic
       logic_uScriptAct_GetClosestPointParamOnSpline_position_46 = local_Position_UnityEngine_Vector3;
       logic_uScriptAct_GetClosestPointParamOnSpline_uScriptAct_GetClosestPointParamOnSpline_46.In( logic_uScriptAct_GetClosestPointParamOnSpline_splineObject_46, logic_uScriptAct_GetClosestPointParamOnSpline_position_46, logic_uScriptAct_GetClosestPointParamOnSpline_rangeMin_46, logic_uScriptAct_GetClosestPointParamOnSpline_rangeMax_46, logic_uScriptAct_GetClosestPointParamOnSpline_iterations_46, out logic_uScriptAct_GetClosestPointParamOnSpline_parameter_46 );
       local_SplineParam_System_Single = logic_uScriptAct_GetClosestPointParamOnSpline_parameter_46;
+      if ( logic_uScriptAct_GetClosestPointParamOnSpline_uScriptAct_GetClosestPointParamOnSpline_46.Out == true )
+      {
+         Relay_In_61();
+         Relay_In_285();
+      }
+   }
+
+   void Relay_In_47()
+   {
+      logic_uScriptAct_AddTwoVector3s_A_47 = local_Position_UnityEngine_Vector3;
+      logic_uScriptAct_AddTwoVector3s_B_47 = local_RayExtent_UnityEngine_Vector3;
+      logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_47.In( logic_uScriptAct_AddTwoVector3s_A_47, logic_uScriptAct_AddTwoVector3s_B_47, out logic_uScriptAct_AddTwoVector3s_Result_47 );
+      local_RayCastEnd_UnityEngine_Vector3 = logic_uScriptAct_AddTwoVector3s_Result_47;
+      if ( logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_47.Out == true )
+      {
+         Relay_In_675();
+      }
    }
 
    void Relay_In_50()
@@ -237,9 +254,31 @@ public partial class MultiNodeHovering : uScriptLogic
    {
    }
 
+   void Relay_In_61()
+   {
+      if ( local_PlatformCollider_UnityEngine_GameObject_previous == null || local_PlatformCollider_UnityEngine_GameObject_previous != local_PlatformCollider_UnityEngine_GameObject || m_RegisteredForEvents == false )
+      {
+         local_PlatformCollider_UnityEngine_GameObject_previous = local_PlatformCollider_UnityEngine_GameObject;
+      }
+      logic_uScriptAct_GetSplinePositionRotationAtParam_splineObject_61 = local_PlatformCollider_UnityEngine_GameObject;
+      logic_uScriptAct_GetSplinePositionRotationAtParam_parameter_61 = local_SplineParam_System_Single;
+      logic_uScriptAct_GetSplinePositionRotationAtParam_uScriptAct_GetSplinePositionRotationAtParam_61.In( logic_uScriptAct_GetSplinePositionRotationAtParam_splineObject_61, logic_uScriptAct_GetSplinePositionRotationAtParam_parameter_61, out logic_uScriptAct_GetSplinePositionRotationAtParam_position_61, out logic_uScriptAct_GetSplinePositionRotationAtParam_rotation_61 );
+      local_SplinePosition_UnityEngine_Vector3 = logic_uScriptAct_GetSplinePositionRotationAtParam_position_61;
+      if ( logic_uScriptAct_GetSplinePositionRotationAtParam_uScriptAct_GetSplinePositionRotationAtParam_61.Out == true )
+      {
+         Relay_In_322();
+      }
+   }
+
    void Relay_SendSignal_71()
    {
+      if ( SignalWithPlatformInfo_previous == null || SignalWithPlatformInfo_previous != SignalWithPlatformInfo || m_RegisteredForEvents == false )
+      {
+         SignalWithPlatformInfo_previous = SignalWithPlatformInfo;
+      }
+      logic_uScriptAct_SendSignalQuaternion_objectToSignal_71 = SignalWithPlatformInfo;
       logic_uScriptAct_SendSignalQuaternion_signalName_71 = local_SurfaceOrientation_System_String;
+      logic_uScriptAct_SendSignalQuaternion_signalData_71 = logic_uScriptAct_GetSplinePositionRotationAtParam_rotation_61;
       logic_uScriptAct_SendSignalQuaternion_uScriptAct_SendSignalQuaternion_71.SendSignal( logic_uScriptAct_SendSignalQuaternion_objectToSignal_71, logic_uScriptAct_SendSignalQuaternion_signalName_71, logic_uScriptAct_SendSignalQuaternion_signalData_71 );
    }
 
@@ -247,12 +286,50 @@ public partial class MultiNodeHovering : uScriptLogic
    {
       logic_uScriptAct_SetBool_uScriptAct_SetBool_79.True( out logic_uScriptAct_SetBool_Target_79 );
       local_OverSurface_System_Boolean = logic_uScriptAct_SetBool_Target_79;
+      if ( logic_uScriptAct_SetBool_uScriptAct_SetBool_79.Out == true )
+      {
+         Relay_SendSignal_77();
+      }
    }
 
    void Relay_False_79()
    {
       logic_uScriptAct_SetBool_uScriptAct_SetBool_79.False( out logic_uScriptAct_SetBool_Target_79 );
       local_OverSurface_System_Boolean = logic_uScriptAct_SetBool_Target_79;
+      if ( logic_uScriptAct_SetBool_uScriptAct_SetBool_79.Out == true )
+      {
+         Relay_SendSignal_75();
+      }
+   }
+
+   void Relay_SendSignal_75()
+   {
+      if ( SignalWithPlatformInfo_previous == null || SignalWithPlatformInfo_previous != SignalWithPlatformInfo || m_RegisteredForEvents == false )
+      {
+         SignalWithPlatformInfo_previous = SignalWithPlatformInfo;
+      }
+      logic_uScriptAct_SendSignalBool_objectToSignal_75 = SignalWithPlatformInfo;
+      logic_uScriptAct_SendSignalBool_signalName_75 = local_SurfaceDetected_System_String;
+      logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_75.SendSignal( logic_uScriptAct_SendSignalBool_objectToSignal_75, logic_uScriptAct_SendSignalBool_signalName_75, logic_uScriptAct_SendSignalBool_signalData_75 );
+      if ( logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_75.Out == true )
+      {
+         Relay_In_329();
+      }
+   }
+
+   void Relay_SendSignal_77()
+   {
+      if ( SignalWithPlatformInfo_previous == null || SignalWithPlatformInfo_previous != SignalWithPlatformInfo || m_RegisteredForEvents == false )
+      {
+         SignalWithPlatformInfo_previous = SignalWithPlatformInfo;
+      }
+      logic_uScriptAct_SendSignalBool_objectToSignal_77 = SignalWithPlatformInfo;
+      logic_uScriptAct_SendSignalBool_signalName_77 = local_SurfaceDetected_System_String;
+      logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_77.SendSignal( logic_uScriptAct_SendSignalBool_objectToSignal_77, logic_uScriptAct_SendSignalBool_signalName_77, logic_uScriptAct_SendSignalBool_signalData_77 );
+      if ( logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_77.Out == true )
+      {
+         Relay_In_261();
+      }
    }
 
    void Relay_OnReceiveSignal_84()
@@ -290,6 +367,22 @@ public partial class MultiNodeHovering : uScriptLogic
       {
          local_Node_UnityEngine_GameObject_previous = local_Node_UnityEngine_GameObject;
       }
+      Relay_In_191();
+   }
+
+   void Relay_In_191()
+   {
+      if ( PlatformRayCastNode_previous == null || PlatformRayCastNode_previous != PlatformRayCastNode || m_RegisteredForEvents == false )
+      {
+         PlatformRayCastNode_previous = PlatformRayCastNode;
+      }
+      logic_uScriptAct_GetPositionAndRotation_Target_191 = PlatformRayCastNode;
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_191.In( logic_uScriptAct_GetPositionAndRotation_Target_191, logic_uScriptAct_GetPositionAndRotation_GetLocal_191, out logic_uScriptAct_GetPositionAndRotation_Position_191, out logic_uScriptAct_GetPositionAndRotation_Rotation_191, out logic_uScriptAct_GetPositionAndRotation_EulerAngles_191, out logic_uScriptAct_GetPositionAndRotation_Forward_191, out logic_uScriptAct_GetPositionAndRotation_Up_191, out logic_uScriptAct_GetPositionAndRotation_Right_191 );
+      local_Position_UnityEngine_Vector3 = logic_uScriptAct_GetPositionAndRotation_Position_191;
+      if ( logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_191.Out == true )
+      {
+         Relay_In_47();
+      }
    }
 
    void Relay_In_155()
@@ -324,8 +417,33 @@ public partial class MultiNodeHovering : uScriptLogic
       logic_uScriptAct_AddToPersistentDataFloat_uScriptAct_AddToPersistentDataFloat_204.In( logic_uScriptAct_AddToPersistentDataFloat_keyName_204, logic_uScriptAct_AddToPersistentDataFloat_collection_204, logic_uScriptAct_AddToPersistentDataFloat_type_204, logic_uScriptAct_AddToPersistentDataFloat_valueToAdd_204, logic_uScriptAct_AddToPersistentDataFloat_defaultValue_204 );
    }
 
+   void Relay_SendSignal_219()
+   {
+      if ( SignalWithPlatformInfo_previous == null || SignalWithPlatformInfo_previous != SignalWithPlatformInfo || m_RegisteredForEvents == false )
+      {
+         SignalWithPlatformInfo_previous = SignalWithPlatformInfo;
+      }
+      logic_uScriptAct_SendSignalGameObject_objectToSignal_219 = SignalWithPlatformInfo;
+      logic_uScriptAct_SendSignalGameObject_signalName_219 = local_SurfaceObject_System_String;
+      if ( local_PlatformCollider_UnityEngine_GameObject_previous == null || local_PlatformCollider_UnityEngine_GameObject_previous != local_PlatformCollider_UnityEngine_GameObject || m_RegisteredForEvents == false )
+      {
+         local_PlatformCollider_UnityEngine_GameObject_previous = local_PlatformCollider_UnityEngine_GameObject;
+      }
+      logic_uScriptAct_SendSignalGameObject_signalData_219 = local_PlatformCollider_UnityEngine_GameObject;
+      logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_219.SendSignal( logic_uScriptAct_SendSignalGameObject_objectToSignal_219, logic_uScriptAct_SendSignalGameObject_signalName_219, logic_uScriptAct_SendSignalGameObject_signalData_219 );
+      if ( logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_219.Out == true )
+      {
+         Relay_In_329();
+      }
+   }
+
    void Relay_SendSignal_220()
    {
+      if ( SignalWithPlatformInfo_previous == null || SignalWithPlatformInfo_previous != SignalWithPlatformInfo || m_RegisteredForEvents == false )
+      {
+         SignalWithPlatformInfo_previous = SignalWithPlatformInfo;
+      }
+      logic_uScriptAct_SendSignalFloat_objectToSignal_220 = SignalWithPlatformInfo;
       logic_uScriptAct_SendSignalFloat_signalName_220 = local_SurfaceParam_System_String;
       logic_uScriptAct_SendSignalFloat_signalData_220 = local_SplineParam_System_Single;
       logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_220.SendSignal( logic_uScriptAct_SendSignalFloat_objectToSignal_220, logic_uScriptAct_SendSignalFloat_signalName_220, logic_uScriptAct_SendSignalFloat_signalData_220 );
@@ -415,6 +533,50 @@ public partial class MultiNodeHovering : uScriptLogic
    void Relay_OnCustomEventBool_252()
    {
       local_Event_System_String = event_UnityEngine_GameObject_EventName_252;
+   }
+
+   void Relay_In_258()
+   {
+      if ( local_PlatformHit_UnityEngine_GameObject_previous == null || local_PlatformHit_UnityEngine_GameObject_previous != local_PlatformHit_UnityEngine_GameObject || m_RegisteredForEvents == false )
+      {
+         local_PlatformHit_UnityEngine_GameObject_previous = local_PlatformHit_UnityEngine_GameObject;
+      }
+      logic_uScriptAct_SetGameObject_Value_258 = local_PlatformHit_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_258.In( logic_uScriptAct_SetGameObject_Value_258, out logic_uScriptAct_SetGameObject_TargetGameObject_258 );
+      local_PlatformCollider_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_258;
+      if ( local_PlatformCollider_UnityEngine_GameObject_previous == null || local_PlatformCollider_UnityEngine_GameObject_previous != local_PlatformCollider_UnityEngine_GameObject || m_RegisteredForEvents == false )
+      {
+         local_PlatformCollider_UnityEngine_GameObject_previous = local_PlatformCollider_UnityEngine_GameObject;
+      }
+      if ( logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_258.Out == true )
+      {
+         Relay_SendSignal_219();
+      }
+   }
+
+   void Relay_In_261()
+   {
+      if ( local_PlatformHit_UnityEngine_GameObject_previous == null || local_PlatformHit_UnityEngine_GameObject_previous != local_PlatformHit_UnityEngine_GameObject || m_RegisteredForEvents == false )
+      {
+         local_PlatformHit_UnityEngine_GameObject_previous = local_PlatformHit_UnityEngine_GameObject;
+      }
+      logic_uScriptCon_CompareGameObjects_A_261 = local_PlatformHit_UnityEngine_GameObject;
+      if ( local_PlatformCollider_UnityEngine_GameObject_previous == null || local_PlatformCollider_UnityEngine_GameObject_previous != local_PlatformCollider_UnityEngine_GameObject || m_RegisteredForEvents == false )
+      {
+         local_PlatformCollider_UnityEngine_GameObject_previous = local_PlatformCollider_UnityEngine_GameObject;
+      }
+      logic_uScriptCon_CompareGameObjects_B_261 = local_PlatformCollider_UnityEngine_GameObject;
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_261.In( logic_uScriptCon_CompareGameObjects_A_261, logic_uScriptCon_CompareGameObjects_B_261, logic_uScriptCon_CompareGameObjects_CompareByTag_261, logic_uScriptCon_CompareGameObjects_CompareByName_261, logic_uScriptCon_CompareGameObjects_ReportNull_261 );
+      bool test_0 = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_261.Same;
+      bool test_1 = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_261.Different;
+      if ( test_0 == true )
+      {
+         Relay_In_329();
+      }
+      if ( test_1 == true )
+      {
+         Relay_In_258();
+      }
    }
 
    void Relay_SendSignal_263()

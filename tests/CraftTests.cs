@@ -128,4 +128,41 @@ public class CraftTests
 
         Assert.Equal(new[] { "HoverReady", "HoverStart", "GameOver" }, heard);
     }
+
+    [Fact]
+    public void CraftOverATrackSplineReportsItsSurfaceAndPlaceAlongIt()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        GameObject surface = new GameObject("Spline");
+        surface.AddComponent<BoxCollider>().size = new Vector3(50f, 1f, 400f);
+        Spline spline = surface.AddComponent<Spline>();
+        for (int i = 0; i < 2; i++)
+        {
+            GameObject point = new GameObject("Node" + i);
+            point.transform.position = new Vector3(0f, 0f, 200f * i);
+            spline.splineNodesArray.Add(point.AddComponent<SplineNode>());
+        }
+        GameObject craft = new GameObject("HoverCraft");
+        craft.transform.position = new Vector3(0f, 3f, 50f);
+        craft.AddComponent<Rigidbody>();
+        GameObject heardSurface = null;
+        float heardParam = -1f;
+        craft.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "SurfaceObject") heardSurface = e.EventData; };
+        craft.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "SurfaceSplineParam") heardParam = e.EventData; };
+        MultiNodeHovering_Component hovering = craft.AddComponent<MultiNodeHovering_Component>();
+        hovering.PlatformRayCastNode = craft;
+        hovering.SignalWithPlatformInfo = craft;
+        hovering.HeightOffsetForceFalloff = new AnimationCurve(new Keyframe(0f, 1f), new Keyframe(1f, 0f));
+        GameObject node = new GameObject("Thruster");
+        node.transform.parent = craft.transform;
+        node.transform.localPosition = new Vector3(0f, -0.5f, 0f);
+        Host.Step();
+
+        new uScriptAct_SendSignalGameObject().SendSignal(craft, "RegisterHoverNode", node);
+        Host.Run(0.5f);
+
+        Assert.Same(surface, heardSurface);
+        Assert.Equal(0.25f, heardParam, 2);
+    }
 }
