@@ -452,6 +452,14 @@ public partial class MultiNodeHovering : uScriptLogic
    void Relay_OnCustomEvent_232()
    {
       local_Event_System_String = event_UnityEngine_GameObject_EventName_232;
+      Relay_In_228();
+   }
+
+   void Relay_In_228()
+   {
+      logic_uScriptCon_CompareString_A_228 = local_Event_System_String;
+      logic_uScriptCon_CompareString_B_228 = local_230_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_228.In( logic_uScriptCon_CompareString_A_228, logic_uScriptCon_CompareString_B_228 );
    }
 
    void Relay_uScriptStart_237()
@@ -533,6 +541,14 @@ public partial class MultiNodeHovering : uScriptLogic
    void Relay_OnCustomEventBool_252()
    {
       local_Event_System_String = event_UnityEngine_GameObject_EventName_252;
+      Relay_In_254();
+   }
+
+   void Relay_In_254()
+   {
+      logic_uScriptCon_CompareString_A_254 = local_Event_System_String;
+      logic_uScriptCon_CompareString_B_254 = local_RecallAll_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_254.In( logic_uScriptCon_CompareString_A_254, logic_uScriptCon_CompareString_B_254 );
    }
 
    void Relay_In_258()
