@@ -455,6 +455,8 @@ public class GameScene
         ModellingInput.ExposedVariables.ModeDisplayObject = ModeDisplay;
         ModellingInput.ExposedVariables.VoxelManager = VoxelManager;
         ModellingInput.ExposedVariables.MainLight = Make("MainLight");
+        ModellingInput.ExposedVariables.SweepDistance = 20f;
+        ModellingInput.ExposedVariables.SweepRadius = 0.35f;
         VoxelCollision = Graph<VoxelCollisionManagement_Component>("VoxelCollisionManagement");
         VoxelCollision.ExposedVariables.VoxelRoot = HovercraftModel;
         VoxelManagement.ExposedVariables.VoxelWorldOwner = HovercraftModel;
