@@ -199,6 +199,15 @@ public partial class VoxelManagement : uScriptLogic
 
    public void Awake()
    {
+      logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_183.Finally += new uScriptCon_ForLoopGameObject.uScriptEventHandler(uScriptCon_ForLoopGameObject_Finally_183);
+      logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_200.Finally += new uScriptCon_ForLoopGameObject.uScriptEventHandler(uScriptCon_ForLoopGameObject_Finally_200);
+      logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_205.Finally += new uScriptCon_ForLoopGameObject.uScriptEventHandler(uScriptCon_ForLoopGameObject_Finally_205);
+      logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_571.Output1 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output1_571);
+      logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_571.Output2 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output2_571);
+      logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_571.Output3 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output3_571);
+      logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_571.Output4 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output4_571);
+      logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_571.Output5 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output5_571);
+      logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_571.Output6 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output6_571);
    }
 
    public void Start()
@@ -231,6 +240,15 @@ public partial class VoxelManagement : uScriptLogic
 
    public void OnDestroy()
    {
+      logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_183.Finally -= new uScriptCon_ForLoopGameObject.uScriptEventHandler(uScriptCon_ForLoopGameObject_Finally_183);
+      logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_200.Finally -= new uScriptCon_ForLoopGameObject.uScriptEventHandler(uScriptCon_ForLoopGameObject_Finally_200);
+      logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_205.Finally -= new uScriptCon_ForLoopGameObject.uScriptEventHandler(uScriptCon_ForLoopGameObject_Finally_205);
+      logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_571.Output1 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output1_571);
+      logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_571.Output2 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output2_571);
+      logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_571.Output3 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output3_571);
+      logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_571.Output4 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output4_571);
+      logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_571.Output5 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output5_571);
+      logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_571.Output6 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output6_571);
    }
 
    void Instance_uScriptLateStart_11(object o, System.EventArgs e)

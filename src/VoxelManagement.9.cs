@@ -53,9 +53,11 @@ public partial class VoxelManagement : uScriptLogic
          local_Instance_UnityEngine_GameObject_previous = local_Instance_UnityEngine_GameObject;
       }
       logic_uScriptAct_SetGameObjectLayer_Target_225 = local_Instance_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObjectLayer_Layer_225 = VoxelLayerPool;
       logic_uScriptAct_SetGameObjectLayer_uScriptAct_SetGameObjectLayer_225.In(logic_uScriptAct_SetGameObjectLayer_Target_225, logic_uScriptAct_SetGameObjectLayer_Layer_225, logic_uScriptAct_SetGameObjectLayer_ApplyToChildren_225);
       if ( logic_uScriptAct_SetGameObjectLayer_uScriptAct_SetGameObjectLayer_225.Out == true )
       {
+         Relay_SetActive_163();
          Relay_In_179();
       }
    }
@@ -68,11 +70,21 @@ public partial class VoxelManagement : uScriptLogic
       }
       logic_uScriptAct_SetGameObjectParent_Target_226 = local_TargetObject_UnityEngine_GameObject;
       logic_uScriptAct_SetGameObjectParent_uScriptAct_SetGameObjectParent_226.In(logic_uScriptAct_SetGameObjectParent_Target_226, logic_uScriptAct_SetGameObjectParent_Parent_226);
+      if ( logic_uScriptAct_SetGameObjectParent_uScriptAct_SetGameObjectParent_226.Out == true )
+      {
+         Relay_In_223();
+      }
    }
 
    void Relay_In_227()
    {
+      logic_uScriptAct_SetGameObjectParent_Target_227 = local_TargetObject_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObjectParent_Parent_227 = VoxelWorldOwner;
       logic_uScriptAct_SetGameObjectParent_uScriptAct_SetGameObjectParent_227.In(logic_uScriptAct_SetGameObjectParent_Target_227, logic_uScriptAct_SetGameObjectParent_Parent_227);
+      if ( logic_uScriptAct_SetGameObjectParent_uScriptAct_SetGameObjectParent_227.Out == true )
+      {
+         Relay_In_224();
+      }
    }
 
    void Relay_In_228()
@@ -92,12 +104,19 @@ public partial class VoxelManagement : uScriptLogic
 
    void Relay_In_232()
    {
+      logic_uScriptAct_GetPersistentDataInt_keyName_232 = local_234_System_String;
+      logic_uScriptAct_GetPersistentDataInt_collection_232 = DataCollection;
       logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_232.In(logic_uScriptAct_GetPersistentDataInt_keyName_232, logic_uScriptAct_GetPersistentDataInt_collection_232, logic_uScriptAct_GetPersistentDataInt_type_232, logic_uScriptAct_GetPersistentDataInt_defaultValue_232, out logic_uScriptAct_GetPersistentDataInt_valueData_232);
+      local_VoxelCount_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_232;
+      if ( logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_232.Out == true )
+      {
+         Relay_In_242();
+      }
    }
 
    void Relay_In_252()
    {
-      logic_uScriptAct_SetPersistentDataInt_keyName_252 = local_250_System_String;
+      logic_uScriptAct_SetPersistentDataInt_keyName_252 = local_253_System_String;
       logic_uScriptAct_SetPersistentDataInt_collection_252 = DataCollection;
       logic_uScriptAct_SetPersistentDataInt_valueData_252 = local_VoxelCount_System_Int32;
       logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_252.In(logic_uScriptAct_SetPersistentDataInt_keyName_252, logic_uScriptAct_SetPersistentDataInt_collection_252, logic_uScriptAct_SetPersistentDataInt_type_252, logic_uScriptAct_SetPersistentDataInt_valueData_252);
@@ -105,7 +124,41 @@ public partial class VoxelManagement : uScriptLogic
 
    void Relay_In_262()
    {
+      logic_uScriptAct_GetPersistentDataInt_keyName_262 = local_264_System_String;
+      logic_uScriptAct_GetPersistentDataInt_collection_262 = DataCollection;
       logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_262.In(logic_uScriptAct_GetPersistentDataInt_keyName_262, logic_uScriptAct_GetPersistentDataInt_collection_262, logic_uScriptAct_GetPersistentDataInt_type_262, logic_uScriptAct_GetPersistentDataInt_defaultValue_262, out logic_uScriptAct_GetPersistentDataInt_valueData_262);
+      local_VoxelCount_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_262;
+      if ( logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_262.Out == true )
+      {
+         Relay_In_267();
+      }
+   }
+
+   // Recalled voxels leave the model: VoxelsCurrent minus itself and the special-type counts cleared,
+   // before the pool is refilled.
+   void Relay_In_267()
+   {
+      logic_uScriptAct_SubtractInt_A_267 = local_VoxelCount_System_Int32;
+      logic_uScriptAct_SubtractInt_B_267 = local_VoxelCount_System_Int32;
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_267.In(logic_uScriptAct_SubtractInt_A_267, logic_uScriptAct_SubtractInt_B_267, out logic_uScriptAct_SubtractInt_IntResult_267, out logic_uScriptAct_SubtractInt_FloatResult_267);
+      local_VoxelCount_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_267;
+      if ( logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_267.Out == true )
+      {
+         Relay_In_269();
+      }
+   }
+
+   void Relay_In_269()
+   {
+      logic_uScriptAct_SetPersistentDataInt_keyName_269 = local_259_System_String;
+      logic_uScriptAct_SetPersistentDataInt_collection_269 = DataCollection;
+      logic_uScriptAct_SetPersistentDataInt_valueData_269 = local_VoxelCount_System_Int32;
+      logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_269.In(logic_uScriptAct_SetPersistentDataInt_keyName_269, logic_uScriptAct_SetPersistentDataInt_collection_269, logic_uScriptAct_SetPersistentDataInt_type_269, logic_uScriptAct_SetPersistentDataInt_valueData_269);
+      if ( logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_269.Out == true )
+      {
+         Relay_In_590();
+         Relay_In_622();
+      }
    }
 
    void Relay_In_271()
@@ -189,10 +242,14 @@ public partial class VoxelManagement : uScriptLogic
 
    void Relay_OnReceiveSignal_38()
    {
+      local_Signal_System_String = event_UnityEngine_GameObject_Signal_38;
+      local_TargetPosition_UnityEngine_Vector3 = event_UnityEngine_GameObject_EventData_38;
+      Relay_In_222();
    }
 
    void Relay_OnCustomEvent_73()
    {
       local_Event_System_String = event_UnityEngine_GameObject_EventName_73;
+      Relay_In_126();
    }
 }
