@@ -594,9 +594,13 @@ public class GameScene
         FileList.ExposedVariables.ListScrollView = FileScrollView;
 
         // Saving and loading models, the modelling snapshot, the craft's shadow, the notifications.
-        VoxelIO = Graph<VoxelManagementIO_Component>("VoxelManagementIO");
+        // The model files graph sits beside the voxel manager, where the menu sends "ReloadLastModel".
+        VoxelIO = VoxelManager.AddComponent<VoxelManagementIO_Component>();
         VoxelIO.ExposedVariables.VoxelManager = VoxelManager;
         VoxelIO.ExposedVariables.ModelParent = HovercraftModel;
+        VoxelIO.ExposedVariables.DataCollection = "VoxelCounts";
+        VoxelIO.ExposedVariables.RecallListener = Hovercraft;
+        VoxelIO.ExposedVariables.NotifyOnLoad = VoxelIO.ExposedVariables.NotifyOnSave = ModelNameDisplay.gameObject;
         ModelingSnapshots = Graph<ModelingSnapshots_Component>("ModelingSnapshots");
         ModelingSnapshots m2 = ModelingSnapshots.ExposedVariables;
         m2.SnapshotManager = SnapshotManager.gameObject;

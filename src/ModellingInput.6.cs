@@ -56,7 +56,7 @@ public partial class ModellingInput : uScriptLogic
    string logic_uScriptAct_GetPersistentDataFloat_keyName_61 = "";
    PersistentData.DataType logic_uScriptAct_GetPersistentDataFloat_type_61 = PersistentData.DataType.Local;
    uScriptAct_GetPersistentDataFloat logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_61 = new uScriptAct_GetPersistentDataFloat( );
-   System.Single logic_uScriptAct_AddTwoFloats_B_64 = (float)0;
+   System.Single logic_uScriptAct_AddTwoFloats_B_64 = (float)90;
    uScriptAct_AddTwoFloats logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_64 = new uScriptAct_AddTwoFloats( );
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_68 = new uScriptAct_SetBool( );
    UnityEngine.KeyCode[] logic_uScriptAct_OnMultipleInputEventFilter_KeyCode_71 = new UnityEngine.KeyCode[] {};
@@ -73,9 +73,9 @@ public partial class ModellingInput : uScriptLogic
    float logic_DragGestureHandling_Drag_Y_Min_89 = (float)0;
    UnityEngine.LayerMask logic_DragGestureHandling_Ignore_Layers_89 = new UnityEngine.LayerMask( );
    bool logic_DragGestureHandling_Invert_Y_89 = (bool)false;
-   float logic_uScriptAct_WrapFloat_Max_93 = (float)0;
+   float logic_uScriptAct_WrapFloat_Max_93 = (float)360;
    uScriptAct_WrapFloat logic_uScriptAct_WrapFloat_uScriptAct_WrapFloat_93 = new uScriptAct_WrapFloat( );
-   UnityEngine.Vector3 logic_uScriptAct_AngleAxisRotationQuaternion_axis_99 = new UnityEngine.Vector3( );
+   UnityEngine.Vector3 logic_uScriptAct_AngleAxisRotationQuaternion_axis_99 = new UnityEngine.Vector3( 0f, 1f, 0f );
    uScriptAct_AngleAxisRotationQuaternion logic_uScriptAct_AngleAxisRotationQuaternion_uScriptAct_AngleAxisRotationQuaternion_99 = new uScriptAct_AngleAxisRotationQuaternion( );
    UnityEngine.Quaternion logic_uScriptAct_SetGameObjectRotationQuaternion_rotation_103 = new UnityEngine.Quaternion(0f, 0f, 0f, 1f);
    UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectRotationQuaternion_targets_103 = new UnityEngine.GameObject[] {};
@@ -83,7 +83,7 @@ public partial class ModellingInput : uScriptLogic
    Quaternion logic_uScriptAct_MultiplyTwoQuaternions_a_105 = new UnityEngine.Quaternion(0f, 0f, 0f, 1f);
    Quaternion logic_uScriptAct_MultiplyTwoQuaternions_b_105 = new UnityEngine.Quaternion(0f, 0f, 0f, 1f);
    uScriptAct_MultiplyTwoQuaternions logic_uScriptAct_MultiplyTwoQuaternions_uScriptAct_MultiplyTwoQuaternions_105 = new uScriptAct_MultiplyTwoQuaternions( );
-   UnityEngine.Vector3 logic_uScriptAct_AngleAxisRotationQuaternion_axis_106 = new UnityEngine.Vector3( );
+   UnityEngine.Vector3 logic_uScriptAct_AngleAxisRotationQuaternion_axis_106 = new UnityEngine.Vector3( 1f, 0f, 0f );
    uScriptAct_AngleAxisRotationQuaternion logic_uScriptAct_AngleAxisRotationQuaternion_uScriptAct_AngleAxisRotationQuaternion_106 = new uScriptAct_AngleAxisRotationQuaternion( );
    uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_115 = new uScriptAct_SetFloat( );
    uScriptAct_SubtractFloat logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_117 = new uScriptAct_SubtractFloat( );
@@ -143,7 +143,7 @@ public partial class ModellingInput : uScriptLogic
    UnityEngine.Vector2 logic_uScriptAct_ClampVector2_Target_214 = new UnityEngine.Vector2( );
    uScriptAct_ClampVector2 logic_uScriptAct_ClampVector2_uScriptAct_ClampVector2_214 = new uScriptAct_ClampVector2( );
    UnityEngine.LayerMask logic_PinchZoomGestureHandling_Ignore_Layers_221 = new UnityEngine.LayerMask( );
-   bool logic_PinchZoomGestureHandling_Mouse_Scroll_221 = (bool)false;
+   bool logic_PinchZoomGestureHandling_Mouse_Scroll_221 = (bool)true;
    PinchZoomGestureHandling logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221 = new PinchZoomGestureHandling( );
    System.String logic_uScriptCon_StringSwitchSingleArgument_A_222 = "";
    System.String logic_uScriptCon_StringSwitchSingleArgument_B_222 = "";
@@ -172,7 +172,7 @@ public partial class ModellingInput : uScriptLogic
    uScriptAct_GetInputTouchCount logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_265 = new uScriptAct_GetInputTouchCount( );
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_266 = new uScriptAct_SetBool( );
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_270 = new uScriptCon_CompareBool( );
-   int logic_uScriptCon_CompareInt_B_272 = (int)0;
+   int logic_uScriptCon_CompareInt_B_272 = (int)1;
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_272 = new uScriptCon_CompareInt( );
    System.String logic_uScriptAct_SetPersistentDataBool_collection_275 = "";
    System.String logic_uScriptAct_SetPersistentDataBool_keyName_275 = "";
@@ -183,12 +183,12 @@ public partial class ModellingInput : uScriptLogic
    System.String logic_uScriptAct_AddToPersistentDataInt_keyName_277 = "";
    PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_277 = PersistentData.DataType.All;
    uScriptAct_AddToPersistentDataInt logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_277 = new uScriptAct_AddToPersistentDataInt( );
-   System.Int32 logic_uScriptAct_AddToPersistentDataInt_valueToAdd_277 = (int)0;
+   System.Int32 logic_uScriptAct_AddToPersistentDataInt_valueToAdd_277 = (int)1;
    System.String logic_uScriptAct_AddToPersistentDataInt_collection_279 = "";
    System.String logic_uScriptAct_AddToPersistentDataInt_keyName_279 = "";
    PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_279 = PersistentData.DataType.All;
    uScriptAct_AddToPersistentDataInt logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_279 = new uScriptAct_AddToPersistentDataInt( );
-   System.Int32 logic_uScriptAct_AddToPersistentDataInt_valueToAdd_279 = (int)0;
+   System.Int32 logic_uScriptAct_AddToPersistentDataInt_valueToAdd_279 = (int)1;
    uScriptAct_QualitySettingsGetLevel logic_uScriptAct_QualitySettingsGetLevel_uScriptAct_QualitySettingsGetLevel_280 = new uScriptAct_QualitySettingsGetLevel( );
    int logic_uScriptCon_CompareInt_B_281 = (int)0;
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_281 = new uScriptCon_CompareInt( );

@@ -113,6 +113,12 @@ public partial class ModellingInput : uScriptLogic
       logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221.Inactive += new PinchZoomGestureHandling.uScriptEventHandler(PinchZoomGestureHandling_Inactive_221);
       logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221.Reset_Done += new PinchZoomGestureHandling.uScriptEventHandler(PinchZoomGestureHandling_Reset_Done_221);
       logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221.Bounds_Refreshed += new PinchZoomGestureHandling.uScriptEventHandler(PinchZoomGestureHandling_Bounds_Refreshed_221);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_208.Output1 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output1_208);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_208.Output2 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output2_208);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_208.Output3 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output3_208);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_210.Output1 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output1_210);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_210.Output2 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output2_210);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_210.Output3 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output3_210);
    }
 
    public void Start()
@@ -176,6 +182,12 @@ public partial class ModellingInput : uScriptLogic
       logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221.Inactive -= new PinchZoomGestureHandling.uScriptEventHandler(PinchZoomGestureHandling_Inactive_221);
       logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221.Reset_Done -= new PinchZoomGestureHandling.uScriptEventHandler(PinchZoomGestureHandling_Reset_Done_221);
       logic_PinchZoomGestureHandling_PinchZoomGestureHandling_221.Bounds_Refreshed -= new PinchZoomGestureHandling.uScriptEventHandler(PinchZoomGestureHandling_Bounds_Refreshed_221);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_208.Output1 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output1_208);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_208.Output2 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output2_208);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_208.Output3 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output3_208);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_210.Output1 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output1_210);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_210.Output2 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output2_210);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_210.Output3 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output3_210);
    }
 
    void Instance_ClickEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
@@ -388,6 +400,8 @@ public partial class ModellingInput : uScriptLogic
       logic_DragGestureHandling_Drag_X_89 = e.Drag_X;
       logic_DragGestureHandling_Drag_Y_89 = e.Drag_Y;
       logic_DragGestureHandling_Gesture_Active_89 = e.Gesture_Active;
+      local_AngleY_System_Single = logic_DragGestureHandling_Drag_X_89;
+      local_AngleX_System_Single = logic_DragGestureHandling_Drag_Y_89;
       Relay_Active_89();
    }
 
@@ -396,6 +410,8 @@ public partial class ModellingInput : uScriptLogic
       logic_DragGestureHandling_Drag_X_89 = e.Drag_X;
       logic_DragGestureHandling_Drag_Y_89 = e.Drag_Y;
       logic_DragGestureHandling_Gesture_Active_89 = e.Gesture_Active;
+      local_AngleY_System_Single = logic_DragGestureHandling_Drag_X_89;
+      local_AngleX_System_Single = logic_DragGestureHandling_Drag_Y_89;
       Relay_Inactive_89();
    }
 
@@ -404,6 +420,8 @@ public partial class ModellingInput : uScriptLogic
       logic_DragGestureHandling_Drag_X_89 = e.Drag_X;
       logic_DragGestureHandling_Drag_Y_89 = e.Drag_Y;
       logic_DragGestureHandling_Gesture_Active_89 = e.Gesture_Active;
+      local_AngleY_System_Single = logic_DragGestureHandling_Drag_X_89;
+      local_AngleX_System_Single = logic_DragGestureHandling_Drag_Y_89;
       Relay_Reset_Done_89();
    }
 
@@ -412,6 +430,8 @@ public partial class ModellingInput : uScriptLogic
       logic_DragGestureHandling_Drag_X_89 = e.Drag_X;
       logic_DragGestureHandling_Drag_Y_89 = e.Drag_Y;
       logic_DragGestureHandling_Gesture_Active_89 = e.Gesture_Active;
+      local_AngleY_System_Single = logic_DragGestureHandling_Drag_X_89;
+      local_AngleX_System_Single = logic_DragGestureHandling_Drag_Y_89;
       Relay_Bounds_Refreshed_89();
    }
 
@@ -420,6 +440,7 @@ public partial class ModellingInput : uScriptLogic
       logic_DragMultiTouchGestureHandling_Gesture_Valid_147 = e.Gesture_Valid;
       logic_DragMultiTouchGestureHandling_Gesture_Active_147 = e.Gesture_Active;
       logic_DragMultiTouchGestureHandling_Drag_147 = e.Drag;
+      local_PanDelta_UnityEngine_Vector2 = logic_DragMultiTouchGestureHandling_Drag_147;
       Relay_Active_147();
    }
 
@@ -428,6 +449,7 @@ public partial class ModellingInput : uScriptLogic
       logic_DragMultiTouchGestureHandling_Gesture_Valid_147 = e.Gesture_Valid;
       logic_DragMultiTouchGestureHandling_Gesture_Active_147 = e.Gesture_Active;
       logic_DragMultiTouchGestureHandling_Drag_147 = e.Drag;
+      local_PanDelta_UnityEngine_Vector2 = logic_DragMultiTouchGestureHandling_Drag_147;
       Relay_Inactive_147();
    }
 
@@ -436,6 +458,7 @@ public partial class ModellingInput : uScriptLogic
       logic_DragMultiTouchGestureHandling_Gesture_Valid_147 = e.Gesture_Valid;
       logic_DragMultiTouchGestureHandling_Gesture_Active_147 = e.Gesture_Active;
       logic_DragMultiTouchGestureHandling_Drag_147 = e.Drag;
+      local_PanDelta_UnityEngine_Vector2 = logic_DragMultiTouchGestureHandling_Drag_147;
       Relay_Reset_Done_147();
    }
 
@@ -444,6 +467,7 @@ public partial class ModellingInput : uScriptLogic
       logic_DragMultiTouchGestureHandling_Gesture_Valid_147 = e.Gesture_Valid;
       logic_DragMultiTouchGestureHandling_Gesture_Active_147 = e.Gesture_Active;
       logic_DragMultiTouchGestureHandling_Drag_147 = e.Drag;
+      local_PanDelta_UnityEngine_Vector2 = logic_DragMultiTouchGestureHandling_Drag_147;
       Relay_Bounds_Refreshed_147();
    }
 
@@ -452,6 +476,8 @@ public partial class ModellingInput : uScriptLogic
       logic_DragGestureHandling_Drag_X_162 = e.Drag_X;
       logic_DragGestureHandling_Drag_Y_162 = e.Drag_Y;
       logic_DragGestureHandling_Gesture_Active_162 = e.Gesture_Active;
+      local_DragXScaled_System_Single = logic_DragGestureHandling_Drag_X_162;
+      local_DragYScaled_System_Single = logic_DragGestureHandling_Drag_Y_162;
       Relay_Active_162();
    }
 
@@ -460,6 +486,8 @@ public partial class ModellingInput : uScriptLogic
       logic_DragGestureHandling_Drag_X_162 = e.Drag_X;
       logic_DragGestureHandling_Drag_Y_162 = e.Drag_Y;
       logic_DragGestureHandling_Gesture_Active_162 = e.Gesture_Active;
+      local_DragXScaled_System_Single = logic_DragGestureHandling_Drag_X_162;
+      local_DragYScaled_System_Single = logic_DragGestureHandling_Drag_Y_162;
       Relay_Inactive_162();
    }
 
@@ -468,6 +496,8 @@ public partial class ModellingInput : uScriptLogic
       logic_DragGestureHandling_Drag_X_162 = e.Drag_X;
       logic_DragGestureHandling_Drag_Y_162 = e.Drag_Y;
       logic_DragGestureHandling_Gesture_Active_162 = e.Gesture_Active;
+      local_DragXScaled_System_Single = logic_DragGestureHandling_Drag_X_162;
+      local_DragYScaled_System_Single = logic_DragGestureHandling_Drag_Y_162;
       Relay_Reset_Done_162();
    }
 
@@ -476,6 +506,8 @@ public partial class ModellingInput : uScriptLogic
       logic_DragGestureHandling_Drag_X_162 = e.Drag_X;
       logic_DragGestureHandling_Drag_Y_162 = e.Drag_Y;
       logic_DragGestureHandling_Gesture_Active_162 = e.Gesture_Active;
+      local_DragXScaled_System_Single = logic_DragGestureHandling_Drag_X_162;
+      local_DragYScaled_System_Single = logic_DragGestureHandling_Drag_Y_162;
       Relay_Bounds_Refreshed_162();
    }
 
@@ -483,6 +515,8 @@ public partial class ModellingInput : uScriptLogic
    {
       logic_PinchZoomGestureHandling_Zoom_221 = e.Zoom;
       logic_PinchZoomGestureHandling_Gesture_Valid_221 = e.Gesture_Valid;
+      local_ZoomDistance_System_Single = logic_PinchZoomGestureHandling_Zoom_221;
+      local_ZoomActive_System_Boolean = logic_PinchZoomGestureHandling_Gesture_Valid_221;
       Relay_Active_221();
    }
 
@@ -490,6 +524,8 @@ public partial class ModellingInput : uScriptLogic
    {
       logic_PinchZoomGestureHandling_Zoom_221 = e.Zoom;
       logic_PinchZoomGestureHandling_Gesture_Valid_221 = e.Gesture_Valid;
+      local_ZoomDistance_System_Single = logic_PinchZoomGestureHandling_Zoom_221;
+      local_ZoomActive_System_Boolean = logic_PinchZoomGestureHandling_Gesture_Valid_221;
       Relay_Inactive_221();
    }
 
@@ -497,6 +533,8 @@ public partial class ModellingInput : uScriptLogic
    {
       logic_PinchZoomGestureHandling_Zoom_221 = e.Zoom;
       logic_PinchZoomGestureHandling_Gesture_Valid_221 = e.Gesture_Valid;
+      local_ZoomDistance_System_Single = logic_PinchZoomGestureHandling_Zoom_221;
+      local_ZoomActive_System_Boolean = logic_PinchZoomGestureHandling_Gesture_Valid_221;
       Relay_Reset_Done_221();
    }
 
@@ -504,7 +542,38 @@ public partial class ModellingInput : uScriptLogic
    {
       logic_PinchZoomGestureHandling_Zoom_221 = e.Zoom;
       logic_PinchZoomGestureHandling_Gesture_Valid_221 = e.Gesture_Valid;
+      local_ZoomDistance_System_Single = logic_PinchZoomGestureHandling_Zoom_221;
+      local_ZoomActive_System_Boolean = logic_PinchZoomGestureHandling_Gesture_Valid_221;
       Relay_Bounds_Refreshed_221();
    }
 
+   void uScriptCon_SequentialGate3Way_Output1_208(object o, System.EventArgs e)
+   {
+      Relay_Output1_208();
+   }
+
+   void uScriptCon_SequentialGate3Way_Output2_208(object o, System.EventArgs e)
+   {
+      Relay_Output2_208();
+   }
+
+   void uScriptCon_SequentialGate3Way_Output3_208(object o, System.EventArgs e)
+   {
+      Relay_Output3_208();
+   }
+
+   void uScriptCon_SequentialGate3Way_Output1_210(object o, System.EventArgs e)
+   {
+      Relay_Output1_210();
+   }
+
+   void uScriptCon_SequentialGate3Way_Output2_210(object o, System.EventArgs e)
+   {
+      Relay_Output2_210();
+   }
+
+   void uScriptCon_SequentialGate3Way_Output3_210(object o, System.EventArgs e)
+   {
+      Relay_Output3_210();
+   }
 }
