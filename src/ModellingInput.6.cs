@@ -215,6 +215,6 @@ public partial class ModellingInput : uScriptLogic
    uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_8 = new uScriptAct_GetPositionAndRotation( );
    uScriptAct_NGUI_Get_CurrentTouchInfo logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_9 = new uScriptAct_NGUI_Get_CurrentTouchInfo( );
    uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_15 = new uScriptAct_GetPositionAndRotation( );
-   bool logic_uScriptAct_GetPositionAndRotation_GetLocal_15 = (bool)false;
+   bool logic_uScriptAct_GetPositionAndRotation_GetLocal_15 = (bool)true;
    uScriptAct_NGUI_Set_InputEventHandler logic_uScriptAct_NGUI_Set_InputEventHandler_uScriptAct_NGUI_Set_InputEventHandler_35 = new uScriptAct_NGUI_Set_InputEventHandler( );
 }

@@ -71,7 +71,7 @@ public partial class VoxelManagement : uScriptLogic
       logic_uScriptCon_IsNull_uScriptCon_IsNull_78.In(logic_uScriptCon_IsNull_Target_78);
       if ( logic_uScriptCon_IsNull_uScriptCon_IsNull_78.IsNotNull == true )
       {
-         Relay_In_338();
+         Relay_RemoveFromEnd_607();
       }
    }
 
@@ -82,7 +82,7 @@ public partial class VoxelManagement : uScriptLogic
       logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_338.In(logic_uScriptAct_SetGameObjectPosition_Target_338, logic_uScriptAct_SetGameObjectPosition_Position_338, logic_uScriptAct_SetGameObjectPosition_AsOffset_338, logic_uScriptAct_SetGameObjectPosition_AsLocal_338);
       if ( logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_338.Out == true )
       {
-         Relay_RemoveFromEnd_607();
+         Relay_In_224();
       }
    }
 

@@ -83,7 +83,7 @@ public partial class VoxelManagement : uScriptLogic
       logic_uScriptAct_SetGameObjectParent_uScriptAct_SetGameObjectParent_227.In(logic_uScriptAct_SetGameObjectParent_Target_227, logic_uScriptAct_SetGameObjectParent_Parent_227);
       if ( logic_uScriptAct_SetGameObjectParent_uScriptAct_SetGameObjectParent_227.Out == true )
       {
-         Relay_In_224();
+         Relay_In_338();
       }
    }
 

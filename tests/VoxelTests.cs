@@ -50,10 +50,12 @@ public class VoxelTests
             pooled.gameObject.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
         }
 
+        model.transform.position = new Vector3(0, 5, 0);
         Send("Spawn", new Vector3(2, 0, 0));
 
+        // The place is the model's own (local) grid cell, wherever the model stands.
         Transform voxel = model.transform.GetChild(0);
-        Assert.Equal(new Vector3(2, 0, 0), voxel.position);
+        Assert.Equal(new Vector3(2, 0, 0), voxel.localPosition);
         Assert.Equal(liftThrust, voxel.GetComponent<Renderer>().material.color);
         Assert.Equal(1, Count("VoxelsCurrent"));
         Assert.Equal(2, Count("VoxelsAvailable"));
