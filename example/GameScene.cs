@@ -461,6 +461,7 @@ public class GameScene
         VoxelCollision.ExposedVariables.VoxelRoot = HovercraftModel;
         VoxelManagement.ExposedVariables.VoxelWorldOwner = HovercraftModel;
         VoxelManagement.ExposedVariables.VoxelPrefab = Make("Voxel");
+        VoxelManagement.ExposedVariables.VoxelPrefab.AddComponent<BoxCollider>();
         Host.MakePrefab(VoxelManagement.ExposedVariables.VoxelPrefab);
         VoxelManagement.ExposedVariables.ModellingGrid = Make("ModellingGrid");
         VoxelManagement.ExposedVariables.ModellingGridOrigin = Make("ModellingGridOrigin", VoxelManagement.ExposedVariables.ModellingGrid);

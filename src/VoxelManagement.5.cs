@@ -156,6 +156,7 @@ public partial class VoxelManagement : uScriptLogic
         // Index is copied before instantiating, so the name built from it matches this iteration.
         local_Index_System_Int32 = event_UnityEngine_GameObject_Iteration_157;
         Relay_In_166();
+        Relay_SetActive_163();
     }
     
     private void Relay_Finally_157()

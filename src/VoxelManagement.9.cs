@@ -57,7 +57,6 @@ public partial class VoxelManagement : uScriptLogic
       logic_uScriptAct_SetGameObjectLayer_uScriptAct_SetGameObjectLayer_225.In(logic_uScriptAct_SetGameObjectLayer_Target_225, logic_uScriptAct_SetGameObjectLayer_Layer_225, logic_uScriptAct_SetGameObjectLayer_ApplyToChildren_225);
       if ( logic_uScriptAct_SetGameObjectLayer_uScriptAct_SetGameObjectLayer_225.Out == true )
       {
-         Relay_SetActive_163();
          Relay_In_179();
       }
    }

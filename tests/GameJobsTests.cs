@@ -76,6 +76,25 @@ public class GameJobsTests : IDisposable
     }
 
     [Fact]
+    public void TapOnTheModelsVoxelBuildsTheNextOneIntoTheModel()
+    {
+        // The game's settings are not in the source: the test gives the modelling voxel limit.
+        new uScriptAct_SetPersistentDataInt().In("MaxVoxels", "Modelling", PersistentData.DataType.Temporary, 4);
+        Host.Run(3f);
+        // A recall empties the model and sets the modelling input to add; the model's first voxel.
+        new uScriptAct_SendCustomEventBool().SendCustomEvent("RecallAllVoxels", true, uScriptCustomEvent.SendGroup.All, scene.ModelingCamera);
+        new uScriptAct_SendSignalVector3().SendSignal(scene.VoxelManager, "Spawn", Vector3.zero);
+        scene.ModelingCamera.transform.position = scene.HovercraftModel.transform.position - new Vector3(0f, 0f, 10f);
+        Host.Step();
+
+        UICamera.Press(0, null, new Vector2(Screen.width / 2f, Screen.height / 2f));
+        UICamera.Release(0);
+
+        Assert.Equal(2, scene.HovercraftModel.transform.childCount);
+        Assert.Equal(new Vector3(0f, 0f, -1f), scene.HovercraftModel.transform.GetChild(1).localPosition);
+    }
+
+    [Fact]
     public void TapToStartStartsTheRunClosesTheMenuAndOpensTheHud()
     {
         StartRun();
