@@ -175,9 +175,15 @@ public partial class VoxelManagement : uScriptLogic
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_298.In(logic_uScriptCon_CompareBool_Bool_298);
    }
 
+   // Each allocated voxel of a recall: on the recall event's true payload, the voxel is checked for being in the model.
    void Relay_In_434()
    {
+      logic_uScriptCon_CompareBool_Bool_434 = local_EventBool_System_Boolean;
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_434.In(logic_uScriptCon_CompareBool_Bool_434);
+      if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_434.True == true )
+      {
+         Relay_In_350();
+      }
    }
 
    void Relay_SendSignal_449()

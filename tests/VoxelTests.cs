@@ -95,9 +95,16 @@ public class VoxelTests
         Pool();
         new uScriptAct_SendSignalColor().SendSignal(manager, "VoxelColor", new Color(1, 1, 0, 8f / 255f));
         Send("Spawn", new Vector3(2, 0, 0));
+        System.Collections.Generic.List<string> heard = new System.Collections.Generic.List<string>();
+        foreach (MeshRenderer pooled in Object.FindObjectsOfType<MeshRenderer>())
+        {
+            pooled.gameObject.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData.name);
+        }
 
         new uScriptAct_SendCustomEventBool().SendCustomEvent("RecallAllVoxels", true, uScriptCustomEvent.SendGroup.All, manager);
 
+        // Only the voxel in the model is called back to the manager; the pool's voxels are left alone.
+        Assert.Equal(new[] { "Recall VoxelManager" }, heard);
         Assert.Equal(0, Count("VoxelsCurrent"));
         Assert.Equal(0, Count("VoxelSpecialType_8"));
         Assert.Equal(3, Count("VoxelsAvailable"));
