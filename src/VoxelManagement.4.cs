@@ -314,10 +314,12 @@ using UnityEngine;
 		/// <summary>
 		/// Sends the spawn signal carrying the grid origin position read in Relay_In_122. If that
 		/// relay has not run, local_InitialPosition holds whatever value it had before.
+		/// The target is the graph's owner, where its Spawn listener sits (owner_Connection_35).
 		/// </summary>
 		private void Relay_SendSignal_115()
 		{
 			{
+				logic_uScriptAct_SendSignalVector3_objectToSignal_115 = owner_Connection_35;
 				logic_uScriptAct_SendSignalVector3_signalName_115 = local_Spawn_System_String;
 				logic_uScriptAct_SendSignalVector3_signalData_115 = local_InitialPosition_UnityEngine_Vector3;
 				logic_uScriptAct_SendSignalVector3_uScriptAct_SendSignalVector3_115.SendSignal(logic_uScriptAct_SendSignalVector3_objectToSignal_115, logic_uScriptAct_SendSignalVector3_signalName_115, logic_uScriptAct_SendSignalVector3_signalData_115);

@@ -184,6 +184,7 @@ public partial class VoxelManagement : uScriptLogic
    UnityEngine.Vector3 logic_uScriptAct_GetGameObjectPosition_position_1281 = new UnityEngine.Vector3( );
    UnityEngine.GameObject logic_uScriptAct_GetGameObjectPosition_target_1281 = (GameObject)null;
    UnityEngine.GameObject event_UnityEngine_GameObject_EventData_96 = (GameObject)null;
+   UnityEngine.GameObject event_UnityEngine_GameObject_Sender_73 = (GameObject)null;
    bool event_UnityEngine_GameObject_EventData_125 = (bool)false;
    UnityEngine.GameObject event_UnityEngine_GameObject_Sender_125 = (GameObject)null;
    int event_UnityEngine_GameObject_Iteration_157 = (int)0;

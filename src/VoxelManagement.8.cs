@@ -278,6 +278,7 @@ public partial class VoxelManagement : uScriptLogic
    void Instance_OnCustomEvent_73(object o, uScript_CustomEvent.CustomEventBoolArgs e)
    {
       event_UnityEngine_GameObject_EventName_73 = e.EventName;
+      event_UnityEngine_GameObject_Sender_73 = e.Sender;
       Relay_OnCustomEvent_73();
    }
 

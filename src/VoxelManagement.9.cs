@@ -44,6 +44,16 @@ public partial class VoxelManagement : uScriptLogic
       }
       logic_uScriptCon_HasParent_Target_216 = local_Voxel_UnityEngine_GameObject;
       logic_uScriptCon_HasParent_uScriptCon_HasParent_216.In(logic_uScriptCon_HasParent_Target_216);
+      if ( logic_uScriptCon_HasParent_uScriptCon_HasParent_216.True == true )
+      {
+         Relay_SendSignal_219();
+      }
+   }
+
+   // Each voxel of the model is sent, under the save name, to the sender of the "SaveModel" event.
+   void Relay_SendSignal_219()
+   {
+      logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_219.SendSignal(local_Manager_UnityEngine_GameObject, local_Save_System_String, local_Voxel_UnityEngine_GameObject);
    }
 
    void Relay_In_225()
@@ -252,8 +262,12 @@ public partial class VoxelManagement : uScriptLogic
       Relay_In_222();
    }
 
+   // Inferred link: this event's sender is the Manager too. The plain listener sits on the owner before
+   // the bool one (SyncUnityHooks), so it hears a "SaveModel" (bool) event first; the save then sends
+   // the voxels to this event's sender.
    void Relay_OnCustomEvent_73()
    {
+      local_Manager_UnityEngine_GameObject = event_UnityEngine_GameObject_Sender_73;
       local_Event_System_String = event_UnityEngine_GameObject_EventName_73;
       Relay_In_126();
    }

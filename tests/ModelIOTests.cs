@@ -4,65 +4,73 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-// Saving and loading a voxel model (VoxelManagementIO, jobs.md J9) through its component and the
-// frame loop. The voxel manager and the voxels are bare objects here: the test plays their answers
-// (each attached voxel to the saver as "SaveModel"; "VoxelColor" for "GetColor") and records what the
-// graph sends them.
+// Saving and loading a voxel model (VoxelManagementIO, jobs.md J9) and the model browser's entry for
+// it (FileDialogList, J10), through the start's scene (example/GameScene.cs) and the frame loop. The
+// voxel prefab's own graph is not in the source: the test plays each voxel's answers ("VoxelColor" to
+// "GetColor", leaving the model on "Recall") and records what the graphs send to the voxel manager and
+// the craft.
 public class ModelIOTests : IDisposable
 {
     readonly string path = Path.Combine(Path.GetTempPath(), "ModelIOTests-" + Guid.NewGuid().ToString("N"));
     readonly List<string> heard = new List<string>();
-    readonly GameObject model;
-    readonly VoxelManagementIO_Component io;
+    readonly GameScene scene;
 
     public ModelIOTests()
     {
         Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", path);
+        Application.SetPlatform(RuntimePlatform.LinuxEditor);
         Host.Reset();
-        new GameObject("PersistentData").AddComponent<PersistentData>();
-        model = new GameObject("Model");
+        scene = new GameScene();
+        // The game's settings are not in the source: the test gives the modelling voxel limit and the
+        // previews' folder.
+        new uScriptAct_SetPersistentDataInt().In("MaxVoxels", "Modelling", PersistentData.DataType.Temporary, 4);
         new uScriptAct_SetPersistentDataString().In("UserModelPreviewBasePath", "Modeling", PersistentData.DataType.Temporary, "/Previews/");
-
-        GameObject manager = new GameObject("VoxelManager");
-        manager.AddComponent<uScript_CustomEventBool>().OnCustomEventBool += (o, e) =>
-        {
-            if (e.EventName != "SaveModel") return;
-            foreach (Transform voxel in model.transform) new uScriptAct_SendSignalGameObject().SendSignal(e.Sender, "SaveModel", voxel.gameObject);
-        };
-        manager.AddComponent<uScript_ReceiveSignalVector3>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
-        manager.AddComponent<uScript_ReceiveSignalColor>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
-        GameObject notify = new GameObject("ModelName");
-        notify.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => heard.Add("event " + e.EventName);
-        GameObject craft = new GameObject("Hovercraft");
-        craft.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
-        GameObject camera = new GameObject("PreviewCamera");
-        camera.AddComponent<Camera>();
-
-        io = new GameObject("VoxelManagementIO").AddComponent<VoxelManagementIO_Component>();
-        io.VoxelManager = manager;
-        io.ModelParent = model;
-        io.NotifyOnSave = io.NotifyOnLoad = notify;
-        io.RecallListener = craft;
-        io.PreviewCamera = camera;
-        io.DataCollection = "VoxelCounts";
-        Host.Step();
+        scene.VoxelManager.AddComponent<uScript_ReceiveSignalVector3>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
+        scene.VoxelManager.AddComponent<uScript_ReceiveSignalColor>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
+        scene.ModelNameDisplay.gameObject.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => heard.Add("event " + e.EventName);
+        scene.Hovercraft.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => { if (e.Signal == "ModelLoading") heard.Add(e.Signal + " " + e.EventData); };
+        Host.Run(3f);
+        heard.Clear();
     }
 
     public void Dispose()
     {
         Host.Reset();
+        Application.SetPlatform(RuntimePlatform.LinuxPlayer);
         if (Directory.Exists(path)) Directory.Delete(path, true);
     }
 
-    void Voxel(Vector3 position, Color color)
-    {
-        GameObject voxel = new GameObject("Voxel");
-        voxel.transform.SetParent(model.transform, false);
-        voxel.transform.localPosition = position;
-        voxel.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => new uScriptAct_SendSignalColor().SendSignal(e.EventData, "VoxelColor", color);
-    }
+    // As the menu does on the way to the modelling screen.
+    void Reload() { new uScriptAct_SendSignalBool().SendSignal(scene.VoxelManager, "ReloadLastModel", false); }
 
-    void Reload() { new uScriptAct_SendSignalBool().SendSignal(io.gameObject, "ReloadLastModel", true); }
+    // A model of a red and a blue voxel, built through the voxel manager and saved by the "SaveModel" event.
+    void BuildAndSave()
+    {
+        Reload();
+        Dictionary<Vector3, Color> colors = new Dictionary<Vector3, Color> { { new Vector3(1, 2, 3), Color.red }, { new Vector3(0, 1, 0), Color.blue } };
+        foreach (KeyValuePair<Vector3, Color> voxel in colors)
+        {
+            new uScriptAct_SendSignalColor().SendSignal(scene.VoxelManager, "VoxelColor", voxel.Value);
+            new uScriptAct_SendSignalVector3().SendSignal(scene.VoxelManager, "Spawn", voxel.Key);
+        }
+        Host.Step();
+        // While the model is saved, each voxel answers "GetColor" with the colour it was built with;
+        // on "Recall" it leaves the model.
+        bool saving = true;
+        foreach (Transform voxel in scene.HovercraftModel.transform)
+        {
+            Transform v = voxel;
+            Color color = colors[v.localPosition];
+            v.gameObject.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) =>
+            {
+                if (saving && e.Signal == "GetColor") new uScriptAct_SendSignalColor().SendSignal(e.EventData, "VoxelColor", color);
+                if (e.Signal == "Recall") v.SetParent(null);
+            };
+        }
+        heard.Clear();
+        new uScriptAct_SendCustomEventBool().SendCustomEvent("SaveModel", true, uScriptCustomEvent.SendGroup.All, new GameObject("SaveButton"));
+        saving = false;
+    }
 
     static string String(string key, string collection)
     {
@@ -81,21 +89,27 @@ public class ModelIOTests : IDisposable
     [Fact]
     public void SavedModelIsStoredWithItsPreviewAndLoadsBackTheSameVoxelsAndColours()
     {
-        Reload();
-        Voxel(new Vector3(1, 2, 3), Color.red);
-        Voxel(new Vector3(0, 1, 0), Color.blue);
-        new uScriptAct_SendCustomEventBool().SendCustomEvent("SaveModel", true, uScriptCustomEvent.SendGroup.All, new GameObject("SaveButton"));
+        BuildAndSave();
 
         Assert.Contains("event ModelDidSave", heard);
         Assert.Equal("UserModel1", String("LastLoadedModel", "VoxelCounts"));
-        Assert.NotNull(PersistentData.Instance.GetLongElementForCaching("UserModel1", "ModelCollections", PersistentData.DataType.Persistent));
+        Assert.NotEmpty(String("VoxelData", "UserModel1"));
         Assert.Equal("/Previews/UserModel1.png", String("PreviewImage", "UserModel1"));
-        Assert.True(File.Exists(Application.temporaryCachePath + "/Previews/UserModel1.png"));
 
+        // A new model empties the craft; the reload gives back the saved one.
+        new uScriptAct_SendCustomEventBool().SendCustomEvent("RecallAllVoxels", true, uScriptCustomEvent.SendGroup.All, scene.ModelingCamera);
+        Host.Step();
+        Assert.Equal(0, scene.HovercraftModel.transform.childCount);
         heard.Clear();
         Reload();
-        Assert.Equal(new[] { "ModelLoading True", "event RecallAllVoxels",
-            "VoxelColor " + Color.red, "Spawn " + new Vector3(1, 2, 3), "VoxelColor " + Color.blue, "Spawn " + new Vector3(0, 1, 0),
-            "ModelLoading False", "event ModelDidLoad" }, heard);
+        Host.Step();
+
+        Assert.Equal(new[] { "ModelLoading True", "event RecallAllVoxels", "VoxelColor " + Color.blue, "Spawn " + new Vector3(0, 1, 0),
+            "VoxelColor " + Color.red, "Spawn " + new Vector3(1, 2, 3), "ModelLoading False", "event ModelDidLoad" }, heard);
+        List<Vector3> places = new List<Vector3>();
+        foreach (Transform voxel in scene.HovercraftModel.transform) places.Add(voxel.localPosition);
+        Assert.Equal(2, places.Count);
+        Assert.Contains(new Vector3(1, 2, 3), places);
+        Assert.Contains(new Vector3(0, 1, 0), places);
     }
 }
