@@ -112,4 +112,17 @@ public class ModelIOTests : IDisposable
         Assert.Contains(new Vector3(1, 2, 3), places);
         Assert.Contains(new Vector3(0, 1, 0), places);
     }
+
+    [Fact]
+    public void ModelBrowserDatesASavedModel()
+    {
+        BuildAndSave();
+        new uScriptAct_SendSignal().SendSignal(scene.FileList.gameObject, "ReloadFileList");
+        Host.Run(3f);
+
+        ModelPreviewConfig item = scene.FileList.transform.Find("File Item 0").GetComponent<ModelPreviewConfig_Component>().ExposedVariables;
+        Assert.Equal("UserModel1", item.Name.GetComponent<UILabel>().text);
+        DateTime stamp = DateTime.Parse(item.TimeStamp.GetComponent<UILabel>().text);
+        Assert.True(Math.Abs((DateTime.Now - stamp).TotalMinutes) < 1);
+    }
 }
