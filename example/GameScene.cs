@@ -120,6 +120,18 @@ public class GameScene
         return go.AddComponent<T>();
     }
 
+    // The game's data that the graphs read as they wake, as the game's settings and language files
+    // give it: the modelling voxel limit and fuel per voxel, where the user models' previews go, the
+    // model a new player starts with, and the name format of a new model.
+    public static void GameData()
+    {
+        new uScriptAct_SetPersistentDataInt().In("MaxVoxels", "Modelling", global::PersistentData.DataType.Temporary, 100);
+        new uScriptAct_SetPersistentDataFloat().In("FuelPerVoxel", "Modelling", global::PersistentData.DataType.Temporary, 1f);
+        new uScriptAct_SetPersistentDataString().In("UserModelPreviewBasePath", "Modeling", global::PersistentData.DataType.Temporary, "/Previews/");
+        new uScriptAct_SetPersistentDataString().In("DefaultModel", "StartingValues", global::PersistentData.DataType.Temporary, "Hover01");
+        Localization.instance.Set("DefaultHovercraftName", "Hovercraft{0}");
+    }
+
     public GameScene()
     {
         PersistentData = Make("PersistentData");
@@ -280,6 +292,7 @@ public class GameScene
         FuelCounter = Graph<FuelCounter_Component>("FuelCounter");
         FuelCounter.ExposedVariables.DataListener = FuelCounter.gameObject;
         FuelCounter.ExposedVariables.FuelLabel = FuelLabel;
+        FuelCounter.ExposedVariables.UpdateFuelLabel = true;
         FuelBurnCounter = Graph<FuelBurnCounter_Component>("FuelBurnCounter");
         FuelBurnCounter.ExposedVariables.BurnCountListenerFloat = FuelBurnCounter.gameObject;
         FuelBurnCounter.ExposedVariables.BurnCountListenerInt = FuelBurnCounter.gameObject;
@@ -557,7 +570,8 @@ public class GameScene
             go.SetActive(false);
 
         // Pop-ups, one panel a kind (prompt, confirm, blocker), each with its title, message and the
-        // outro tween that closes it.
+        // outro tween that closes it. They sit under the UI root (CoreUI's object, the toolbar's
+        // UIRoot), which stays active in both modes, so that they answer in either.
         PopUpDisplayManager pu = PopUps.ExposedVariables;
         string[] kinds = { "Prompt", "Confirm", "Blocker" };
         PopUpPanels = new GameObject[kinds.Length];
@@ -565,7 +579,7 @@ public class GameScene
         pu.PopUpTitles = new GameObject[kinds.Length];
         for (int i = 0; i < kinds.Length; i++)
         {
-            PopUpPanels[i] = Make("PopUp" + kinds[i], GameplayInterface);
+            PopUpPanels[i] = Make("PopUp" + kinds[i], CoreUI.gameObject);
             pu.PopUpMessages[i] = Label("Message", PopUpPanels[i]);
             pu.PopUpTitles[i] = Label("Title", PopUpPanels[i]);
             TweenTransform outro = PopUpPanels[i].AddComponent<TweenTransform>();
@@ -618,6 +632,35 @@ public class GameScene
         Shadow.Camera = shadowCamera;
         Shadow.ProjectorMaterial = new Material(Shader.Find("Projector/Multiply"));
         Notifications = Graph<NotificationHandler_Component>("NotificationHandler");
+
+        // The game's settings, before the graphs wake: the game's data, the reset prompt's text, the
+        // game files that the model browser leaves out (the default model), and the re-activation
+        // stages and reminders.
+        GameData();
+        ModelingToolbar.ExposedVariables.ResetScenePromptText = new string[] { "Clear the model and start again?", "Reset" };
+        FileList.ExposedVariables.GameFilesToExclude = new string[] { "Hover01" };
+        NotificationHandler nh = Notifications.ExposedVariables;
+        nh.ReActivation1Days = 1;
+        nh.ReActivation1RewardKey = "ReActivation1Reward";
+        nh.ReActivation1PopUpTitle = "Welcome back!";
+        nh.ReActivation1PopUpBody = "A reward for coming back after a day.";
+        nh.ReActivation1AlertBody = "Your hovercraft is waiting for you.";
+        nh.ReActivation1AlertAction = "Play";
+        nh.ReActivation2Days = 3;
+        nh.ReActivation2RewardKey = "ReActivation2Reward";
+        nh.ReActivation2PopUpTitle = "Welcome back!";
+        nh.ReActivation2PopUpBody = "A reward for coming back after three days.";
+        nh.ReActivation2AlertBody = "Your hovercraft misses the road.";
+        nh.ReActivation2AlertAction = "Play";
+        nh.ReActivation3Days = 7;
+        nh.ReActivation3RewardKey = "ReActivation3Reward";
+        nh.ReActivation3PopUpTitle = "Welcome back!";
+        nh.ReActivation3PopUpBody = "A reward for coming back after a week.";
+        nh.ReActivation3AlertBody = "A week without flying: your reward is waiting.";
+        nh.ReActivation3AlertAction = "Play";
+        nh.ReActivateTime = "18:00";
+        nh.GiftTimeAlertBody = "Your free gift is ready.";
+        nh.GiftTimeAlertAction = "Collect";
 
         foreach (GameObject go in m_Waking) go.SetActive(true);
     }

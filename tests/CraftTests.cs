@@ -5,12 +5,20 @@ using Xunit;
 // the engine stand-in's frame loop.
 public class CraftTests
 {
+    // The start's modelling voxel limit.
+    internal static int MaxVoxels()
+    {
+        int max;
+        new uScriptAct_GetPersistentDataInt().In("MaxVoxels", "Modelling", PersistentData.DataType.Temporary, 0, out max);
+        return max;
+    }
+
     [Fact]
     public void ColliderGroupsAreAllocatedForTheModellingVoxelLimit()
     {
         Host.Reset();
         new GameObject("PersistentData").AddComponent<PersistentData>();
-        new uScriptAct_SetPersistentDataInt().In("MaxVoxels", "Modelling", PersistentData.DataType.Temporary, 6);
+        GameScene.GameData();
         GameObject prefab = new GameObject("ColliderGroup");
         Host.MakePrefab(prefab);
         GameObject root = new GameObject("ColliderGroupRoot");
@@ -19,7 +27,7 @@ public class CraftTests
         collision.ExposedVariables.ColliderGroupRoot = root;
         Host.Run(0.5f);
 
-        Assert.Equal(6, root.transform.childCount);
+        Assert.Equal(MaxVoxels(), root.transform.childCount);
     }
 
     [Fact]
@@ -69,7 +77,7 @@ public class CraftTests
     {
         Host.Reset();
         new GameObject("PersistentData").AddComponent<PersistentData>();
-        new uScriptAct_SetPersistentDataInt().In("MaxVoxels", "Modelling", PersistentData.DataType.Temporary, 4);
+        GameScene.GameData();
         GameObject prefab = new GameObject("Voxel");
         Host.MakePrefab(prefab);
         GameObject manager = new GameObject("VoxelManager");
@@ -83,7 +91,7 @@ public class CraftTests
         Host.Run(0.5f);
 
         Assert.Equal(new[] { "VoxelsLoaded" }, heard);
-        Assert.Equal(4, System.Array.FindAll(Object.FindObjectsOfType<GameObject>(), g => g.name.StartsWith("Voxel_")).Length);
+        Assert.Equal(MaxVoxels(), System.Array.FindAll(Object.FindObjectsOfType<GameObject>(), g => g.name.StartsWith("Voxel_")).Length);
     }
 
     [Fact]

@@ -78,8 +78,6 @@ public class GameJobsTests : IDisposable
     [Fact]
     public void TapOnTheModelsVoxelBuildsTheNextOneIntoTheModel()
     {
-        // The game's settings are not in the source: the test gives the modelling voxel limit.
-        new uScriptAct_SetPersistentDataInt().In("MaxVoxels", "Modelling", PersistentData.DataType.Temporary, 4);
         Host.Run(3f);
         // A recall empties the model and sets the modelling input to add; the model's first voxel.
         new uScriptAct_SendCustomEventBool().SendCustomEvent("RecallAllVoxels", true, uScriptCustomEvent.SendGroup.All, scene.ModelingCamera);
@@ -169,7 +167,6 @@ public class GameJobsTests : IDisposable
     [Fact]
     public void ModelCounterShowsOwnedOfAllModels()
     {
-        PersistentData.Instance.SetString("DefaultModel", "StartingValues", PersistentData.DataType.Persistent, "Hover01");
         for (int i = 0; i < 10; i++)
             PersistentData.Instance.SetLong(i == 0 ? "Hover01" : "Model" + i, "ModelCollections", PersistentData.DataType.Temporary, 0L);
         PersistentData.Instance.SetBool("Model1", "PurchasedModels", PersistentData.DataType.Persistent, true);

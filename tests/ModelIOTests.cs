@@ -21,7 +21,7 @@ public class ModelIOTests : IDisposable
         Host.Reset();
         new GameObject("PersistentData").AddComponent<PersistentData>();
         model = new GameObject("Model");
-        new uScriptAct_SetPersistentDataString().In("UserModelPreviewBasePath", "Modeling", PersistentData.DataType.Temporary, "/Previews/");
+        GameScene.GameData();
 
         GameObject manager = new GameObject("VoxelManager");
         manager.AddComponent<uScript_CustomEventBool>().OnCustomEventBool += (o, e) =>

@@ -82,8 +82,7 @@ public class PersistentDataTests : IDisposable
     [Fact]
     public void FuelCounterStoresTheFuelOfTheFixedVoxels()
     {
-        new uScriptAct_SetPersistentDataInt().In("MaxVoxels", "Modelling", PersistentData.DataType.Temporary, 100);
-        new uScriptAct_SetPersistentDataFloat().In("FuelPerVoxel", "Modelling", PersistentData.DataType.Temporary, 5f);
+        GameScene.GameData();
         new uScriptAct_SetPersistentDataInt().In("VoxelRigidBodies", "Default", PersistentData.DataType.Temporary, 2);
         new uScriptAct_SetPersistentDataInt().In("VoxelsCurrent", "VoxelCounts", PersistentData.DataType.Temporary, 10);
         GameObject counter = new GameObject("FuelCounter");
@@ -92,6 +91,8 @@ public class PersistentDataTests : IDisposable
 
         float fuel;
         new uScriptAct_GetPersistentDataFloat().In("FuelTotal", "VoxelCounts", PersistentData.DataType.Temporary, 0f, out fuel);
-        Assert.Equal(40f, fuel);
+        float perVoxel;
+        new uScriptAct_GetPersistentDataFloat().In("FuelPerVoxel", "Modelling", PersistentData.DataType.Temporary, 0f, out perVoxel);
+        Assert.Equal((10 - 2) * perVoxel, fuel);
     }
 }

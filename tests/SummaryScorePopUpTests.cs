@@ -199,20 +199,26 @@ public class SummaryScorePopUpTests
     public void ResetSceneIsPassedToUIRootOnlyAfterTheConfirmation()
     {
         Host.Reset();
-        new GameObject("PersistentData").AddComponent<PersistentData>();
-        GameObject panel;
-        PopUpDisplayManager popUps = PopUps(out panel);
-        GameObject toolbar = new GameObject("ModelingToolbar");
-        ModelingToolbar graph = toolbar.AddComponent<ModelingToolbar_Component>().ExposedVariables;
-        graph.ResetScenePromptText = new string[] { "reset message", "reset title" };
-        graph.UIRoot = new GameObject("UIRoot");
+        GameScene scene = new GameScene();
+        ModelingToolbar graph = scene.ModelingToolbar.ExposedVariables;
+        PopUpDisplayManager popUps = scene.PopUps.ExposedVariables;
         string reset = null;
-        graph.UIRoot.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => reset = e.Signal;
-        Host.Step();
-
-        new uScriptAct_SendSignal().SendSignal(toolbar, "ResetScene");
+        graph.UIRoot.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => { if (e.Signal == "ResetScene") reset = e.Signal; };
+        Host.Run(1f);
+        // Modelling mode; the camera rig (not in the source) answers at the turn and at the end.
+        new uScriptAct_SendSignal().SendSignal(scene.CoreUI.gameObject, "ModelingMode");
         Host.Run(0.5f);
-        Assert.True(panel.activeSelf);
+        new uScriptAct_SendSignalBool().SendSignal(scene.CoreUI.gameObject, "TransitionActive", true);
+        Host.Run(0.5f);
+        new uScriptAct_SendSignalBool().SendSignal(scene.CoreUI.gameObject, "TransitionActive", false);
+        Host.Step();
+        Assert.False(scene.GameplayInterface.activeSelf);
+
+        new uScriptAct_SendSignal().SendSignal(scene.ModelingToolbar.gameObject, "ResetScene");
+        Host.Run(0.5f);
+        Assert.True(scene.PopUpPanels[1].activeInHierarchy);
+        Assert.Equal(graph.ResetScenePromptText[0], popUps.PopUpMessages[1].GetComponent<UILabel>().text);
+        Assert.Equal(graph.ResetScenePromptText[1], popUps.PopUpTitles[1].GetComponent<UILabel>().text);
         Assert.Null(reset);
 
         UICamera.Press(0, popUps.PopUpButtonPositive, new Vector2(10f, 10f));

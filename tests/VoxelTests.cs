@@ -6,12 +6,12 @@ public class VoxelTests
 {
     private GameObject manager, model;
 
-    // A manager whose pool of three voxels is allocated and recalled, as at the start.
+    // A manager whose pool of the start's voxel limit is allocated and recalled, as at the start.
     private void Pool()
     {
         Host.Reset();
         new GameObject("PersistentData").AddComponent<PersistentData>();
-        new uScriptAct_SetPersistentDataInt().In("MaxVoxels", "Modelling", PersistentData.DataType.Temporary, 3);
+        GameScene.GameData();
         GameObject prefab = new GameObject("Voxel");
         prefab.AddComponent<BoxCollider>();
         prefab.AddComponent<MeshRenderer>().material = new Material((Shader)null);
@@ -58,7 +58,7 @@ public class VoxelTests
         Assert.Equal(new Vector3(2, 0, 0), voxel.localPosition);
         Assert.Equal(liftThrust, voxel.GetComponent<Renderer>().material.color);
         Assert.Equal(1, Count("VoxelsCurrent"));
-        Assert.Equal(2, Count("VoxelsAvailable"));
+        Assert.Equal(CraftTests.MaxVoxels() - 1, Count("VoxelsAvailable"));
         Assert.Equal(1, Count("VoxelSpecialType_8"));
         Assert.Equal(new[] { "SetSprite specialicon2", "SetSpecialType 2" }, heard);
     }
@@ -76,17 +76,18 @@ public class VoxelTests
         Assert.Equal(1, model.transform.childCount);
         Assert.Equal(new Vector3(4, 0, 0), model.transform.GetChild(0).position);
         Assert.Equal(1, Count("VoxelsCurrent"));
-        Assert.Equal(2, Count("VoxelsAvailable"));
+        Assert.Equal(CraftTests.MaxVoxels() - 1, Count("VoxelsAvailable"));
     }
 
     [Fact]
     public void SpawnDoesNothingWhenThePoolIsEmpty()
     {
         Pool();
-        for (int i = 0; i < 4; i++) Send("Spawn", new Vector3(2 * i + 2, 0, 0));
+        int max = CraftTests.MaxVoxels();
+        for (int i = 0; i <= max; i++) Send("Spawn", new Vector3(2 * i + 2, 0, 0));
 
-        Assert.Equal(3, model.transform.childCount);
-        Assert.Equal(3, Count("VoxelsCurrent"));
+        Assert.Equal(max, model.transform.childCount);
+        Assert.Equal(max, Count("VoxelsCurrent"));
     }
 
     [Fact]
@@ -107,6 +108,6 @@ public class VoxelTests
         Assert.Equal(new[] { "Recall VoxelManager" }, heard);
         Assert.Equal(0, Count("VoxelsCurrent"));
         Assert.Equal(0, Count("VoxelSpecialType_8"));
-        Assert.Equal(3, Count("VoxelsAvailable"));
+        Assert.Equal(CraftTests.MaxVoxels(), Count("VoxelsAvailable"));
     }
 }

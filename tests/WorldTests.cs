@@ -189,18 +189,13 @@ public class WorldTests
     public void ReloadingTheModelBrowserBuildsOneItemPerSavedModel()
     {
         Host.Reset();
-        new GameObject("PersistentData").AddComponent<PersistentData>();
+        FileDialogList_Component list = new GameScene().FileList;
+        // The player's two saved models and two game models, one of them the one that the start leaves out.
         uScriptAct_SetPersistentDataTime saved = new uScriptAct_SetPersistentDataTime();
-        saved.In("A", "BrowserUser", PersistentData.DataType.Persistent, 0, 0, 0);
-        saved.In("B", "BrowserUser", PersistentData.DataType.Persistent, 0, 0, 0);
-        saved.In("G1", "BrowserGame", PersistentData.DataType.Temporary, 0, 0, 0);
-        saved.In("G2", "BrowserGame", PersistentData.DataType.Temporary, 0, 0, 0);
-        FileDialogList_Component list = new GameObject("List").AddComponent<FileDialogList_Component>();
-        list.ExposedVariables.FileItemPrefab = new GameObject("Prefab");
-        list.ExposedVariables.ListScrollView = new GameObject("ScrollView");
-        list.ExposedVariables.ModelCollectionUser = "BrowserUser";
-        list.ExposedVariables.ModelCollectionGame = "BrowserGame";
-        list.ExposedVariables.GameFilesToExclude = new string[] { "G2" };
+        saved.In("A", "ModelCollections", PersistentData.DataType.Persistent, 0, 0, 0);
+        saved.In("B", "ModelCollections", PersistentData.DataType.Persistent, 0, 0, 0);
+        saved.In("G1", "ModelCollections", PersistentData.DataType.Temporary, 0, 0, 0);
+        saved.In(list.ExposedVariables.GameFilesToExclude[0], "ModelCollections", PersistentData.DataType.Temporary, 0, 0, 0);
         Host.Run(1.5f);
 
         new uScriptAct_SendSignal().SendSignal(list.gameObject, "ReloadFileList");
