@@ -10,6 +10,9 @@ using System;
 /// reward key true (collection "Default") and asks for its pop-up with a "Display Prompt" custom
 /// event {PopUpBody, PopUpTitle}. The due times are then cleared, so one absence gives one reward.
 /// Example: Days 1, 3, 7 and a return after four days gives the stage 2 reward and pop-up.
+/// Going to the background also schedules a reminder per stage at its due day, at ReActivateTime,
+/// with the stage's alert texts, and a gift-time reminder when the free gift (FreeGiftTime) comes
+/// due later; the return cancels them.
 /// </summary>
 [Serializable]
 [NodePath("Graphs")]
@@ -54,6 +57,10 @@ public partial class NotificationHandler : uScriptLogic
    System.String local_DueTimes_System_String = "ReActivation";
    System.Int32 local_HoursPerDay_System_Int32 = (int)24;
    System.Int32 local_Hours_System_Int32 = (int)0;
+   /// <summary>
+   /// The summary screen's time of the next free gift (collection "Default", persistent).
+   /// </summary>
+   System.String local_FreeGiftTime_System_String = "FreeGiftTime";
    GameObject owner_Connection_1 = null;
    GameObject owner_Connection_25 = null;
    GameObject owner_Connection_26 = null;
@@ -204,6 +211,50 @@ public partial class NotificationHandler : uScriptLogic
    System.Int32 logic_uScriptAct_IsInListString_Index_28;
    System.Boolean logic_uScriptAct_IsInListString_InList_28 = true;
    System.Boolean logic_uScriptAct_IsInListString_NotInList_28 = true;
+   uScriptAct_ScheduleLocalNotification logic_uScriptAct_ScheduleLocalNotification_uScriptAct_ScheduleLocalNotification_29 = new uScriptAct_ScheduleLocalNotification( );
+   System.String logic_uScriptAct_ScheduleLocalNotification_alertBody_29 = "";
+   System.String logic_uScriptAct_ScheduleLocalNotification_alertAction_29 = "";
+   System.String logic_uScriptAct_ScheduleLocalNotification_fireTime_29 = "";
+   System.Int32 logic_uScriptAct_ScheduleLocalNotification_hours_29 = (int)0;
+   System.Int32 logic_uScriptAct_ScheduleLocalNotification_minutes_29 = (int)0;
+   System.Int32 logic_uScriptAct_ScheduleLocalNotification_seconds_29 = (int)0;
+   System.Boolean logic_uScriptAct_ScheduleLocalNotification_Out_29 = true;
+   uScriptAct_ScheduleLocalNotification logic_uScriptAct_ScheduleLocalNotification_uScriptAct_ScheduleLocalNotification_30 = new uScriptAct_ScheduleLocalNotification( );
+   System.String logic_uScriptAct_ScheduleLocalNotification_alertBody_30 = "";
+   System.String logic_uScriptAct_ScheduleLocalNotification_alertAction_30 = "";
+   System.String logic_uScriptAct_ScheduleLocalNotification_fireTime_30 = "";
+   System.Int32 logic_uScriptAct_ScheduleLocalNotification_hours_30 = (int)0;
+   System.Int32 logic_uScriptAct_ScheduleLocalNotification_minutes_30 = (int)0;
+   System.Int32 logic_uScriptAct_ScheduleLocalNotification_seconds_30 = (int)0;
+   System.Boolean logic_uScriptAct_ScheduleLocalNotification_Out_30 = true;
+   uScriptAct_ScheduleLocalNotification logic_uScriptAct_ScheduleLocalNotification_uScriptAct_ScheduleLocalNotification_31 = new uScriptAct_ScheduleLocalNotification( );
+   System.String logic_uScriptAct_ScheduleLocalNotification_alertBody_31 = "";
+   System.String logic_uScriptAct_ScheduleLocalNotification_alertAction_31 = "";
+   System.String logic_uScriptAct_ScheduleLocalNotification_fireTime_31 = "";
+   System.Int32 logic_uScriptAct_ScheduleLocalNotification_hours_31 = (int)0;
+   System.Int32 logic_uScriptAct_ScheduleLocalNotification_minutes_31 = (int)0;
+   System.Int32 logic_uScriptAct_ScheduleLocalNotification_seconds_31 = (int)0;
+   System.Boolean logic_uScriptAct_ScheduleLocalNotification_Out_31 = true;
+   uScriptAct_GetPersistentDataTime logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_32 = new uScriptAct_GetPersistentDataTime( );
+   System.String logic_uScriptAct_GetPersistentDataTime_keyName_32 = "";
+   System.String logic_uScriptAct_GetPersistentDataTime_collection_32 = "Default";
+   PersistentData.DataType logic_uScriptAct_GetPersistentDataTime_type_32 = PersistentData.DataType.Persistent;
+   System.String logic_uScriptAct_GetPersistentDataTime_relativeTime_32 = "";
+   System.String logic_uScriptAct_GetPersistentDataTime_timeString_32;
+   System.String logic_uScriptAct_GetPersistentDataTime_timeFormat_32 = "";
+   System.String logic_uScriptAct_GetPersistentDataTime_timeDifferential_32;
+   System.Int32 logic_uScriptAct_GetPersistentDataTime_hours_32;
+   System.Int32 logic_uScriptAct_GetPersistentDataTime_minutes_32;
+   System.Int32 logic_uScriptAct_GetPersistentDataTime_seconds_32;
+   System.Boolean logic_uScriptAct_GetPersistentDataTime_InFuture_32 = true;
+   uScriptAct_ScheduleLocalNotification logic_uScriptAct_ScheduleLocalNotification_uScriptAct_ScheduleLocalNotification_33 = new uScriptAct_ScheduleLocalNotification( );
+   System.String logic_uScriptAct_ScheduleLocalNotification_alertBody_33 = "";
+   System.String logic_uScriptAct_ScheduleLocalNotification_alertAction_33 = "";
+   System.String logic_uScriptAct_ScheduleLocalNotification_fireTime_33 = "";
+   System.Int32 logic_uScriptAct_ScheduleLocalNotification_hours_33 = (int)0;
+   System.Int32 logic_uScriptAct_ScheduleLocalNotification_minutes_33 = (int)0;
+   System.Int32 logic_uScriptAct_ScheduleLocalNotification_seconds_33 = (int)0;
+   System.Boolean logic_uScriptAct_ScheduleLocalNotification_Out_33 = true;
 
    //event nodes
    System.Boolean event_UnityEngine_GameObject_HasPaused_3 = (bool)false;
@@ -337,6 +388,11 @@ public partial class NotificationHandler : uScriptLogic
       logic_uScriptAct_SavePersistentData_uScriptAct_SavePersistentData_24.SetParent(g);
       logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_27.SetParent(g);
       logic_uScriptAct_IsInListString_uScriptAct_IsInListString_28.SetParent(g);
+      logic_uScriptAct_ScheduleLocalNotification_uScriptAct_ScheduleLocalNotification_29.SetParent(g);
+      logic_uScriptAct_ScheduleLocalNotification_uScriptAct_ScheduleLocalNotification_30.SetParent(g);
+      logic_uScriptAct_ScheduleLocalNotification_uScriptAct_ScheduleLocalNotification_31.SetParent(g);
+      logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_32.SetParent(g);
+      logic_uScriptAct_ScheduleLocalNotification_uScriptAct_ScheduleLocalNotification_33.SetParent(g);
    }
 
    public void Awake()
@@ -650,7 +706,7 @@ public partial class NotificationHandler : uScriptLogic
       logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_19.In(logic_uScriptAct_SetPersistentDataTime_keyName_19, logic_uScriptAct_SetPersistentDataTime_collection_19, logic_uScriptAct_SetPersistentDataTime_type_19, logic_uScriptAct_SetPersistentDataTime_hours_19, logic_uScriptAct_SetPersistentDataTime_minutes_19, logic_uScriptAct_SetPersistentDataTime_seconds_19);
       if (logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_19.Out)
       {
-         Relay_In_20();
+         Relay_In_29();
       }
    }
 
@@ -674,7 +730,7 @@ public partial class NotificationHandler : uScriptLogic
       logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_21.In(logic_uScriptAct_SetPersistentDataTime_keyName_21, logic_uScriptAct_SetPersistentDataTime_collection_21, logic_uScriptAct_SetPersistentDataTime_type_21, logic_uScriptAct_SetPersistentDataTime_hours_21, logic_uScriptAct_SetPersistentDataTime_minutes_21, logic_uScriptAct_SetPersistentDataTime_seconds_21);
       if (logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_21.Out)
       {
-         Relay_In_22();
+         Relay_In_30();
       }
    }
 
@@ -698,7 +754,7 @@ public partial class NotificationHandler : uScriptLogic
       logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_23.In(logic_uScriptAct_SetPersistentDataTime_keyName_23, logic_uScriptAct_SetPersistentDataTime_collection_23, logic_uScriptAct_SetPersistentDataTime_type_23, logic_uScriptAct_SetPersistentDataTime_hours_23, logic_uScriptAct_SetPersistentDataTime_minutes_23, logic_uScriptAct_SetPersistentDataTime_seconds_23);
       if (logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_23.Out)
       {
-         Relay_In_24();
+         Relay_In_31();
       }
    }
 
@@ -708,6 +764,86 @@ public partial class NotificationHandler : uScriptLogic
    void Relay_In_24()
    {
       logic_uScriptAct_SavePersistentData_uScriptAct_SavePersistentData_24.In(logic_uScriptAct_SavePersistentData_forceSave_24);
+      if (logic_uScriptAct_SavePersistentData_uScriptAct_SavePersistentData_24.Out)
+      {
+         Relay_In_32();
+      }
+   }
+
+   /// <summary>
+   /// Inferred link: the stage's reminder is scheduled with its alert texts at the due time just
+   /// stored, the due day at ReActivateTime, then the next stage goes on.
+   /// </summary>
+   void Relay_In_29()
+   {
+      logic_uScriptAct_ScheduleLocalNotification_alertBody_29 = ReActivation1AlertBody;
+      logic_uScriptAct_ScheduleLocalNotification_alertAction_29 = ReActivation1AlertAction;
+      logic_uScriptAct_ScheduleLocalNotification_fireTime_29 = ReActivateTime;
+      logic_uScriptAct_ScheduleLocalNotification_hours_29 = local_Hours_System_Int32;
+      logic_uScriptAct_ScheduleLocalNotification_uScriptAct_ScheduleLocalNotification_29.In(logic_uScriptAct_ScheduleLocalNotification_alertBody_29, logic_uScriptAct_ScheduleLocalNotification_alertAction_29, logic_uScriptAct_ScheduleLocalNotification_fireTime_29, logic_uScriptAct_ScheduleLocalNotification_hours_29, logic_uScriptAct_ScheduleLocalNotification_minutes_29, logic_uScriptAct_ScheduleLocalNotification_seconds_29);
+      if (logic_uScriptAct_ScheduleLocalNotification_uScriptAct_ScheduleLocalNotification_29.Out)
+      {
+         Relay_In_20();
+      }
+   }
+
+   /// <summary>
+   /// Inferred link: as Relay_In_29, for stage 2.
+   /// </summary>
+   void Relay_In_30()
+   {
+      logic_uScriptAct_ScheduleLocalNotification_alertBody_30 = ReActivation2AlertBody;
+      logic_uScriptAct_ScheduleLocalNotification_alertAction_30 = ReActivation2AlertAction;
+      logic_uScriptAct_ScheduleLocalNotification_fireTime_30 = ReActivateTime;
+      logic_uScriptAct_ScheduleLocalNotification_hours_30 = local_Hours_System_Int32;
+      logic_uScriptAct_ScheduleLocalNotification_uScriptAct_ScheduleLocalNotification_30.In(logic_uScriptAct_ScheduleLocalNotification_alertBody_30, logic_uScriptAct_ScheduleLocalNotification_alertAction_30, logic_uScriptAct_ScheduleLocalNotification_fireTime_30, logic_uScriptAct_ScheduleLocalNotification_hours_30, logic_uScriptAct_ScheduleLocalNotification_minutes_30, logic_uScriptAct_ScheduleLocalNotification_seconds_30);
+      if (logic_uScriptAct_ScheduleLocalNotification_uScriptAct_ScheduleLocalNotification_30.Out)
+      {
+         Relay_In_22();
+      }
+   }
+
+   /// <summary>
+   /// Inferred link: as Relay_In_29, for stage 3; the due times are then saved.
+   /// </summary>
+   void Relay_In_31()
+   {
+      logic_uScriptAct_ScheduleLocalNotification_alertBody_31 = ReActivation3AlertBody;
+      logic_uScriptAct_ScheduleLocalNotification_alertAction_31 = ReActivation3AlertAction;
+      logic_uScriptAct_ScheduleLocalNotification_fireTime_31 = ReActivateTime;
+      logic_uScriptAct_ScheduleLocalNotification_hours_31 = local_Hours_System_Int32;
+      logic_uScriptAct_ScheduleLocalNotification_uScriptAct_ScheduleLocalNotification_31.In(logic_uScriptAct_ScheduleLocalNotification_alertBody_31, logic_uScriptAct_ScheduleLocalNotification_alertAction_31, logic_uScriptAct_ScheduleLocalNotification_fireTime_31, logic_uScriptAct_ScheduleLocalNotification_hours_31, logic_uScriptAct_ScheduleLocalNotification_minutes_31, logic_uScriptAct_ScheduleLocalNotification_seconds_31);
+      if (logic_uScriptAct_ScheduleLocalNotification_uScriptAct_ScheduleLocalNotification_31.Out)
+      {
+         Relay_In_24();
+      }
+   }
+
+   /// <summary>
+   /// Inferred link: the free gift's time, as the summary screen stored it. Only a gift still to
+   /// come gets its reminder.
+   /// </summary>
+   void Relay_In_32()
+   {
+      logic_uScriptAct_GetPersistentDataTime_keyName_32 = local_FreeGiftTime_System_String;
+      logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_32.In(logic_uScriptAct_GetPersistentDataTime_keyName_32, logic_uScriptAct_GetPersistentDataTime_collection_32, logic_uScriptAct_GetPersistentDataTime_type_32, logic_uScriptAct_GetPersistentDataTime_relativeTime_32, out logic_uScriptAct_GetPersistentDataTime_timeString_32, logic_uScriptAct_GetPersistentDataTime_timeFormat_32, out logic_uScriptAct_GetPersistentDataTime_timeDifferential_32, out logic_uScriptAct_GetPersistentDataTime_hours_32, out logic_uScriptAct_GetPersistentDataTime_minutes_32, out logic_uScriptAct_GetPersistentDataTime_seconds_32);
+      if (logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_32.InFuture)
+      {
+         Relay_In_33();
+      }
+   }
+
+   /// <summary>
+   /// Inferred link: the gift-time reminder, with its alert texts, when the time left runs out.
+   /// </summary>
+   void Relay_In_33()
+   {
+      logic_uScriptAct_ScheduleLocalNotification_alertBody_33 = GiftTimeAlertBody;
+      logic_uScriptAct_ScheduleLocalNotification_alertAction_33 = GiftTimeAlertAction;
+      logic_uScriptAct_ScheduleLocalNotification_hours_33 = logic_uScriptAct_GetPersistentDataTime_hours_32;
+      logic_uScriptAct_ScheduleLocalNotification_minutes_33 = logic_uScriptAct_GetPersistentDataTime_minutes_32;
+      logic_uScriptAct_ScheduleLocalNotification_seconds_33 = logic_uScriptAct_GetPersistentDataTime_seconds_32;
+      logic_uScriptAct_ScheduleLocalNotification_uScriptAct_ScheduleLocalNotification_33.In(logic_uScriptAct_ScheduleLocalNotification_alertBody_33, logic_uScriptAct_ScheduleLocalNotification_alertAction_33, logic_uScriptAct_ScheduleLocalNotification_fireTime_33, logic_uScriptAct_ScheduleLocalNotification_hours_33, logic_uScriptAct_ScheduleLocalNotification_minutes_33, logic_uScriptAct_ScheduleLocalNotification_seconds_33);
    }
 
    #endregion

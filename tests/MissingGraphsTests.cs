@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using UnityEngine;
 using Xunit;
 
 // Jobs of the graphs that were missing: the scaled scroll zoom of the pinch gesture node, the
-// re-activation reward, the hovercraft's shadow and the modelling snapshot, each driven through its
-// host graph or its component and the engine stand-in's frame loop.
+// re-activation reward and reminders (from the start's scene), the hovercraft's shadow and the
+// modelling snapshot, each driven through its host graph or its component and the engine stand-in's
+// frame loop.
 public class MissingGraphsTests
 {
     static bool Reward(string key)
@@ -36,29 +39,45 @@ public class MissingGraphsTests
     [Fact]
     public void ReturnAfterAbsenceGrantsTheLongestDueStageOnce()
     {
+        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "MissingGraphsTests", Guid.NewGuid().ToString("N")));
         Host.Reset();
-        new GameObject("PersistentData").AddComponent<PersistentData>();
-        string run = Guid.NewGuid().ToString("N");
-        GameObject owner = new GameObject("NotificationHandler");
-        NotificationHandler_Component handler = owner.AddComponent<NotificationHandler_Component>();
-        handler.ReActivation1RewardKey = "Reward1" + run;
-        handler.ReActivation2RewardKey = "Reward2" + run;
-        handler.ReActivation3RewardKey = "Reward3" + run;
-        handler.ReActivation1Days = 0;
-        handler.ReActivation2Days = 0;
-        handler.ReActivation3Days = 7;
-        Host.Step();
-        Host.Step();
-        Assert.False(Reward("Reward1" + run) || Reward("Reward2" + run) || Reward("Reward3" + run));
+        GameScene scene = new GameScene();
+        NotificationHandler stages = scene.Notifications.ExposedVariables;
+        PopUpDisplayManager popUps = scene.PopUps.ExposedVariables;
+        Host.Run(1f);
+        Assert.False(Reward(stages.ReActivation1RewardKey) || Reward(stages.ReActivation2RewardKey) || Reward(stages.ReActivation3RewardKey));
+        Assert.False(scene.PopUpPanels[0].activeSelf);
 
-        owner.SendMessage("OnApplicationPause", true);
-        owner.SendMessage("OnApplicationPause", false);
-        Assert.True(Reward("Reward2" + run));
-        Assert.False(Reward("Reward1" + run) || Reward("Reward3" + run));
+        // Going to the background schedules a reminder per stage at its due day, and one for the
+        // free gift that the summary screen timed for later.
+        new uScriptAct_SetPersistentDataTime().In("FreeGiftTime", "Default", PersistentData.DataType.Persistent, 0, 30, 0);
+        Host.SetApplicationPaused(true);
+        List<EtceteraAndroid.Notification> reminders = EtceteraAndroid.PendingNotifications;
+        Assert.Equal(new[] { stages.ReActivation1AlertBody, stages.ReActivation2AlertBody, stages.ReActivation3AlertBody, stages.GiftTimeAlertBody },
+            reminders.ConvertAll(n => n.Subtitle));
+        Assert.Equal(new[] { stages.ReActivation1AlertAction, stages.ReActivation2AlertAction, stages.ReActivation3AlertAction, stages.GiftTimeAlertAction },
+            reminders.ConvertAll(n => n.Title));
+        int[] days = { stages.ReActivation1Days, stages.ReActivation2Days, stages.ReActivation3Days };
+        for (int i = 0; i < days.Length; i++)
+            Assert.InRange((reminders[i].FireTime - DateTime.Parse(stages.ReActivateTime).AddDays(days[i])).TotalSeconds, -2, 2);
+        Assert.InRange((reminders[3].FireTime - DateTime.Now).TotalMinutes, 29.9, 30);
 
-        PersistentData.Instance.SetBool("Reward2" + run, "Default", PersistentData.DataType.Persistent, false);
-        owner.SendMessage("OnApplicationPause", false);
-        Assert.False(Reward("Reward2" + run));
+        // Three days away: the first two stages are due. Coming back cancels the reminders and
+        // grants the longest due stage with its pop-up.
+        new uScriptAct_SetPersistentDataTime().In(stages.ReActivation1RewardKey, "ReActivation", PersistentData.DataType.Persistent, -48, 0, 0);
+        new uScriptAct_SetPersistentDataTime().In(stages.ReActivation2RewardKey, "ReActivation", PersistentData.DataType.Persistent, -1, 0, 0);
+        Host.SetApplicationPaused(false);
+        Host.Run(0.5f);
+        Assert.Empty(EtceteraAndroid.PendingNotifications);
+        Assert.True(Reward(stages.ReActivation2RewardKey));
+        Assert.False(Reward(stages.ReActivation1RewardKey) || Reward(stages.ReActivation3RewardKey));
+        Assert.True(scene.PopUpPanels[0].activeSelf);
+        Assert.Equal(stages.ReActivation2PopUpTitle, popUps.PopUpTitles[0].GetComponent<UILabel>().text);
+        Assert.Equal(stages.ReActivation2PopUpBody, popUps.PopUpMessages[0].GetComponent<UILabel>().text);
+
+        PersistentData.Instance.SetBool(stages.ReActivation2RewardKey, "Default", PersistentData.DataType.Persistent, false);
+        Host.SetApplicationPaused(false);
+        Assert.False(Reward(stages.ReActivation2RewardKey));
     }
 
     [Fact]
