@@ -21,10 +21,6 @@ public class ModelIOTests : IDisposable
         Application.SetPlatform(RuntimePlatform.LinuxEditor);
         Host.Reset();
         scene = new GameScene();
-        // The game's settings are not in the source: the test gives the modelling voxel limit and the
-        // previews' folder.
-        new uScriptAct_SetPersistentDataInt().In("MaxVoxels", "Modelling", PersistentData.DataType.Temporary, 4);
-        new uScriptAct_SetPersistentDataString().In("UserModelPreviewBasePath", "Modeling", PersistentData.DataType.Temporary, "/Previews/");
         scene.VoxelManager.AddComponent<uScript_ReceiveSignalVector3>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
         scene.VoxelManager.AddComponent<uScript_ReceiveSignalColor>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
         scene.ModelNameDisplay.gameObject.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => heard.Add("event " + e.EventName);
