@@ -36,7 +36,8 @@ public partial class ScoreSystem : uScriptLogic
    }
    
    /// <summary>
-   /// A run total above the stored best marks a new high score and makes it the best (109).
+   /// The run total against the stored best sets NewHighScore; both inputs share the SetBool's Out,
+   /// which goes on to the test of that flag (195; inferred link).
    /// </summary>
    private void Relay_True_193()
    {
@@ -45,7 +46,7 @@ public partial class ScoreSystem : uScriptLogic
       bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_193.Out;
       if(test_0 == true)
       {
-         Relay_In_109();
+         Relay_In_195();
       }
    }
    
@@ -53,26 +54,40 @@ public partial class ScoreSystem : uScriptLogic
    {
       logic_uScriptAct_SetBool_uScriptAct_SetBool_193.False(out logic_uScriptAct_SetBool_Target_193);
       local_NewHighScore__System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_Target_193;
+      bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_193.Out;
+      if(test_0 == true)
+      {
+         Relay_In_195();
+      }
    }
    
+   /// <summary>
+   /// A watched bool's key and value; only a modification goes on, to the key test (200; inferred
+   /// link, as the braking listener 137 does).
+   /// </summary>
    private void Relay_ModificationEvent_197()
    {
       local_Event_System_String = (System.String)event_UnityEngine_GameObject_Key_197;
+      local_SignalBool_System_Boolean = (System.Boolean)event_UnityEngine_GameObject_CurrentValue_197;
+      Relay_In_200();
    }
    
    private void Relay_EqualToTargetEvent_197()
    {
       local_Event_System_String = (System.String)event_UnityEngine_GameObject_Key_197;
+      local_SignalBool_System_Boolean = (System.Boolean)event_UnityEngine_GameObject_CurrentValue_197;
    }
    
    private void Relay_LessThanTargetEvent_197()
    {
       local_Event_System_String = (System.String)event_UnityEngine_GameObject_Key_197;
+      local_SignalBool_System_Boolean = (System.Boolean)event_UnityEngine_GameObject_CurrentValue_197;
    }
    
    private void Relay_GreaterThanTargetEvent_197()
    {
       local_Event_System_String = (System.String)event_UnityEngine_GameObject_Key_197;
+      local_SignalBool_System_Boolean = (System.Boolean)event_UnityEngine_GameObject_CurrentValue_197;
    }
    
    /// <summary>
@@ -141,7 +156,8 @@ public partial class ScoreSystem : uScriptLogic
    }
    
    /// <summary>
-   /// Resets the tweeners of the multiplier display after it is written.
+   /// Resets the tweeners of the multiplier display after it is written, then compares the
+   /// multiplier with the best of the session (90; inferred link).
    /// </summary>
    private void Relay_In_225()
    {
@@ -155,23 +171,40 @@ public partial class ScoreSystem : uScriptLogic
          logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_225 = collector.ToArray();
       }
       logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_225.In(logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_225, logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_225, logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_225, logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_225, logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_225);
+      bool test_0 = logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_225.Out;
+      if(test_0 == true)
+      {
+         Relay_In_90();
+      }
    }
    
+   /// <summary>
+   /// The flash's three steps, one a blink: the count and the flash colour (235), the rest colour
+   /// (245), the rest colour again (253) (inferred links).
+   /// </summary>
    private void Relay_Output1_239()
    {
+      Relay_In_235();
    }
    
    private void Relay_Output2_239()
    {
+      Relay_In_245();
    }
    
    private void Relay_Output3_239()
    {
+      Relay_In_253();
    }
    
    private void Relay_DrivenDelay_256()
    {
+      logic_uScriptAct_Delay_Duration_256 = (System.Single)BlinkTime;
       logic_uScriptAct_Delay_DrivenDelay_256 = logic_uScriptAct_Delay_uScriptAct_Delay_256.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_256);
+      if ( logic_uScriptAct_Delay_DrivenDelay_256 && logic_uScriptAct_Delay_uScriptAct_Delay_256.AfterDelay)
+      {
+         Relay_In_241();
+      }
    }
    
    /// <summary>
@@ -189,8 +222,12 @@ public partial class ScoreSystem : uScriptLogic
       }
    }
    
+   /// <summary>
+   /// After the score, Game Center gets the best combo (302; inferred link).
+   /// </summary>
    private void Relay_Finished_269()
    {
+      Relay_In_302();
    }
    
    /// <summary>
@@ -206,9 +243,17 @@ public partial class ScoreSystem : uScriptLogic
       logic_uScriptAct_SendSignal_uScriptAct_SendSignal_274.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_274, logic_uScriptAct_SendSignal_signalName_274);
    }
    
+   /// <summary>
+   /// Stops the replay recording, then stores the run as LastScore (299; inferred link).
+   /// </summary>
    private void Relay_In_282()
    {
       logic_uScriptAct_StopReplayRecording_uScriptAct_StopReplayRecording_282.In();
+      bool test_0 = logic_uScriptAct_StopReplayRecording_uScriptAct_StopReplayRecording_282.Out;
+      if(test_0 == true)
+      {
+         Relay_In_299();
+      }
    }
    
    private void Relay_OnCustomEvent_286()
@@ -274,29 +319,48 @@ public partial class ScoreSystem : uScriptLogic
    {
    }
    
+   /// <summary>
+   /// Keeps the event's name and its sender, the car that the points label is placed over
+   /// (EventSender, read by 335; inferred link).
+   /// </summary>
    private void Relay_OnCustomEvent_328()
    {
       local_String_System_String = (System.String)event_UnityEngine_GameObject_EventName_328;
+      local_EventSender_UnityEngine_GameObject = (UnityEngine.GameObject)event_UnityEngine_GameObject_Sender_328;
+      if( this.local_EventSender_UnityEngine_GameObject_previous != this.local_EventSender_UnityEngine_GameObject || m_RegisteredForEvents == false )
+      {
+         local_EventSender_UnityEngine_GameObject_previous = local_EventSender_UnityEngine_GameObject;
+      }
       Relay_In_327();
    }
    
    /// <summary>
-   /// Picks out "TrafficObjectHit" (local_TrafficObjectHit); which near-miss step follows is not
-   /// known, so it stops here.
+   /// Picks out "TrafficObjectHit" (local_TrafficObjectHit); a hit car scores while a session runs
+   /// (351; inferred link).
    /// </summary>
    private void Relay_In_327()
    {
       logic_uScriptCon_CompareString_A_327 = (System.String)local_String_System_String;
       logic_uScriptCon_CompareString_B_327 = (System.String)local_TrafficObjectHit_System_String;
       logic_uScriptCon_CompareString_uScriptCon_CompareString_327.In(logic_uScriptCon_CompareString_A_327, logic_uScriptCon_CompareString_B_327);
+      bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_327.Same;
+      if(test_0 == true)
+      {
+         Relay_In_351();
+      }
    }
    
+   /// <summary>
+   /// Whether or not Google Play took the score, it gets the best combo next (356; inferred link).
+   /// </summary>
    private void Relay_PostSucceed_352()
    {
+      Relay_In_356();
    }
    
    private void Relay_PostFailed_352()
    {
+      Relay_In_356();
    }
    
    private void Relay_PostSucceed_356()
@@ -362,12 +426,17 @@ public partial class ScoreSystem : uScriptLogic
       logic_uScriptAct_StartReplayRecording_uScriptAct_StartReplayRecording_297.In();
    }
    
+   /// <summary>
+   /// Whether or not GameCircle took the score, it gets the best combo next (754; inferred link).
+   /// </summary>
    private void Relay_PostSucceed_747()
    {
+      Relay_In_754();
    }
    
    private void Relay_PostFailed_747()
    {
+      Relay_In_754();
    }
    
    private void Relay_PostSucceed_754()

@@ -234,23 +234,23 @@ public class uScriptCon_BetweenFloats : uScriptLogic
 }
 
 [NodePath("Conditions/Counters")]
-[NodeToolTip("Adds B to a running value and compares the result with A.")]
-[FriendlyName("Int Counter", "Adds B to the current value and compares it with A.")]
+[NodeToolTip("Counts A up by one and compares the count with the limit B.")]
+[FriendlyName("Int Counter", "Adds one to A and compares the result with B.")]
 public class uScriptCon_IntCounter : uScriptLogic
 {
     private int m_Current;
-    private int m_A;
+    private int m_B;
 
-    public bool GreaterThan { get { return m_Current > m_A; } }
-    public bool GreaterThanOrEqualTo { get { return m_Current >= m_A; } }
-    public bool EqualTo { get { return m_Current == m_A; } }
-    public bool LessThanOrEqualTo { get { return m_Current <= m_A; } }
-    public bool LessThan { get { return m_Current < m_A; } }
+    public bool GreaterThan { get { return m_Current > m_B; } }
+    public bool GreaterThanOrEqualTo { get { return m_Current >= m_B; } }
+    public bool EqualTo { get { return m_Current == m_B; } }
+    public bool LessThanOrEqualTo { get { return m_Current <= m_B; } }
+    public bool LessThan { get { return m_Current < m_B; } }
 
     public void In(int A, int B, out int currentValue)
     {
-        m_A = A;
-        m_Current += B;
+        m_Current = A + 1;
+        m_B = B;
         currentValue = m_Current;
     }
 }
