@@ -147,7 +147,7 @@ public class GameScene
         ModelingCamera = Make("ModelingCamera", ModelingPan);
         ModelingCamera.AddComponent<Camera>();
         HUDCamera = Make("HUDCamera");
-        HUDCamera.AddComponent<Camera>();
+        HUDCamera.AddComponent<Camera>().orthographic = true;
         CameraLight = Make("CameraLight", GameplayCamera);
         CameraLight.AddComponent<Light>();
 
@@ -358,6 +358,16 @@ public class GameScene
         carAvoidanceCar.LinkForFixedUpdate = CarPrefab;
         carAvoidanceCar.LinkForNormalUpdate = CarPrefab;
         carAvoidanceCar.SignalOnLaneChange = CarPrefab;
+        // Its near-miss zone, a trigger around it that the craft passes through (out of the hover and
+        // proximity layers), its segment reports and its horn.
+        carAvoidanceCar.ScoreCollider = Make("ScoreCollider", CarPrefab);
+        carAvoidanceCar.ScoreCollider.layer = 2;
+        BoxCollider nearMissZone = carAvoidanceCar.ScoreCollider.AddComponent<BoxCollider>();
+        nearMissZone.isTrigger = true;
+        nearMissZone.size = new Vector3(20f, 4f, 10f);
+        carAvoidanceCar.SignalWithSegmentInfo = CarPrefab;
+        carAvoidanceCar.Honker = Make("Honker", CarPrefab);
+        carAvoidanceCar.Honker.AddComponent<AudioSource>();
 
         TankerPrefab = Make("Tanker");
         Host.MakePrefab(TankerPrefab);
@@ -501,7 +511,8 @@ public class GameScene
         sc.MultiDisplay = MultiLabel;
         sc.CoinDisplay = CoinLabel;
         sc.CoinGotDisplay = Label("CoinGotLabel", GameplayHUD);
-        sc.CollisionPointsDisplay = Label("CollisionPointsLabel", GameplayHUD);
+        // A hit's points float over the car on the points display's labels.
+        sc.CollisionPointsDisplay = PointsDisplay.gameObject;
         sc.NearMissDisplay = Label("NearMissLabel", GameplayHUD);
         sc.WrapUp = WrapUp;
         sc.HighScoreDisplay = HighScoreLabel;
@@ -512,6 +523,12 @@ public class GameScene
         sc.GameplayHUD = GameplayHUD;
         sc.PauseButton = PauseButtonObject;
         sc.Slider = Slider;
+        // The score's bool listener: braking stops distance scoring, a collision breaks the combo.
+        uScript_PersistentDataListenerBool scoreListener = ScoreSystem.AddComponent<uScript_PersistentDataListenerBool>();
+        scoreListener.Keys = new string[] { "Braking", "Collided" };
+        scoreListener.Type = global::PersistentData.DataType.Temporary;
+        // The game's Game Center manager, through which the score is posted when a player is signed in.
+        Make("GameCenterDataManager").AddComponent<GameCenterDataManager>();
 
         // The summary screen: coins, the free gift, the video offer, the model prize and purchase.
         GameSummarySystem gs = Summary.ExposedVariables;

@@ -1,0 +1,146 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+// The score graph's jobs through the scene that the start builds (example/GameScene.cs). Events that
+// the score hears from the run are sent to the score object only, so that no other graph starts a run.
+public class ScoreTests : IDisposable
+{
+    readonly GameScene scene;
+
+    public ScoreTests()
+    {
+        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "ScoreTests", Guid.NewGuid().ToString("N")));
+        Host.Reset();
+        scene = new GameScene();
+        Host.Run(0.5f);
+    }
+
+    public void Dispose()
+    {
+        Everyplay.StopRecording();
+        GameCenterDataManager.SetSignedIn(null);
+        Host.Reset();
+    }
+
+    void Event(string name, GameObject sender = null)
+    {
+        new uScriptAct_SendCustomEvent().SendCustomEvent(name, sender == null ? uScriptCustomEvent.SendGroup.Local : uScriptCustomEvent.SendGroup.All, sender ?? scene.ScoreSystem);
+    }
+
+    void Run(float distance)
+    {
+        Event("HoverStart");
+        new uScriptAct_SendSignalFloat().SendSignal(scene.ScoreSystem, "DistanceTravelled", distance);
+        Event("GameOver");
+    }
+
+    static float GetFloat(string key, PersistentData.DataType type)
+    {
+        float value;
+        new uScriptAct_GetPersistentDataFloat().In(key, "Default", type, 0f, out value);
+        return value;
+    }
+
+    static string Text(GameObject label) { return label.GetComponent<UILabel>().text; }
+
+    [Fact]
+    public void ARunBelowTheBestShowsItsScoreStoresItAsTheLastAndStopsTheReplay()
+    {
+        new uScriptAct_SetPersistentDataFloat().In("HighScore", "Default", PersistentData.DataType.Local, 45f);
+        string recorder = "";
+        Action started = () => recorder += "started ", stopped = () => recorder += "stopped";
+        Everyplay.RecordingStarted += started;
+        Everyplay.RecordingStopped += stopped;
+        try
+        {
+            Run(300f);
+            Assert.Equal("started stopped", recorder);
+        }
+        finally
+        {
+            Everyplay.RecordingStarted -= started;
+            Everyplay.RecordingStopped -= stopped;
+        }
+        Assert.Equal("30", Text(scene.HighScoreLabel));
+        Assert.Equal(30f, GetFloat("LastScore", PersistentData.DataType.Local));
+        Assert.Equal(45f, GetFloat("HighScore", PersistentData.DataType.Local));
+    }
+
+    [Fact]
+    public void ANewBestFlashesNewHighScoreAndIsPostedForTheSignedInPlayer()
+    {
+        new uScriptAct_SetPersistentDataFloat().In("HighScore", "Default", PersistentData.DataType.Local, 45f);
+        GameCenterDataManager.SetSignedIn("player");
+        ScoreSystem score = scene.Score.ExposedVariables;
+        UIWidget best = score.BestLabel.GetComponent<UIWidget>();
+
+        Run(1400f);
+        int flashes = 0;
+        Color last = best.color;
+        for (int frame = 0; frame < 900; frame++)
+        {
+            Host.Step();
+            if (best.color != last && best.color.g > 0.8f && best.color.r == 0f) flashes++;
+            last = best.color;
+        }
+
+        Assert.Equal("NEW HIGH SCORE!", Text(scene.BestScoreLabel));
+        Assert.Equal(score.HighScoreFlashes, flashes);
+        int posted;
+        Assert.True(GameCenterDataManager.Instance.Data.GetHighScoreWithId("player", out posted));
+        Assert.Equal(140, posted);
+        Assert.Equal(140f, GetFloat("LastScore", PersistentData.DataType.Local));
+    }
+
+    [Fact]
+    public void AHitCarShowsItsPointsOverItOnTheHudAndAddsThem()
+    {
+        GameObject car = UnityEngine.Object.Instantiate(scene.CarPrefab);
+        Camera world = scene.GameplayCamera.GetComponent<Camera>(), hud = scene.HUDCamera.GetComponent<Camera>();
+        car.transform.position = world.transform.position + world.transform.forward * 30f + world.transform.right * 5f;
+        float before = GetFloat("TotalScore", PersistentData.DataType.Temporary);
+
+        Event("TrafficObjectHit", car);
+
+        GameObject label = Array.Find(scene.PointsLabels, l => l.activeSelf);
+        Assert.Equal("50", Text(label));
+        Vector3 carOnScreen = world.WorldToScreenPoint(car.transform.position), labelOnScreen = hud.WorldToScreenPoint(label.transform.position);
+        Assert.True(Vector2.Distance(carOnScreen, labelOnScreen) < 1f, carOnScreen + " " + labelOnScreen);
+        Assert.Equal(before + 50f, GetFloat("TotalScore", PersistentData.DataType.Temporary));
+    }
+
+    [Fact]
+    public void AComboAboveTheBestIsShownAtTheEndAndKeptAsTheBestEver()
+    {
+        Event("HoverStart");
+        Event("MultiUp", scene.CarPrefab);
+        Event("GameOver");
+
+        Assert.Equal("x2", Text(scene.Score.ExposedVariables.HighComboDisplay));
+        Assert.Equal(2f, GetFloat("MultiHighEver", PersistentData.DataType.Local));
+    }
+
+    [Fact]
+    public void ACollisionBreaksTheCombo()
+    {
+        Event("MultiUp", scene.CarPrefab);
+        Assert.Equal(2f, GetFloat("Multi", PersistentData.DataType.Temporary));
+
+        new uScriptAct_SetPersistentDataBool().In("Collided", "Default", PersistentData.DataType.Temporary, true);
+
+        Assert.Equal(1f, GetFloat("Multi", PersistentData.DataType.Temporary));
+        Assert.Equal("", Text(scene.MultiLabel));
+    }
+
+    [Fact]
+    public void BrakingStopsDistanceScoring()
+    {
+        new uScriptAct_SendSignalFloat().SendSignal(scene.ScoreSystem, "DistanceTravelled", 100f);
+        new uScriptAct_SetPersistentDataBool().In("Braking", "Default", PersistentData.DataType.Temporary, true);
+        new uScriptAct_SendSignalFloat().SendSignal(scene.ScoreSystem, "DistanceTravelled", 300f);
+
+        Assert.Equal(10f, GetFloat("TotalScore", PersistentData.DataType.Temporary));
+    }
+}
