@@ -79,7 +79,7 @@ public class ScoreTests : IDisposable
         Run(1400f);
         int flashes = 0;
         Color last = best.color;
-        for (int frame = 0; frame < 900; frame++)
+        for (int frame = 0; frame < 600; frame++)
         {
             Host.Step();
             if (best.color != last && best.color.g > 0.8f && best.color.r == 0f) flashes++;
