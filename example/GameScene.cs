@@ -550,6 +550,8 @@ public class GameScene
         gs.RateUs = Make("RateUs", GameSummary);
         gs.CanyonCrashers = Make("CanyonCrashers", GameSummary);
         gs.AdsManager = Make("AdsManager");
+        // The ad picker's network order: its first slot, AdP1 of the "Ads" settings, names Unity Ads.
+        new uScriptAct_SetPersistentDataString().In("AdP1", "Ads", global::PersistentData.DataType.Temporary, "Unity");
         gs.MainMenuRoot = MainMenuRoot;
         gs.ResetSceneListener = CoreUI.gameObject;
         gs.VoxelManager = VoxelManager;

@@ -823,7 +823,7 @@ public partial class GameSummarySystem : uScriptLogic
     }
 
     /// <summary>
-    /// Sends the shot clean-up signal to the preset target and goes on to Relay_In_770 only when
+    /// Sends the shot clean-up signal to the graph's owner and goes on to Relay_In_770 only when
     /// the send reports Out.
     /// </summary>
     private void Relay_SendSignal_769()

@@ -152,7 +152,7 @@ public partial class GameSummarySystem : uScriptLogic
    private System.String logic_uScriptAct_IntToString_Result_29 = "";
    private int logic_uScriptCon_CompareInt_A_30 = (int) 0;
    private System.Int32 logic_uScriptCon_CompareInt_B_30 = (int) 0;
-   private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_43 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_43 = PersistentData.DataType.Persistent;
    private GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_56 = default(GameObject);
    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_71 = PersistentData.DataType.Local;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_71 = (int) 0;
@@ -172,7 +172,7 @@ public partial class GameSummarySystem : uScriptLogic
    private int logic_uScriptCon_CompareInt_A_141 = (int) 0;
    private System.Int32 logic_uScriptCon_CompareInt_B_141 = (int) 0;
    private int logic_uScriptAct_GetListSizeInt_ListSize_143 = (int) 0;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_149 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_149 = PersistentData.DataType.Persistent;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_149 = (int) 0;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_valueData_149 = (int) 0;
    private int logic_uScriptCon_CompareInt_A_150 = (int) 0;
@@ -355,7 +355,7 @@ public partial class GameSummarySystem : uScriptLogic
    private bool logic_uScriptAct_Delay_DrivenDelay_475 = (bool)false;
    private GameObject logic_uScriptAct_NGUI_Set_WidgetColor_targetObj_479 = default(GameObject);
    private GameObject logic_uScriptAct_NGUI_Set_WidgetColor_targetObj_480 = default(GameObject);
-   private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_484 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_484 = PersistentData.DataType.Persistent;
    private string logic_uScriptAct_NGUI_Get_LocalizedString_targetValue_486 = "";
    private string[] logic_uScriptAct_NGUI_Get_LocalizedString_targetValues_486 = {};
    private string logic_uScriptAct_NGUI_Get_LocalizedString_targetValue_490 = "";

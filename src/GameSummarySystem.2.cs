@@ -537,6 +537,12 @@ public partial class GameSummarySystem : uScriptLogic
       {
          owner_Connection_727 = parentGameObject;
       }
+      // The shot signals CleanUpShots and ReloadShots go to the owner as well, as 710 and 729 do.
+      logic_uScriptAct_SendSignal_objectToSignal_769 = parentGameObject;
+      logic_uScriptAct_SendSignal_objectToSignal_773 = parentGameObject;
+      logic_uScriptAct_SendSignal_objectToSignal_774 = parentGameObject;
+      logic_uScriptAct_SendSignal_objectToSignal_778 = parentGameObject;
+      logic_uScriptAct_SendSignal_objectToSignal_817 = parentGameObject;
       if ((null == owner_Connection_737) || !m_RegisteredForEvents )
       {
          owner_Connection_737 = parentGameObject;

@@ -14,7 +14,7 @@ public partial class GameSummarySystem : uScriptLogic
    private System.Int32 logic_uScriptAct_SetPersistentDataTime_hours_134 = (int) 0;
    private System.Int32 logic_uScriptAct_SetPersistentDataTime_minutes_134 = (int) 0;
    private System.Int32 logic_uScriptAct_SetPersistentDataTime_seconds_134 = (int) 0;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_136 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_136 = PersistentData.DataType.Persistent;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_136 = (int) 0;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_valueData_136 = (int) 0;
    private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_139 = PersistentData.DataType.All;
@@ -86,17 +86,28 @@ public partial class GameSummarySystem : uScriptLogic
    
    /// <summary>
    /// Records whether a model is offered for purchase. Later steps (158, 330, 428) read the flag.
+   /// Both inputs share the node's Out, which goes on to the rate-us key and the ad picker at
+   /// Relay_In_256 (an inferred link: the open chain ends here and nothing else starts that step).
+   /// Relay_In_426 before it is passed by, as it empties the product id that BuyButton still reads.
    /// </summary>
    private void Relay_True_127()
    {
       logic_uScriptAct_SetBool_uScriptAct_SetBool_127.True(out logic_uScriptAct_SetBool_Target_127);
       local_ModelsToBuy__System_Boolean = logic_uScriptAct_SetBool_Target_127;
+      if (logic_uScriptAct_SetBool_uScriptAct_SetBool_127.Out == true)
+      {
+         Relay_In_256();
+      }
    }
    
    private void Relay_False_127()
    {
       logic_uScriptAct_SetBool_uScriptAct_SetBool_127.False(out logic_uScriptAct_SetBool_Target_127);
       local_ModelsToBuy__System_Boolean = logic_uScriptAct_SetBool_Target_127;
+      if (logic_uScriptAct_SetBool_uScriptAct_SetBool_127.Out == true)
+      {
+         Relay_In_256();
+      }
    }
    
    /// <summary>

@@ -211,6 +211,8 @@ public partial class PopUpDisplayManager : uScriptLogic
       {
          Relay_In_171();
          Relay_In_188();
+         // The answered pop-up forgets its sender, so a later pop-up's close does not answer it again.
+         local_ConfirmationTarget_UnityEngine_GameObject = null;
       }
    }
    

@@ -1,9 +1,51 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
 using UnityEngine;
 using Xunit;
 
 // Jobs of the summary, score and pop-up graphs, each run through its component and the frame loop.
-public class SummaryScorePopUpTests
+// Each test keeps its persistent file in a folder of its own, so that a restart reads back only what
+// the test's own run saved.
+public class SummaryScorePopUpTests : IDisposable
 {
+    readonly string runFolder = Environment.GetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH");
+
+    public SummaryScorePopUpTests()
+    {
+        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", Path.Combine(runFolder, Guid.NewGuid().ToString("N")));
+    }
+
+    public void Dispose()
+    {
+        Host.Reset();
+        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", runFolder);
+    }
+
+    // The start's scene; its summary screen opens when a run ends.
+    static GameScene Scene()
+    {
+        Host.Reset();
+        return new GameScene();
+    }
+
+    static void Open(GameScene scene)
+    {
+        Host.Run(0.5f);
+        scene.GameSummary.SetActive(true);
+        Host.Run(0.5f);
+    }
+
+    // The game goes to the background, where it saves, and is started again.
+    static GameScene Restart()
+    {
+        Host.SetApplicationPaused(true);
+        Host.Step();
+        return Scene();
+    }
+
+    static void Signal(GameObject target, string name) { new uScriptAct_SendSignal().SendSignal(target, name); }
+
     static int GetInt(string key, PersistentData.DataType type)
     {
         int value;
@@ -37,45 +79,60 @@ public class SummaryScorePopUpTests
     }
 
     [Fact]
-    public void FreeGiftAddsTheShownCoinsAndMovesTheGiftIndexOn()
+    public void FreeGiftAddsTheShownCoinsAndItsGiftIndexSurvivesARestart()
     {
-        Host.Reset();
-        new GameObject("PersistentData").AddComponent<PersistentData>();
+        GameScene scene = Scene();
         new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 40);
-        GameObject summary = new GameObject("GameSummary");
-        summary.SetActive(false);
-        GameSummarySystem graph = summary.AddComponent<GameSummarySystem_Component>().ExposedVariables;
-        graph.GiftDisplayLabel = Label("GiftDisplayLabel");
-        summary.SetActive(true);
-        Host.Run(0.5f);
+        Open(scene);
 
-        new uScriptAct_SendSignal().SendSignal(summary, "FreeGift");
+        Signal(scene.GameSummary, "FreeGift");
         Host.Run(0.5f);
-
-        string shown = graph.GiftDisplayLabel.GetComponent<UILabel>().text;
+        string shown = scene.Summary.ExposedVariables.GiftDisplayLabel.GetComponent<UILabel>().text;
         int gift = int.Parse(shown.Substring(0, shown.IndexOf(' ')));
         Assert.InRange(gift, 10, 100);
         Assert.Equal(40 + gift, GetInt("Coins", PersistentData.DataType.Local));
-        Assert.Equal(1, GetInt("GiftTimeIndex", PersistentData.DataType.Temporary));
+        Assert.Equal(4, MinutesToNextGift());
+
+        // After a restart the gift times go on: the wait set before stays, the next is GiftTimes[2].
+        scene = Restart();
+        Open(scene);
+        Assert.Equal(4, MinutesToNextGift());
+        Signal(scene.GameSummary, "FreeGift");
+        Host.Run(0.5f);
+        Assert.Equal(14, MinutesToNextGift());
+    }
+
+    static int MinutesToNextGift()
+    {
+        string time, left;
+        int hours, minutes, seconds;
+        new uScriptAct_GetPersistentDataTime().In("FreeGiftTime", "Default", PersistentData.DataType.Persistent, "", out time, "G", out left, out hours, out minutes, out seconds);
+        return minutes;
     }
 
     [Fact]
-    public void WatchedVideoShowsTheCoinsAndCountsTheReward()
+    public void WatchVidAsksTheReadyUnityAdAndAWatchedVideoShowsTheCoinsAndCountsTheReward()
     {
-        Host.Reset();
-        new GameObject("PersistentData").AddComponent<PersistentData>();
+        GameScene scene = Scene();
+        GameSummarySystem graph = scene.Summary.ExposedVariables;
         new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 60);
-        GameObject summary = new GameObject("GameSummary");
-        summary.SetActive(false);
-        GameSummarySystem graph = summary.AddComponent<GameSummarySystem_Component>().ExposedVariables;
-        graph.CoinDisplay = Label("CoinDisplay");
-        graph.EarnCoins = new GameObject("EarnCoins");
-        summary.SetActive(true);
-        Host.Run(0.5f);
+        string asked = null;
+        graph.AdsManager.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => asked = e.Signal;
+        UnityAds.SetReady("rewardedVideoZone", true);
+        try
+        {
+            Open(scene);
+            Signal(scene.GameSummary, "WatchVid");
+            Host.Run(0.5f);
+            Assert.Equal("WatchUnity", asked);
+        }
+        finally
+        {
+            UnityAds.SetReady("rewardedVideoZone", false);
+        }
 
-        new uScriptAct_SendSignalInt().SendSignal(summary, "VidWatched", 20);
+        new uScriptAct_SendSignalInt().SendSignal(scene.GameSummary, "VidWatched", 20);
         Host.Run(0.5f);
-
         Assert.Equal("60", graph.CoinDisplay.GetComponent<UILabel>().text);
         Assert.False(graph.EarnCoins.activeSelf);
         Assert.Equal(1, GetInt("EarnedCoinsActivate", PersistentData.DataType.Temporary));
@@ -171,28 +228,32 @@ public class SummaryScorePopUpTests
     }
 
     [Fact]
-    public void ConfirmShowsThePanelAndThePositiveButtonAnswersTheSender()
+    public void AConfirmIsAnsweredOnceAndALaterBlockerDismissalDoesNotAnswerItAgain()
     {
-        Host.Reset();
-        new GameObject("PersistentData").AddComponent<PersistentData>();
-        GameObject panel;
-        PopUpDisplayManager graph = PopUps(out panel);
+        GameScene scene = Scene();
         GameObject sender = new GameObject("Toolbar");
-        string answer = null;
-        sender.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => { if (e.Signal != "PopUp Dismissed") answer = e.Signal; };
+        List<string> answers = new List<string>();
+        sender.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => { if (e.Signal != "PopUp Dismissed") answers.Add(e.Signal); };
         Host.Step();
 
         new uScriptAct_SendCustomEventStringList().SendCustomEvent("Display Confirm", new string[] { "reset message", "reset title" }, uScriptCustomEvent.SendGroup.All, sender);
         Host.Run(0.5f);
         bool open;
         new uScriptAct_GetPersistentDataBool().In("data_popup_open", "Default", PersistentData.DataType.Temporary, false, out open);
-        Assert.True(panel.activeSelf);
+        Assert.True(scene.PopUpPanels[1].activeSelf);
         Assert.True(open);
-
-        UICamera.Press(0, graph.PopUpButtonPositive, new Vector2(10f, 10f));
+        UICamera.Press(0, scene.PopUpNegative, new Vector2(10f, 10f));
         UICamera.Release(0);
         Host.Run(2f);
-        Assert.Equal("PopUp Positive", answer);
+        Assert.Equal(new[] { "PopUp Negative" }, answers);
+
+        new uScriptAct_SendCustomEventStringList().SendCustomEvent("Display Blocker", new string[] { "iap in progress message", "iap in progress" }, uScriptCustomEvent.SendGroup.All, scene.GameSummary);
+        Host.Run(0.5f);
+        Assert.True(scene.PopUpPanels[2].activeSelf);
+        new uScriptAct_SendCustomEvent().SendCustomEvent("Dismiss Blocker", uScriptCustomEvent.SendGroup.All, scene.GameSummary);
+        Host.Run(2f);
+        Assert.False(scene.PopUpPanels[2].activeSelf);
+        Assert.Equal(new[] { "PopUp Negative" }, answers);
     }
 
     [Fact]
@@ -221,33 +282,46 @@ public class SummaryScorePopUpTests
         Assert.Equal("ResetScene", reset);
     }
 
-    [Fact]
-    public void WinningAModelSpendsTheCostAndDismissingItRechecksTheNextPrize()
+    // The owned count of the start's model counter ("owned / all") once purchases are refreshed.
+    static int OwnedModels(GameScene scene)
     {
-        Host.Reset();
-        new GameObject("PersistentData").AddComponent<PersistentData>();
-        new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 120);
-        new uScriptAct_SetPersistentDataTime().In("Hover07", "ModelCollections", PersistentData.DataType.Temporary, 0, 0, 0);
-        GameObject owner = new GameObject("GameSummary");
-        owner.SetActive(false);
-        GameSummarySystem graph = owner.AddComponent<GameSummarySystem_Component>().ExposedVariables;
-        graph.GameFilePrizeIterator = new GameObject("PrizeIterator");
-        graph.CoinDisplay = Label("CoinDisplay");
-        graph.WinModel = new GameObject("WinModel");
-        owner.SetActive(true);
-        Host.Run(0.5f);
+        new uScriptAct_SendCustomEvent().SendCustomEvent("RefreshPurchases", uScriptCustomEvent.SendGroup.All, scene.GameSummary);
+        Host.Step();
+        string counted = scene.ModelCounterLabel.GetComponent<UILabel>().text;
+        return int.Parse(counted.Substring(0, counted.IndexOf(' ')));
+    }
 
-        new uScriptAct_SendSignal().SendSignal(owner, "WinModel");
-        Host.Run(0.5f);
-        bool owned;
-        new uScriptAct_GetPersistentDataBool().In("Hover07", "PurchasedModels", PersistentData.DataType.Temporary, false, out owned);
-        Assert.True(owned);
+    [Fact]
+    public void AWonModelIsPaidCountedAsOwnedBlinksTheLoadButtonAndIsKeptAfterARestart()
+    {
+        GameScene scene = Scene();
+        GameSummarySystem graph = scene.Summary.ExposedVariables;
+        new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 120);
+        // The game's model files (their loader is not in the source): one model to win.
+        new uScriptAct_SetPersistentDataTime().In("Hover07", "ModelCollections", PersistentData.DataType.Temporary, 0, 0, 0);
+        Open(scene);
+        int owned = OwnedModels(scene);
+        UISprite load = scene.LoadButton.GetComponent<UISprite>();
+
+        Signal(scene.GameSummary, "WinModel");
+        bool blinked = false;
+        for (int i = 0; i < 30; i++)
+        {
+            Host.Step();
+            blinked |= load.color == scene.MainMenu.ExposedVariables.ColorHighlight;
+        }
+        Assert.True(blinked);
         Assert.Equal("20", graph.CoinDisplay.GetComponent<UILabel>().text);
         Assert.True(graph.WinModel.activeSelf);
+        Assert.Equal(owned + 1, OwnedModels(scene));
 
-        new uScriptAct_SendSignal().SendSignal(owner, "ModelPrizeDismiss");
+        Signal(scene.GameSummary, "ModelPrizeDismiss");
         Host.Run(0.5f);
         Assert.False(graph.WinModel.activeSelf);
+
+        scene = Restart();
+        Host.Run(0.5f);
+        Assert.Equal(owned + 1, OwnedModels(scene));
     }
 
     [Fact]
@@ -275,19 +349,26 @@ public class SummaryScorePopUpTests
     }
 
     [Fact]
-    public void TheLeaderboardButtonAsksASignedOutPlayerToSignIn()
+    public void ReplayCleansUpTheShotsAndTheLeaderboardButtonAsksASignedOutPlayerToSignInThenReloadsThem()
     {
-        Host.Reset();
-        new GameObject("PersistentData").AddComponent<PersistentData>();
+        GameScene scene = Scene();
         GameCenterDataManager center = new GameObject("GameCenter").AddComponent<GameCenterDataManager>();
-        GameObject owner = new GameObject("GameSummary");
-        owner.AddComponent<GameSummarySystem_Component>();
-        Host.Run(0.5f);
+        List<string> told = new List<string>();
+        scene.SnapshotManager.gameObject.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => told.Add(e.Signal);
+        scene.SnapshotManager.gameObject.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => told.Add(e.Signal);
+        Open(scene);
 
-        new uScriptAct_SendSignal().SendSignal(owner, "LeaderboardButton");
+        Signal(scene.GameSummary, "ReplayButton");
         Host.Run(0.5f);
+        Assert.Contains("CleanUpGameplayShots", told);
 
+        // The crash shot is being shared: a failed sign-in reloads it.
+        Signal(scene.SummarySnapshots.gameObject, "ShareScreen1");
+        Host.Run(0.5f);
+        Signal(scene.GameSummary, "LeaderboardButton");
+        Host.Run(1f);
         Assert.Equal(1, center.LoginAttempts);
         Assert.False(center.IsLoggedIn);
+        Assert.Contains("RetrieveCrashShot", told);
     }
 }
