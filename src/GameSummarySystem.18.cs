@@ -310,7 +310,7 @@ public partial class GameSummarySystem : uScriptLogic
    private GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_407 = default(GameObject);
    private GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_411 = default(GameObject);
    private bool logic_uScriptCon_CompareBool_Bool_416 = (bool)false;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_423 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_423 = PersistentData.DataType.Persistent;
    private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_423 = (bool)true;
    private bool logic_uScriptAct_GetPersistentDataBool_valueData_423 = (bool)false;
    private bool logic_uScriptAct_SetString_ToUpperCase_426 = (bool)false;

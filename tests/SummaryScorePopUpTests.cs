@@ -358,7 +358,7 @@ public class SummaryScorePopUpTests : IDisposable
     public void ReplayCleansUpTheShotsAndTheLeaderboardButtonAsksASignedOutPlayerToSignInThenReloadsThem()
     {
         GameScene scene = Scene();
-        GameCenterDataManager center = new GameObject("GameCenter").AddComponent<GameCenterDataManager>();
+        GameCenterDataManager center = GameCenterDataManager.Instance;
         List<string> told = new List<string>();
         scene.SnapshotManager.gameObject.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => told.Add(e.Signal);
         scene.SnapshotManager.gameObject.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => told.Add(e.Signal);
