@@ -132,8 +132,8 @@ public partial class TrackSegmentManager : uScriptLogic
             }
          }
       }
-      // Connections 22, 217 and 218 only get their owner here. No event is hooked for them in this
-      // file.
+      // Connections 22, 217 and 218, and the targets of sends 168 and 201, only get their owner
+      // here. No event is hooked for them in this file.
       if ((UnityEngine.Object) null == (UnityEngine.Object) this.owner_Connection_22 || !this.m_RegisteredForEvents)
          this.owner_Connection_22 = this.parentGameObject;
       if ((UnityEngine.Object) null == (UnityEngine.Object) this.owner_Connection_107 || !this.m_RegisteredForEvents)
@@ -192,6 +192,8 @@ public partial class TrackSegmentManager : uScriptLogic
          this.owner_Connection_217 = this.parentGameObject;
       if ((UnityEngine.Object) null == (UnityEngine.Object) this.owner_Connection_218 || !this.m_RegisteredForEvents)
          this.owner_Connection_218 = this.parentGameObject;
+      this.logic_uScriptAct_SendSignalGameObject_objectToSignal_168 = this.parentGameObject;
+      this.logic_uScriptAct_SendSignalFloat_objectToSignal_201 = this.parentGameObject;
       // The 585 block is last, so these early returns skip nothing else. Any block placed after it
       // would be skipped when 585 is live and hooks are registered, or when parentGameObject is
       // null.

@@ -525,8 +525,8 @@ public partial class TrackSegmentManager : uScriptLogic
 
 
     /// <summary>
-    /// Sends the current surface object as data under the CurrentSurface name. The target object is
-    /// not assigned in this method, so it uses whatever objectToSignal_168 already holds.
+    /// Sends the current surface object as data under the CurrentSurface name to the owner, where
+    /// the traffic graphs listen (its target is set in SyncUnityHooks).
     /// </summary>
     private void Relay_SendSignal_168()
     {
@@ -770,8 +770,7 @@ public partial class TrackSegmentManager : uScriptLogic
 
 
     /// <summary>
-    /// The target object is not assigned here, so the per-segment distance goes to whatever
-    /// objectToSignal_201 already holds.
+    /// Sends the per-segment distance to the owner (its target is set in SyncUnityHooks).
     /// </summary>
     private void Relay_SendSignal_201()
     {
