@@ -66,6 +66,29 @@ public class WorldTests
     }
 
     [Fact]
+    public void TrackManagerTellsTheTrafficTheCurrentSurfaceAndSegmentDistance()
+    {
+        Host.Reset();
+        GameScene scene = new GameScene();
+        GameObject surface = null;
+        float distance = -1f;
+        scene.TrafficManager.ExposedVariables.TrackManager.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "CurrentSurface") surface = e.EventData; };
+        scene.TankerSpawner.ExposedVariables.TrackManager.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "SegmentDistance") distance = e.EventData; };
+        Host.Run(3f);
+        GameObject voxel = new GameObject("Voxel");
+        voxel.transform.SetParent(scene.HovercraftModel.transform, false);
+        new uScriptAct_SendSignalBool().SendSignal(scene.Hovercraft, "ModelLoading", false);
+        new uScriptAct_SendSignalGameObject().SendSignal(scene.Hovercraft, "RegisterHoverNode", voxel);
+        Host.Run(1f);
+        UICamera.Press(0, scene.TapToStart, Vector2.zero);
+        UICamera.Release(0);
+        Host.Run(2f);
+
+        Assert.Same(scene.TrackSegments[0].gameObject, surface);
+        Assert.True(distance > 0f);
+    }
+
+    [Fact]
     public void TrafficCarOutOfViewIsReturnedToItsPool()
     {
         Host.Reset();
