@@ -256,6 +256,9 @@ public class GameScene
         h.ConstantForceObj = Hovercraft;
         h.TriggerObject = Hovercraft;
         h.SignalWithImpactPosition = Hovercraft;
+        // The craft is the voxel model the player built: its centre of mass and collider bounds come
+        // from its voxels.
+        h.CalculateCenterOfMass = true;
         ForceControl = Hovercraft.AddComponent<ForceControlHovering_Component>();
         ForceControl.ExposedVariables.ForceApplicationObj = Hovercraft;
         ForceControl.ExposedVariables.InputObjectLeft = Button("SteerLeft", GameplayHUD);
@@ -457,7 +460,9 @@ public class GameScene
         ModellingInput.ExposedVariables.MainLight = Make("MainLight");
         ModellingInput.ExposedVariables.SweepDistance = 20f;
         ModellingInput.ExposedVariables.SweepRadius = 0.35f;
-        VoxelCollision = Graph<VoxelCollisionManagement_Component>("VoxelCollisionManagement");
+        // The craft signals its model's bounds and "ConfigureColliders" to its own object, and the
+        // collider manager listens on its own object: so it sits on the craft.
+        VoxelCollision = Hovercraft.AddComponent<VoxelCollisionManagement_Component>();
         VoxelCollision.ExposedVariables.VoxelRoot = HovercraftModel;
         VoxelManagement.ExposedVariables.VoxelWorldOwner = HovercraftModel;
         VoxelManagement.ExposedVariables.VoxelPrefab = Make("Voxel");

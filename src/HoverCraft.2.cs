@@ -448,6 +448,15 @@ public partial class HoverCraft : uScriptLogic
             }
          }
       }
+      // The force node, input force and recalculate and collision-bounds sends (64, 311, 323,
+      // 446-449) signal the owner, where the hover, force control and collision graphs listen.
+      logic_uScriptAct_SendSignalGameObject_objectToSignal_64 = this.parentGameObject;
+      logic_uScriptAct_SendSignalVector3_objectToSignal_311 = this.parentGameObject;
+      logic_uScriptAct_SendSignalFloat_objectToSignal_323 = this.parentGameObject;
+      logic_uScriptAct_SendSignal_objectToSignal_446 = this.parentGameObject;
+      logic_uScriptAct_SendSignalVector3_objectToSignal_447 = this.parentGameObject;
+      logic_uScriptAct_SendSignalVector3_objectToSignal_448 = this.parentGameObject;
+      logic_uScriptAct_SendSignal_objectToSignal_449 = this.parentGameObject;
       if ( null == owner_Connection_453 || false == this.m_RegisteredForEvents )
       {
          owner_Connection_453 = this.parentGameObject;

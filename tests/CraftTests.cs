@@ -165,4 +165,54 @@ public class CraftTests
         Assert.Same(surface, heardSurface);
         Assert.Equal(0.25f, heardParam, 2);
     }
+
+    static GameScene SceneWithLoadedModel(params Vector3[] voxels)
+    {
+        Host.Reset();
+        GameScene scene = new GameScene();
+        Host.Run(3f);
+        foreach (Vector3 place in voxels)
+        {
+            GameObject voxel = new GameObject("Voxel");
+            voxel.transform.SetParent(scene.HovercraftModel.transform, false);
+            voxel.transform.localPosition = place;
+        }
+        return scene;
+    }
+
+    [Fact]
+    public void LoadedModelConfiguresCentreOfMassForceNodesInputForceAndColliderGroups()
+    {
+        GameScene scene = SceneWithLoadedModel(Vector3.zero, new Vector3(2f, 0f, 0f), new Vector3(2f, 1f, 3f));
+        Vector3 center = Vector3.zero, extent = Vector3.zero;
+        scene.VoxelCollision.gameObject.AddComponent<uScript_ReceiveSignalVector3>().OnReceiveSignal += (o, e) =>
+        {
+            if (e.Signal == "SetBoundsCenter") center = e.EventData;
+            if (e.Signal == "SetBoundsExtent") extent = e.EventData;
+        };
+        System.Collections.Generic.List<string> forceControlHeard = new System.Collections.Generic.List<string>();
+        scene.ForceControl.gameObject.AddComponent<uScript_ReceiveSignalVector3>().OnReceiveSignal += (o, e) => forceControlHeard.Add(e.Signal);
+        scene.ForceControl.gameObject.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => forceControlHeard.Add(e.Signal);
+        GameObject askedForNodeCenter = null;
+        scene.Hovering.gameObject.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "GetForceNodeCenter") askedForNodeCenter = e.EventData; };
+        Transform groups = scene.VoxelCollision.ExposedVariables.ColliderGroupRoot.transform;
+        System.Collections.Generic.HashSet<GameObject> reached = new System.Collections.Generic.HashSet<GameObject>();
+        foreach (Transform group in groups)
+        {
+            GameObject g = group.gameObject;
+            g.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => reached.Add(g);
+        }
+
+        new uScriptAct_SendSignalBool().SendSignal(scene.Hovercraft, "ModelLoading", false);
+        Host.Run(1f);
+
+        Assert.True(Vector3.Distance(new Vector3(4f / 3f, 1f / 3f, 1f), scene.Hovercraft.GetComponent<Rigidbody>().centerOfMass) < 0.001f);
+        Assert.Equal(new Vector3(1f, 0.5f, 1.5f), center);
+        Assert.Equal(new Vector3(1f, 0.5f, 1.5f), extent);
+        Assert.Equal(groups.childCount, reached.Count);
+        Assert.Contains("InputForceOffset", forceControlHeard);
+        Assert.Contains("InputForceTorqueRatio", forceControlHeard);
+        Assert.Same(scene.Hovercraft, askedForNodeCenter);
+    }
+
 }

@@ -83,6 +83,7 @@ public class WorldTests
         UICamera.Press(0, scene.TapToStart, Vector2.zero);
         UICamera.Release(0);
         Host.Run(2f);
+        Everyplay.StopRecording();  // the run's replay recording would stay open for the next test
 
         Assert.Same(scene.TrackSegments[0].gameObject, surface);
         Assert.True(distance > 0f);
