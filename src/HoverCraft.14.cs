@@ -544,7 +544,7 @@ public partial class HoverCraft : uScriptLogic
    UnityEngine.GameObject logic_uScriptAct_CreateGameObject_newGameObject_653 = (GameObject)null;
    UnityEngine.GameObject logic_uScriptCon_ForLoopGameObject_eventListener_658 = (GameObject)null;
    bool logic_uScriptCon_ForLoopGameObject_reverseIteration_658 = (bool)false;
-   bool logic_uScriptAct_SetVoxelNodeAsRoot_rootState_662 = (bool)false;
+   bool logic_uScriptAct_SetVoxelNodeAsRoot_rootState_662 = (bool)true;
    GameObject logic_uScriptAct_SetVoxelNodeAsRoot_voxelObject_662 = (GameObject)null;
    int logic_uScriptAct_ModifyListGameObject_ListCount_665 = (int)0;
    bool logic_uScriptCon_CompareBool_Bool_667 = (bool)false;

@@ -215,4 +215,21 @@ public class CraftTests
         Assert.Same(scene.Hovercraft, askedForNodeCenter);
     }
 
+    [Fact]
+    public void FlyingBeyondTheTrackLimitSetsEachPowerCoreAsRoot()
+    {
+        GameScene scene = SceneWithLoadedModel(Vector3.zero, Vector3.one);
+        GameObject core = scene.HovercraftModel.transform.GetChild(1).gameObject;
+        new uScriptAct_SendSignalBool().SendSignal(scene.Hovercraft, "ModelLoading", false);
+        new uScriptAct_SendSignalGameObject().SendSignal(scene.Hovercraft, "RegisterPowerNode", core);
+        Host.Run(1f);
+        uScriptAct_SendSignalFloat distance = new uScriptAct_SendSignalFloat();
+
+        distance.SendSignal(scene.Hovercraft, "DistanceToSurfaceSpline", 120f);
+        Assert.Same(scene.HovercraftModel.transform, core.transform.parent);
+        distance.SendSignal(scene.Hovercraft, "DistanceToSurfaceSpline", 150f);
+
+        Assert.Null(core.transform.parent);
+        Assert.Equal(1, scene.HovercraftModel.transform.childCount);
+    }
 }
