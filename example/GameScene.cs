@@ -62,6 +62,7 @@ public class GameScene
     public ModellingInput_Component ModellingInput;
     public VoxelCollisionManagement_Component VoxelCollision;
     public GameObject ModelingCameraRoot, ModelingPan, ModeDisplay;
+    public GameObject AddModeButton, RemoveModeButton;
 
     // Voxels, score, the summary screen and the pop-ups.
     public VoxelManagement_Component VoxelManagement;
@@ -457,6 +458,37 @@ public class GameScene
         ModellingInput.ExposedVariables.MainLight = Make("MainLight");
         ModellingInput.ExposedVariables.SweepDistance = 20f;
         ModellingInput.ExposedVariables.SweepRadius = 0.35f;
+        // The camera's gestures: rotation degrees and pan units a pixel of drag, zoom units a scroll
+        // step or a pixel of pinch, the two-finger pan and pinch angles. Zoomed in fully, the pan reaches
+        // the field of view times its scale; zoomed out fully, not at all. The camera starts on its own
+        // axis at the farthest zoom, where a reset puts it.
+        ModellingInput mi = ModellingInput.ExposedVariables;
+        mi.RotationSpeed = 0.1f;
+        mi.PanSpeed = 0.01f;
+        mi.PanTouchSpeed = 0.01f;
+        mi.PanAngle = 45f;
+        mi.PanFieldOfViewScale = 0.05f;
+        mi.PanModifierKeyboard = KeyCode.LeftShift;
+        mi.PanModifierMouse = KeyCode.Mouse2;
+        mi.PinchAngle = 90f;
+        mi.ZoomMinDistance = 4f;
+        mi.ZoomMaxDistance = 12f;
+        mi.ZoomMouseSpeed = 10f;
+        mi.ZoomTouchSpeed = 0.02f;
+        ModelingCamera.transform.localPosition = new Vector3(0f, 0f, -mi.ZoomMaxDistance);
+        // The mode display's sprites, and the two buttons that switch a tap between building and removing.
+        mi.ModeSpriteAdd = "ModeAdd";
+        mi.ModeSpriteRemove = "ModeRemove";
+        AddModeButton = Button("AddModeButton", ModelingInterface);
+        RemoveModeButton = Button("RemoveModeButton", ModelingInterface);
+        ButtonSignal_Component addMode = Graph<ButtonSignal_Component>("ButtonSignal SetAdd");
+        addMode.ExposedVariables.Button = AddModeButton;
+        addMode.ExposedVariables.SignalName = "SetAdd";
+        addMode.ExposedVariables.SignalTarget = ModellingInput.gameObject;
+        ButtonSignal_Component removeMode = Graph<ButtonSignal_Component>("ButtonSignal SetRemove");
+        removeMode.ExposedVariables.Button = RemoveModeButton;
+        removeMode.ExposedVariables.SignalName = "SetRemove";
+        removeMode.ExposedVariables.SignalTarget = ModellingInput.gameObject;
         VoxelCollision = Graph<VoxelCollisionManagement_Component>("VoxelCollisionManagement");
         VoxelCollision.ExposedVariables.VoxelRoot = HovercraftModel;
         VoxelManagement.ExposedVariables.VoxelWorldOwner = HovercraftModel;

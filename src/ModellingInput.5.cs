@@ -589,10 +589,12 @@ public partial class ModellingInput: uScriptLogic
    
    /// <summary>
    /// Asks for the add-mode icon by sending the set-sprite signal with ModeSpriteAdd as data. The
-   /// signal name is the same one Relay_In_237 accepts.
+   /// signal name is the same one Relay_In_237 accepts, so it goes to the graph's own object, where
+   /// that listener is (a target inferred from it, as for Relay_SendSignal_297).
    /// </summary>
    private void Relay_SendSignal_293()
       {
+      this.logic_uScriptAct_SendSignalString_objectToSignal_293 = owner_Connection_56;
       this.logic_uScriptAct_SendSignalString_signalName_293 = (System.String) local_SetSprite_System_String;
       this.logic_uScriptAct_SendSignalString_signalData_293 = (System.String) ModeSpriteAdd;
       this.logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_293.SendSignal(this.logic_uScriptAct_SendSignalString_objectToSignal_293, this.logic_uScriptAct_SendSignalString_signalName_293, this.logic_uScriptAct_SendSignalString_signalData_293);
@@ -604,6 +606,7 @@ public partial class ModellingInput: uScriptLogic
    /// </summary>
    private void Relay_SendSignal_297()
       {
+      this.logic_uScriptAct_SendSignalString_objectToSignal_297 = owner_Connection_56;
       this.logic_uScriptAct_SendSignalString_signalName_297 = (System.String) local_SetSprite_System_String;
       this.logic_uScriptAct_SendSignalString_signalData_297 = (System.String) ModeSpriteRemove;
       this.logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_297.SendSignal(this.logic_uScriptAct_SendSignalString_objectToSignal_297, this.logic_uScriptAct_SendSignalString_signalName_297, this.logic_uScriptAct_SendSignalString_signalData_297);

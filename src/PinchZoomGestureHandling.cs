@@ -21,8 +21,8 @@ public class PinchZoomGestureHandling : uScriptLogic
 {
 /// <summary>
 /// Payload shared by all four output events. Zoom is the last published zoom value, and
-/// Gesture_Valid is the last validity decision. Both come from fields, so an event fired by Reset
-/// or Refresh Bounds carries values from the latest pass that set them.
+/// Gesture_Valid is the last validity decision. Both come from fields, which Reset and Refresh
+/// Bounds set before they raise their events.
 /// </summary>
 public class LogicEventArgs : System.EventArgs
 {
@@ -2552,6 +2552,7 @@ bool internalOperationOutParameter_Out_157;
 logic_uScriptAct_SetFloat_uScriptAct_SetFloat_157.In(logic_uScriptAct_SetFloat_Value_157, out logic_uScriptAct_SetFloat_Target_157);
 local_TimeAccum_System_Single = logic_uScriptAct_SetFloat_Target_157;
 local_ZoomDistance_System_Single = logic_uScriptAct_SetFloat_Target_157;
+external_139 = logic_uScriptAct_SetFloat_Target_157;
 internalOperationOutParameter_Out_157 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_157.Out;
 if (internalOperationOutParameter_Out_157 == true)
  {
