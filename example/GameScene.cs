@@ -372,6 +372,15 @@ public class GameScene
         TweenTransform departure = tanker.ExposedVariables.PostDepartureTweeners.AddComponent<TweenTransform>();
         departure.duration = 1f;
         departure.enabled = false;
+        // The tanker's own spawner, which its signals drive: it spawns while the tanker holds its lane,
+        // into the world that the tanker's pool owner names, and takes its objects back when the tanker goes.
+        TrafficObjectSpawner_Component tankerObjects = Make("ObjectSpawner", TankerPrefab).AddComponent<TrafficObjectSpawner_Component>();
+        tankerObjects.ExposedVariables.ObjectPrefab = Make("TankerObject");
+        Host.MakePrefab(tankerObjects.ExposedVariables.ObjectPrefab);
+        tankerObjects.ExposedVariables.ObjectPoolRoot = Make("ObjectPool", TankerPrefab);
+        tankerObjects.ExposedVariables.SpawnOrigin = TankerPrefab;
+        tankerObjects.ExposedVariables.TrackManager = TrackManager.gameObject;
+        tanker.ExposedVariables.ObjectSpawner = tankerObjects.gameObject;
         TrafficObjectAvoidance_Component tankerAvoidance = TankerPrefab.AddComponent<TrafficObjectAvoidance_Component>();
         tankerAvoidance.ExposedVariables.Owner = TankerPrefab;
         tankerAvoidance.ExposedVariables.SignalOnPendingLaneChange = TankerPrefab;
@@ -395,7 +404,6 @@ public class GameScene
         TankerSpawner.ExposedVariables.ObjectPoolRoot = Make("TankerPool");
         TankerSpawner.ExposedVariables.SpawnOrigin = Hovercraft;
         TankerSpawner.ExposedVariables.TrackManager = TrackManager.gameObject;
-        tanker.ExposedVariables.ObjectSpawner = TankerSpawner.gameObject;
 
         // Snapshots.
         SnapshotManager = Graph<SnapshotCaptureManager_Component>("SnapshotCaptureManager");

@@ -289,30 +289,45 @@ public class GameJobsTests : IDisposable
     }
 
     [Fact]
-    public void TankerChangesLaneThenDepartsAndGoesBackToItsPool()
+    public void TankerChangesLaneThenDepartsAndGoesBackToItsPoolAndLightsFollowTheTimeOfDay()
     {
         TankerBehavior behavior = scene.TankerPrefab.GetComponent<TankerBehavior_Component>().ExposedVariables;
         behavior.LaneChangesToDepart = 1;
         behavior.DeccelerateDuration = behavior.LaneChangeDelay = behavior.AccelerateDuration = 0.5f;
         behavior.PostDepartureDelay = 0.5f;
         Host.Run(0.2f);
-        PersistentData.Instance.SetBool("NightMode", "Default", PersistentData.DataType.Temporary, false);
+        PersistentData.Instance.SetBool("NightMode", "Default", PersistentData.DataType.Temporary, true);
         GameObject pool = scene.TankerSpawner.ExposedVariables.ObjectPoolRoot;
         GameObject tanker = pool.transform.GetChild(0).gameObject;
+        TankerBehavior instance = tanker.GetComponent<TankerBehavior_Component>().ExposedVariables;
         bool laneChange = false;
         float speedScale = 0f, speedWhenReturned = 0f;
+        int poolSpawnerDeactivated = 0, ownSpawnerDeactivated = 0;
         tanker.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => laneChange |= e.Signal == "ChangeLaneIndex";
         tanker.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => speedScale = e.Signal == "SetSpeedScale" ? e.EventData : speedScale;
         pool.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => speedWhenReturned = e.Signal == "ObjectNotVisible" && e.EventData == tanker ? speedScale : speedWhenReturned;
+        scene.TankerSpawner.gameObject.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => poolSpawnerDeactivated += e.Signal == "Deactivate" ? 1 : 0;
+        instance.ObjectSpawner.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => ownSpawnerDeactivated += e.Signal == "Deactivate" ? 1 : 0;
 
+        // Taken from the pool as its spawner does: the object is activated, then told so.
+        tanker.SetActive(true);
         new uScriptAct_SendSignalBool().SendSignal(tanker, "SetActive", true);
         Host.Step();
-        Assert.False(tanker.GetComponent<TankerBehavior_Component>().ExposedVariables.Lights.activeSelf);
+        Assert.True(instance.Lights.activeSelf);
         Host.Run(2f);
         Assert.True(laneChange);
         Assert.Equal(0f, speedWhenReturned);
         Host.Run(3f);
         Assert.Equal(behavior.DepartureSpeedScale, speedWhenReturned, 2);
+        // Back in its pool it tells its own spawner, not the one that pools the tankers.
+        Assert.Equal(1, ownSpawnerDeactivated);
+        Assert.Equal(0, poolSpawnerDeactivated);
+
+        PersistentData.Instance.SetBool("NightMode", "Default", PersistentData.DataType.Temporary, false);
+        tanker.SetActive(true);
+        new uScriptAct_SendSignalBool().SendSignal(tanker, "SetActive", true);
+        Host.Step();
+        Assert.False(instance.Lights.activeSelf);
     }
 
     [Fact]
