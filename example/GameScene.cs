@@ -103,6 +103,7 @@ public class GameScene
     static GameObject Button(string name, GameObject parent)
     {
         GameObject go = Make(name, parent);
+        go.layer = 5;   // the UI layer: the craft hovers over the road, not over the buttons
         go.AddComponent<BoxCollider>();
         go.AddComponent<UISprite>();
         return go;
@@ -345,19 +346,28 @@ public class GameScene
         // Traffic: a car prefab and a tanker prefab, pooled by the traffic manager and the spawner.
         CarPrefab = Make("Car");
         Host.MakePrefab(CarPrefab);
-        CarPrefab.layer = 13;
-        CarPrefab.AddComponent<Rigidbody>();
-        CarPrefab.AddComponent<BoxCollider>();
-        TrafficObjectAvoidance_Component carAvoidance = CarPrefab.AddComponent<TrafficObjectAvoidance_Component>();
+        // The car as drawn: the camera sees it, the craft hits it, and the other cars' proximity checks
+        // find it on layer 13, where its avoidance graph hears "InProximity" and leaves its own Visuals
+        // out of its own check; and the body that a hit knocks over in its place.
+        GameObject carVisuals = Make("Visuals", CarPrefab);
+        carVisuals.layer = 13;
+        carVisuals.AddComponent<BoxCollider>();
+        carVisuals.AddComponent<MeshRenderer>();
+        GameObject carBody = Make("RigidBody", CarPrefab);
+        carBody.AddComponent<Rigidbody>();
+        carBody.AddComponent<BoxCollider>();
+        carBody.AddComponent<MeshRenderer>();
+        carBody.SetActive(false);
+        TrafficObjectAvoidance_Component carAvoidance = carVisuals.AddComponent<TrafficObjectAvoidance_Component>();
         carAvoidance.ExposedVariables.Owner = CarPrefab;
         carAvoidance.ExposedVariables.SignalOnPendingLaneChange = CarPrefab;
-        carAvoidance.ExposedVariables.Visuals = Make("Visuals", CarPrefab);
+        carAvoidance.ExposedVariables.Visuals = carVisuals;
         TrafficObject carAvoidanceCar = CarPrefab.AddComponent<TrafficObject_Component>().ExposedVariables;
-        carAvoidanceCar.RigidBody = CarPrefab;
-        carAvoidanceCar.Visuals = carAvoidance.ExposedVariables.Visuals;
+        carAvoidanceCar.RigidBody = carBody;
+        carAvoidanceCar.Visuals = carVisuals;
         carAvoidanceCar.LinkForFixedUpdate = CarPrefab;
         carAvoidanceCar.LinkForNormalUpdate = CarPrefab;
-        carAvoidanceCar.SignalOnLaneChange = CarPrefab;
+        carAvoidanceCar.SignalOnLaneChange = carVisuals;
 
         TankerPrefab = Make("Tanker");
         Host.MakePrefab(TankerPrefab);

@@ -54,8 +54,11 @@ public class GameJobsTests : IDisposable
     void StartRun()
     {
         Host.Run(3f);
-        new GameObject("Voxel").transform.SetParent(scene.HovercraftModel.transform, false);
+        GameObject voxel = new GameObject("Voxel");
+        voxel.transform.SetParent(scene.HovercraftModel.transform, false);
         new uScriptAct_SendSignalBool().SendSignal(scene.Hovercraft, "ModelLoading", false);
+        // The voxel's own script registers it as a hover thruster.
+        new uScriptAct_SendSignalGameObject().SendSignal(scene.Hovercraft, "RegisterHoverNode", voxel);
         Host.Run(1f);
         Tap(scene.TapToStart);
         Host.Step();
@@ -207,20 +210,52 @@ public class GameJobsTests : IDisposable
     }
 
     [Fact]
-    public void TrafficPoolIsFilledOnLoadAndCarsComeOutAfterHoverStart()
+    public void TrafficPoolIsFilledOnLoadAndCarsDriveAreHitAndGoBackOutOfView()
     {
         Host.Run(3f);
         GameObject pool = GameObject.Find("PoolRoot");
         Assert.NotNull(pool);
         Assert.Equal(4, pool.transform.childCount);
 
-        int activated = 0;
+        int activated = 0, hits = 0;
+        List<GameObject> returned = new List<GameObject>();
         for (int i = 0; i < pool.transform.childCount; i++)
-            pool.transform.GetChild(i).gameObject.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => activated += e.Signal == "SetActive" && e.EventData ? 1 : 0;
+        {
+            GameObject car = pool.transform.GetChild(i).gameObject;
+            car.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => activated += e.Signal == "SetActive" && e.EventData ? 1 : 0;
+            car.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => hits += e.EventName == "TrafficObjectHit" ? 1 : 0;
+        }
+        pool.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "ObjectNotVisible") returned.Add(e.EventData); };
         StartRun();
         Assert.Equal(0, activated);
         Host.Run(2f);
         Assert.True(activated > 0);
+
+        // Out on the road, a car drives along it.
+        GameObject first = null;
+        foreach (Transform car in pool.transform) first = car.gameObject.activeSelf ? car.gameObject : first;
+        float z = first.transform.position.z;
+        Host.Run(0.5f);
+        Assert.True(first.transform.position.z > z + 5f);
+
+        // A body driven into it hits it.
+        GameObject body = new GameObject("Body");
+        body.transform.position = first.transform.position - new Vector3(0f, 0f, 2f);
+        body.AddComponent<BoxCollider>();
+        Rigidbody bodyRigidbody = body.AddComponent<Rigidbody>();
+        bodyRigidbody.useGravity = false;
+        bodyRigidbody.velocity = new Vector3(0f, 0f, 60f);
+        Host.Run(3f);
+        Assert.Equal(1, hits);
+
+        // Once no camera sees them, the others go back to their pool.
+        List<GameObject> onRoad = new List<GameObject>();
+        foreach (Transform car in pool.transform) if (car.gameObject.activeSelf && car.gameObject != first) onRoad.Add(car.gameObject);
+        Assert.Empty(returned);
+        foreach (Camera camera in UnityEngine.Object.FindObjectsOfType<Camera>()) camera.enabled = false;
+        Host.Run(1.5f);
+        Assert.NotEmpty(onRoad);
+        Assert.Equal(onRoad, returned);
     }
 
     [Fact]
@@ -261,31 +296,36 @@ public class GameJobsTests : IDisposable
     }
 
     [Fact]
-    public void CarCloseBehindAnotherSlowsAndChangesLane()
+    public void CarCloseBehindAnotherSlowsAndChangesLaneAndACarAloneFindsNoOne()
     {
         Host.Step();
         GameObject back = UnityEngine.Object.Instantiate(scene.CarPrefab);
         GameObject front = UnityEngine.Object.Instantiate(scene.CarPrefab);
-        back.GetComponent<TrafficObjectAvoidance_Component>().ExposedVariables.LaneChangeProbability = 1f;
-        back.GetComponent<Rigidbody>().useGravity = front.GetComponent<Rigidbody>().useGravity = false;
+        GameObject alone = UnityEngine.Object.Instantiate(scene.CarPrefab);
+        back.GetComponentInChildren<TrafficObjectAvoidance_Component>().ExposedVariables.LaneChangeProbability = 1f;
         float speedScale = 1f;
-        bool pending = false;
+        bool pending = false, aloneHeard = false;
         int changedTo = 99;
         back.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => speedScale = e.Signal == "SetSpeedScale" ? e.EventData : speedScale;
         back.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => pending |= e.Signal == "LaneChangePending" && e.EventData;
         back.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => changedTo = e.Signal == "ChangeLaneIndex" ? e.EventData : changedTo;
+        alone.transform.Find("Visuals").gameObject.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => aloneHeard |= e.Signal == "InProximity";
+        alone.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => aloneHeard |= e.Signal == "LaneChangePending";
         Host.Step();
         front.transform.position = new Vector3(0f, 0f, 15f);
+        alone.transform.position = new Vector3(60f, 0f, 200f);
         for (int i = 0; i < 150; i++)
         {
             // The traffic manager asks its active cars for a proximity check on every tick.
             Signal(back, "ProximityUpdate");
             Signal(front, "ProximityUpdate");
+            Signal(alone, "ProximityUpdate");
             Host.Step();
         }
         Assert.True(speedScale < 1f);
         Assert.True(pending);
         Assert.InRange(changedTo, -2, 2);
+        Assert.False(aloneHeard);
     }
 
     [Fact]
