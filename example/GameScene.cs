@@ -223,7 +223,6 @@ public class GameScene
         c.CameraRollover = CameraRollover;
         c.CameraTransition = CameraTransition;
         c.CameraLookAtPosition1 = CameraLookAtPosition1;
-        c.InitialTransitionCallback = MainMenuRoot;
         c.GameplayRecallListener = Hovercraft;
         c.ModelingRecallListener = VoxelManager;
         InputBlocker.SetActive(false);
@@ -242,6 +241,9 @@ public class GameScene
         m.VoxelManager = VoxelManager;
         m.EnvironmentSettings = EnvironmentManager.gameObject;
         m.TapToStart = TapToStart;
+        // CoreUI's initial transition, on LoadComplete, ends at the menu: its graph handles
+        // "TransitionComplete" (menu open, last model reloaded).
+        c.InitialTransitionCallback = MainMenu.gameObject;
         uScript_PersistentDataListenerBool blinkListener = MainMenu.gameObject.AddComponent<uScript_PersistentDataListenerBool>();
         blinkListener.Keys = new string[] { "BlinkLoadButton" };
         blinkListener.Type = global::PersistentData.DataType.All;

@@ -2907,9 +2907,9 @@ public class MainMenu : uScriptLogic
     }
     
     /// <summary>
-    /// LoadComplete fires only when the count is exactly 3. Example: VoxelsLoaded, TrafficLoaded,
-    /// VoxelsLoaded give 1, 2, 3, and the event goes out on the third. A fourth signal makes 4 and
-    /// sends nothing. With fewer than three signals it is never sent.
+    /// LoadComplete fires only when the count is exactly 3. Example: TrafficLoaded (track manager),
+    /// VoxelsLoaded, TrafficLoaded (traffic manager) give 1, 2, 3, and the event goes out on the
+    /// third. A fourth signal makes 4 and sends nothing. With fewer than three signals it is never sent.
     /// </summary>
     void Relay_In_167()
     {

@@ -620,7 +620,20 @@ public partial class TrackSegmentManager : uScriptLogic
         if (logic_uScriptCon_CompareString_uScriptCon_CompareString_582_Same == true)
         {
             Relay_In_1();
+            Relay_SendSignal_586();
         }
+    }
+    
+    /// <summary>
+    /// An inferred link, not a node of the source: the loader counts three replies to its two load
+    /// events before LoadComplete, and this graph is the third one they reach. So, its track laid
+    /// out, it answers the LoadTraffic sender as the traffic manager does, with "TrafficLoaded".
+    /// </summary>
+    private void Relay_SendSignal_586 ()
+    {
+        this.logic_uScriptAct_SendSignal_objectToSignal_586 = this.event_UnityEngine_GameObject_Sender_581;
+        this.logic_uScriptAct_SendSignal_signalName_586 = this.local_586_System_String;
+        this.logic_uScriptAct_SendSignal_uScriptAct_SendSignal_586.SendSignal( logic_uScriptAct_SendSignal_objectToSignal_586, logic_uScriptAct_SendSignal_signalName_586 );
     }
     
 }

@@ -12,6 +12,7 @@ public partial class TrackSegmentManager : uScriptLogic
     private string local_21_System_String = "ShuffleIterator";
     private string local_195_System_String = "HoverStart";
     private string local_580_System_String = "LoadTraffic";
+    private string local_586_System_String = "TrafficLoaded";
     private string local_CurrentSurface_System_String = "CurrentSurface";
     private string local_DistanceTravelled_System_String = "DistanceTravelled";
     private string local_Event_System_String = "";
@@ -173,6 +174,9 @@ public partial class TrackSegmentManager : uScriptLogic
     private System.String logic_uScriptCon_CompareString_A_582 = "";
     private System.String logic_uScriptCon_CompareString_B_582 = "";
     private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_582 = new uScriptCon_CompareString( );
+    private UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_586 = default(UnityEngine.GameObject);
+    private System.String logic_uScriptAct_SendSignal_signalName_586 = "";
+    private uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_586 = new uScriptAct_SendSignal( );
     private string event_UnityEngine_GameObject_Signal_108 = "";
     private string event_UnityEngine_GameObject_Signal_113 = "";
     private string event_UnityEngine_GameObject_EventName_174 = "";

@@ -65,17 +65,17 @@ public class GameJobsTests : IDisposable
     }
 
     [Fact]
-    public void BootAsksForVoxelsAndTrafficAndCompletesOnTheThirdReply()
+    public void BootAsksForVoxelsAndTrafficCompletesAndOpensTheMenu()
     {
         Host.Run(3f);
         Assert.Contains("event LoadVoxels", heard);
         Assert.Contains("event LoadTraffic", heard);
-        Assert.Contains("TrafficLoaded -> MainMenu", heard);
-        Assert.DoesNotContain("event LoadComplete", heard);
-
-        Assert.Contains("VoxelsLoaded -> MainMenu", heard);
-        Signal(scene.MainMenu.gameObject, "VoxelsLoaded");
+        // Three replies: the voxel manager's, the traffic manager's and the track manager's.
+        Assert.Single(heard.FindAll(h => h == "VoxelsLoaded -> MainMenu"));
+        Assert.Equal(2, heard.FindAll(h => h == "TrafficLoaded -> MainMenu").Count);
         Assert.Single(heard.FindAll(h => h == "event LoadComplete"));
+        // CoreUI's initial transition ends at the menu, which opens.
+        Assert.Contains("MenuOpen -> MainMenuRoot", heard);
     }
 
     [Fact]
