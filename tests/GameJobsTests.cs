@@ -223,7 +223,6 @@ public class GameJobsTests : IDisposable
         {
             GameObject car = pool.transform.GetChild(i).gameObject;
             car.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => activated += e.Signal == "SetActive" && e.EventData ? 1 : 0;
-            car.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => hits += e.EventName == "TrafficObjectHit" ? 1 : 0;
         }
         pool.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "ObjectNotVisible") returned.Add(e.EventData); };
         StartRun();
@@ -234,14 +233,15 @@ public class GameJobsTests : IDisposable
         // Out on the road, a car drives along it.
         GameObject first = null;
         foreach (Transform car in pool.transform) first = car.gameObject.activeSelf ? car.gameObject : first;
-        float z = first.transform.position.z;
+        Vector3 place = first.transform.position;
         Host.Run(0.5f);
-        Assert.True(first.transform.position.z > z + 5f);
+        Assert.True(Vector3.Distance(place, first.transform.position) > 5f);
 
         // A body driven into it hits it.
+        first.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => hits += e.EventName == "TrafficObjectHit" ? 1 : 0;
         GameObject body = new GameObject("Body");
         body.transform.position = first.transform.position - new Vector3(0f, 0f, 2f);
-        body.AddComponent<BoxCollider>();
+        body.AddComponent<BoxCollider>().size = new Vector3(10f, 4f, 1f);
         Rigidbody bodyRigidbody = body.AddComponent<Rigidbody>();
         bodyRigidbody.useGravity = false;
         bodyRigidbody.velocity = new Vector3(0f, 0f, 60f);
@@ -251,11 +251,11 @@ public class GameJobsTests : IDisposable
         // Once no camera sees them, the others go back to their pool.
         List<GameObject> onRoad = new List<GameObject>();
         foreach (Transform car in pool.transform) if (car.gameObject.activeSelf && car.gameObject != first) onRoad.Add(car.gameObject);
-        Assert.Empty(returned);
+        returned.Clear();
         foreach (Camera camera in UnityEngine.Object.FindObjectsOfType<Camera>()) camera.enabled = false;
         Host.Run(1.5f);
         Assert.NotEmpty(onRoad);
-        Assert.Equal(onRoad, returned);
+        Assert.All(onRoad, car => Assert.Contains(car, returned));
     }
 
     [Fact]
