@@ -245,7 +245,9 @@ public class GameJobsTests : IDisposable
         Rigidbody bodyRigidbody = body.AddComponent<Rigidbody>();
         bodyRigidbody.useGravity = false;
         bodyRigidbody.velocity = new Vector3(0f, 0f, 60f);
-        Host.Run(3f);
+        Host.Run(0.2f);
+        UnityEngine.Object.Destroy(body);
+        Host.Run(2.8f);
         Assert.Equal(1, hits);
 
         // Once no camera sees them, the others go back to their pool.
