@@ -104,6 +104,7 @@ public class GameScene
     static GameObject Button(string name, GameObject parent)
     {
         GameObject go = Make(name, parent);
+        go.layer = 5;   // the UI layer: the craft hovers over the road, not over the buttons
         go.AddComponent<BoxCollider>();
         go.AddComponent<UISprite>();
         return go;
@@ -235,7 +236,6 @@ public class GameScene
         c.CameraRollover = CameraRollover;
         c.CameraTransition = CameraTransition;
         c.CameraLookAtPosition1 = CameraLookAtPosition1;
-        c.InitialTransitionCallback = MainMenuRoot;
         c.GameplayRecallListener = Hovercraft;
         c.ModelingRecallListener = VoxelManager;
         InputBlocker.SetActive(false);
@@ -254,6 +254,9 @@ public class GameScene
         m.VoxelManager = VoxelManager;
         m.EnvironmentSettings = EnvironmentManager.gameObject;
         m.TapToStart = TapToStart;
+        // CoreUI's initial transition, on LoadComplete, ends at the menu: its graph handles
+        // "TransitionComplete" (menu open, last model reloaded).
+        c.InitialTransitionCallback = MainMenu.gameObject;
         uScript_PersistentDataListenerBool blinkListener = MainMenu.gameObject.AddComponent<uScript_PersistentDataListenerBool>();
         blinkListener.Keys = new string[] { "BlinkLoadButton" };
         blinkListener.Type = global::PersistentData.DataType.All;
@@ -362,19 +365,28 @@ public class GameScene
         // Traffic: a car prefab and a tanker prefab, pooled by the traffic manager and the spawner.
         CarPrefab = Make("Car");
         Host.MakePrefab(CarPrefab);
-        CarPrefab.layer = 13;
-        CarPrefab.AddComponent<Rigidbody>();
-        CarPrefab.AddComponent<BoxCollider>();
-        TrafficObjectAvoidance_Component carAvoidance = CarPrefab.AddComponent<TrafficObjectAvoidance_Component>();
+        // The car as drawn: the camera sees it, the craft hits it, and the other cars' proximity checks
+        // find it on layer 13, where its avoidance graph hears "InProximity" and leaves its own Visuals
+        // out of its own check; and the body that a hit knocks over in its place.
+        GameObject carVisuals = Make("Visuals", CarPrefab);
+        carVisuals.layer = 13;
+        carVisuals.AddComponent<BoxCollider>();
+        carVisuals.AddComponent<MeshRenderer>();
+        GameObject carBody = Make("RigidBody", CarPrefab);
+        carBody.AddComponent<Rigidbody>();
+        carBody.AddComponent<BoxCollider>();
+        carBody.AddComponent<MeshRenderer>();
+        carBody.SetActive(false);
+        TrafficObjectAvoidance_Component carAvoidance = carVisuals.AddComponent<TrafficObjectAvoidance_Component>();
         carAvoidance.ExposedVariables.Owner = CarPrefab;
         carAvoidance.ExposedVariables.SignalOnPendingLaneChange = CarPrefab;
-        carAvoidance.ExposedVariables.Visuals = Make("Visuals", CarPrefab);
+        carAvoidance.ExposedVariables.Visuals = carVisuals;
         TrafficObject carAvoidanceCar = CarPrefab.AddComponent<TrafficObject_Component>().ExposedVariables;
-        carAvoidanceCar.RigidBody = CarPrefab;
-        carAvoidanceCar.Visuals = carAvoidance.ExposedVariables.Visuals;
+        carAvoidanceCar.RigidBody = carBody;
+        carAvoidanceCar.Visuals = carVisuals;
         carAvoidanceCar.LinkForFixedUpdate = CarPrefab;
         carAvoidanceCar.LinkForNormalUpdate = CarPrefab;
-        carAvoidanceCar.SignalOnLaneChange = CarPrefab;
+        carAvoidanceCar.SignalOnLaneChange = carVisuals;
         // Its near-miss zone, a trigger around it that the craft passes through (out of the hover and
         // proximity layers), its segment reports and its horn.
         carAvoidanceCar.ScoreCollider = Make("ScoreCollider", CarPrefab);
@@ -399,6 +411,15 @@ public class GameScene
         TweenTransform departure = tanker.ExposedVariables.PostDepartureTweeners.AddComponent<TweenTransform>();
         departure.duration = 1f;
         departure.enabled = false;
+        // The tanker's own spawner, which its signals drive: it spawns while the tanker holds its lane,
+        // into the world that the tanker's pool owner names, and takes its objects back when the tanker goes.
+        TrafficObjectSpawner_Component tankerObjects = Make("ObjectSpawner", TankerPrefab).AddComponent<TrafficObjectSpawner_Component>();
+        tankerObjects.ExposedVariables.ObjectPrefab = Make("TankerObject");
+        Host.MakePrefab(tankerObjects.ExposedVariables.ObjectPrefab);
+        tankerObjects.ExposedVariables.ObjectPoolRoot = Make("ObjectPool", TankerPrefab);
+        tankerObjects.ExposedVariables.SpawnOrigin = TankerPrefab;
+        tankerObjects.ExposedVariables.TrackManager = TrackManager.gameObject;
+        tanker.ExposedVariables.ObjectSpawner = tankerObjects.gameObject;
         TrafficObjectAvoidance_Component tankerAvoidance = TankerPrefab.AddComponent<TrafficObjectAvoidance_Component>();
         tankerAvoidance.ExposedVariables.Owner = TankerPrefab;
         tankerAvoidance.ExposedVariables.SignalOnPendingLaneChange = TankerPrefab;
@@ -422,7 +443,6 @@ public class GameScene
         TankerSpawner.ExposedVariables.ObjectPoolRoot = Make("TankerPool");
         TankerSpawner.ExposedVariables.SpawnOrigin = Hovercraft;
         TankerSpawner.ExposedVariables.TrackManager = TrackManager.gameObject;
-        tanker.ExposedVariables.ObjectSpawner = TankerSpawner.gameObject;
 
         // Snapshots.
         SnapshotManager = Graph<SnapshotCaptureManager_Component>("SnapshotCaptureManager");
@@ -523,6 +543,8 @@ public class GameScene
         VoxelManagement.ExposedVariables.VoxelPrefab = Make("Voxel");
         VoxelManagement.ExposedVariables.VoxelPrefab.AddComponent<BoxCollider>();
         Host.MakePrefab(VoxelManagement.ExposedVariables.VoxelPrefab);
+        // The pooled voxels wait on the Ignore Raycast layer (2), out of the craft's hover casts.
+        VoxelManagement.ExposedVariables.VoxelLayerPool = 1 << 2;
         VoxelManagement.ExposedVariables.ModellingGrid = Make("ModellingGrid");
         VoxelManagement.ExposedVariables.ModellingGridOrigin = Make("ModellingGridOrigin", VoxelManagement.ExposedVariables.ModellingGrid);
         VoxelCollision.ExposedVariables.ColliderGroupRoot = Make("ColliderGroups", Hovercraft);

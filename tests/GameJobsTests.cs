@@ -54,25 +54,28 @@ public class GameJobsTests : IDisposable
     void StartRun()
     {
         Host.Run(3f);
-        new GameObject("Voxel").transform.SetParent(scene.HovercraftModel.transform, false);
+        GameObject voxel = new GameObject("Voxel");
+        voxel.transform.SetParent(scene.HovercraftModel.transform, false);
         new uScriptAct_SendSignalBool().SendSignal(scene.Hovercraft, "ModelLoading", false);
+        // The voxel's own script registers it as a hover thruster.
+        new uScriptAct_SendSignalGameObject().SendSignal(scene.Hovercraft, "RegisterHoverNode", voxel);
         Host.Run(1f);
         Tap(scene.TapToStart);
         Host.Step();
     }
 
     [Fact]
-    public void BootAsksForVoxelsAndTrafficAndCompletesOnTheThirdReply()
+    public void BootAsksForVoxelsAndTrafficCompletesAndOpensTheMenu()
     {
         Host.Run(3f);
         Assert.Contains("event LoadVoxels", heard);
         Assert.Contains("event LoadTraffic", heard);
-        Assert.Contains("TrafficLoaded -> MainMenu", heard);
-        Assert.DoesNotContain("event LoadComplete", heard);
-
-        Assert.Contains("VoxelsLoaded -> MainMenu", heard);
-        Signal(scene.MainMenu.gameObject, "VoxelsLoaded");
+        // Three replies: the voxel manager's, the traffic manager's and the track manager's.
+        Assert.Single(heard.FindAll(h => h == "VoxelsLoaded -> MainMenu"));
+        Assert.Equal(2, heard.FindAll(h => h == "TrafficLoaded -> MainMenu").Count);
         Assert.Single(heard.FindAll(h => h == "event LoadComplete"));
+        // CoreUI's initial transition ends at the menu, which opens.
+        Assert.Contains("MenuOpen -> MainMenuRoot", heard);
     }
 
     [Fact]
@@ -204,20 +207,54 @@ public class GameJobsTests : IDisposable
     }
 
     [Fact]
-    public void TrafficPoolIsFilledOnLoadAndCarsComeOutAfterHoverStart()
+    public void TrafficPoolIsFilledOnLoadAndCarsDriveAreHitAndGoBackOutOfView()
     {
         Host.Run(3f);
         GameObject pool = GameObject.Find("PoolRoot");
         Assert.NotNull(pool);
         Assert.Equal(4, pool.transform.childCount);
 
-        int activated = 0;
+        int activated = 0, hits = 0;
+        List<GameObject> returned = new List<GameObject>();
         for (int i = 0; i < pool.transform.childCount; i++)
-            pool.transform.GetChild(i).gameObject.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => activated += e.Signal == "SetActive" && e.EventData ? 1 : 0;
+        {
+            GameObject car = pool.transform.GetChild(i).gameObject;
+            car.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => activated += e.Signal == "SetActive" && e.EventData ? 1 : 0;
+        }
+        pool.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "ObjectNotVisible") returned.Add(e.EventData); };
         StartRun();
         Assert.Equal(0, activated);
         Host.Run(2f);
         Assert.True(activated > 0);
+
+        // Out on the road, a car drives along it.
+        GameObject first = null;
+        foreach (Transform car in pool.transform) first = car.gameObject.activeSelf ? car.gameObject : first;
+        Vector3 place = first.transform.position;
+        Host.Run(0.5f);
+        Assert.True(Vector3.Distance(place, first.transform.position) > 5f);
+
+        // A body driven into it hits it.
+        first.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => hits += e.EventName == "TrafficObjectHit" ? 1 : 0;
+        GameObject body = new GameObject("Body");
+        body.transform.position = first.transform.position - new Vector3(0f, 0f, 2f);
+        body.AddComponent<BoxCollider>().size = new Vector3(10f, 4f, 1f);
+        Rigidbody bodyRigidbody = body.AddComponent<Rigidbody>();
+        bodyRigidbody.useGravity = false;
+        bodyRigidbody.velocity = new Vector3(0f, 0f, 60f);
+        Host.Run(0.2f);
+        UnityEngine.Object.Destroy(body);
+        Host.Run(2.8f);
+        Assert.Equal(1, hits);
+
+        // Once no camera sees them, the others go back to their pool.
+        List<GameObject> onRoad = new List<GameObject>();
+        foreach (Transform car in pool.transform) if (car.gameObject.activeSelf && car.gameObject != first) onRoad.Add(car.gameObject);
+        returned.Clear();
+        foreach (Camera camera in UnityEngine.Object.FindObjectsOfType<Camera>()) camera.enabled = false;
+        Host.Run(1.5f);
+        Assert.NotEmpty(onRoad);
+        Assert.All(onRoad, car => Assert.Contains(car, returned));
     }
 
     [Fact]
@@ -258,58 +295,78 @@ public class GameJobsTests : IDisposable
     }
 
     [Fact]
-    public void CarCloseBehindAnotherSlowsAndChangesLane()
+    public void CarCloseBehindAnotherSlowsAndChangesLaneAndACarAloneFindsNoOne()
     {
         Host.Step();
         GameObject back = UnityEngine.Object.Instantiate(scene.CarPrefab);
         GameObject front = UnityEngine.Object.Instantiate(scene.CarPrefab);
-        back.GetComponent<TrafficObjectAvoidance_Component>().ExposedVariables.LaneChangeProbability = 1f;
-        back.GetComponent<Rigidbody>().useGravity = front.GetComponent<Rigidbody>().useGravity = false;
+        GameObject alone = UnityEngine.Object.Instantiate(scene.CarPrefab);
+        back.GetComponentInChildren<TrafficObjectAvoidance_Component>().ExposedVariables.LaneChangeProbability = 1f;
         float speedScale = 1f;
-        bool pending = false;
+        bool pending = false, aloneHeard = false;
         int changedTo = 99;
         back.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => speedScale = e.Signal == "SetSpeedScale" ? e.EventData : speedScale;
         back.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => pending |= e.Signal == "LaneChangePending" && e.EventData;
         back.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => changedTo = e.Signal == "ChangeLaneIndex" ? e.EventData : changedTo;
+        alone.transform.Find("Visuals").gameObject.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => aloneHeard |= e.Signal == "InProximity";
+        alone.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => aloneHeard |= e.Signal == "LaneChangePending";
         Host.Step();
         front.transform.position = new Vector3(0f, 0f, 15f);
+        alone.transform.position = new Vector3(60f, 0f, 200f);
         for (int i = 0; i < 150; i++)
         {
             // The traffic manager asks its active cars for a proximity check on every tick.
             Signal(back, "ProximityUpdate");
             Signal(front, "ProximityUpdate");
+            Signal(alone, "ProximityUpdate");
             Host.Step();
         }
         Assert.True(speedScale < 1f);
         Assert.True(pending);
         Assert.InRange(changedTo, -2, 2);
+        Assert.False(aloneHeard);
     }
 
     [Fact]
-    public void TankerChangesLaneThenDepartsAndGoesBackToItsPool()
+    public void TankerChangesLaneThenDepartsAndGoesBackToItsPoolAndLightsFollowTheTimeOfDay()
     {
         TankerBehavior behavior = scene.TankerPrefab.GetComponent<TankerBehavior_Component>().ExposedVariables;
         behavior.LaneChangesToDepart = 1;
         behavior.DeccelerateDuration = behavior.LaneChangeDelay = behavior.AccelerateDuration = 0.5f;
         behavior.PostDepartureDelay = 0.5f;
         Host.Run(0.2f);
-        PersistentData.Instance.SetBool("NightMode", "Default", PersistentData.DataType.Temporary, false);
+        PersistentData.Instance.SetBool("NightMode", "Default", PersistentData.DataType.Temporary, true);
         GameObject pool = scene.TankerSpawner.ExposedVariables.ObjectPoolRoot;
         GameObject tanker = pool.transform.GetChild(0).gameObject;
+        TankerBehavior instance = tanker.GetComponent<TankerBehavior_Component>().ExposedVariables;
         bool laneChange = false;
         float speedScale = 0f, speedWhenReturned = 0f;
+        int poolSpawnerDeactivated = 0, ownSpawnerDeactivated = 0;
         tanker.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => laneChange |= e.Signal == "ChangeLaneIndex";
         tanker.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => speedScale = e.Signal == "SetSpeedScale" ? e.EventData : speedScale;
         pool.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => speedWhenReturned = e.Signal == "ObjectNotVisible" && e.EventData == tanker ? speedScale : speedWhenReturned;
+        scene.TankerSpawner.gameObject.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => poolSpawnerDeactivated += e.Signal == "Deactivate" ? 1 : 0;
+        instance.ObjectSpawner.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => ownSpawnerDeactivated += e.Signal == "Deactivate" ? 1 : 0;
 
+        // Taken from the pool as its spawner does: the object is activated, then told so.
+        tanker.SetActive(true);
         new uScriptAct_SendSignalBool().SendSignal(tanker, "SetActive", true);
         Host.Step();
-        Assert.False(tanker.GetComponent<TankerBehavior_Component>().ExposedVariables.Lights.activeSelf);
+        Assert.True(instance.Lights.activeSelf);
         Host.Run(2f);
         Assert.True(laneChange);
         Assert.Equal(0f, speedWhenReturned);
         Host.Run(3f);
         Assert.Equal(behavior.DepartureSpeedScale, speedWhenReturned, 2);
+        // Back in its pool it tells its own spawner, not the one that pools the tankers.
+        Assert.Equal(1, ownSpawnerDeactivated);
+        Assert.Equal(0, poolSpawnerDeactivated);
+
+        PersistentData.Instance.SetBool("NightMode", "Default", PersistentData.DataType.Temporary, false);
+        tanker.SetActive(true);
+        new uScriptAct_SendSignalBool().SendSignal(tanker, "SetActive", true);
+        Host.Step();
+        Assert.False(instance.Lights.activeSelf);
     }
 
     [Fact]
