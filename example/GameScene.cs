@@ -488,6 +488,8 @@ public class GameScene
         VoxelCollision = Hovercraft.AddComponent<VoxelCollisionManagement_Component>();
         VoxelCollision.ExposedVariables.VoxelRoot = HovercraftModel;
         VoxelManagement.ExposedVariables.VoxelWorldOwner = HovercraftModel;
+        // The model's voxels have a layer of their own (8), which the collider groups' casts look for.
+        VoxelManagement.ExposedVariables.VoxelLayerWorld = 1 << 8;
         VoxelManagement.ExposedVariables.VoxelPrefab = Make("Voxel");
         VoxelManagement.ExposedVariables.VoxelPrefab.AddComponent<BoxCollider>();
         Host.MakePrefab(VoxelManagement.ExposedVariables.VoxelPrefab);
@@ -496,6 +498,10 @@ public class GameScene
         VoxelCollision.ExposedVariables.ColliderGroupRoot = Make("ColliderGroups", Hovercraft);
         GameObject colliderGroup = Make("ColliderGroup");
         Host.MakePrefab(colliderGroup);
+        // A group sizes the box collider on its own object to its voxels; groups are on the layer
+        // where the craft looks for its own parts on an impact (HoverCraft's mask 512).
+        colliderGroup.AddComponent<BoxCollider>();
+        colliderGroup.layer = 9;
         colliderGroup.AddComponent<VoxelCollisionGroup_Component>();
         VoxelCollision.ExposedVariables.ColliderGroupPrefab = colliderGroup;
 

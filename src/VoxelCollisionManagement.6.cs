@@ -12,6 +12,8 @@ public partial class VoxelCollisionManagement : uScriptLogic
          this.local_GroupObj_UnityEngine_GameObject_previous = this.local_GroupObj_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_SendSignalBool_objectToSignal_235 = this.local_GroupObj_UnityEngine_GameObject;
+      // Named for the plane that the last configuration activated, whose list the group clears.
+      this.logic_uScriptAct_SendSignalBool_signalName_235 = this.local_ActivateGroup_System_String;
       // Only the SendSignalBool node is fired here. Its Out is never read, so nothing further in
       // the graph is triggered from this relay.
       this.logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_235.SendSignal(this.logic_uScriptAct_SendSignalBool_objectToSignal_235, this.logic_uScriptAct_SendSignalBool_signalName_235, this.logic_uScriptAct_SendSignalBool_signalData_235);
@@ -52,6 +54,8 @@ public partial class VoxelCollisionManagement : uScriptLogic
          this.local_GroupObj_UnityEngine_GameObject_previous = this.local_GroupObj_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_SendSignalBool_objectToSignal_241 = this.local_GroupObj_UnityEngine_GameObject;
+      // Named for the plane being cast, as 378, 381 and 400 name it to the group.
+      this.logic_uScriptAct_SendSignalBool_signalName_241 = this.local_TargetGroup_System_String;
       this.logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_241.SendSignal(this.logic_uScriptAct_SendSignalBool_objectToSignal_241, this.logic_uScriptAct_SendSignalBool_signalName_241, this.logic_uScriptAct_SendSignalBool_signalData_241);
       // This Out gates the reset at 258. The count is cleared only after the bool signal has gone
       // out.
@@ -624,6 +628,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
          this.local_GroupObj_UnityEngine_GameObject_previous = this.local_GroupObj_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_SendSignalBool_objectToSignal_293 = this.local_GroupObj_UnityEngine_GameObject;
+      this.logic_uScriptAct_SendSignalBool_signalName_293 = this.local_TargetGroup_System_String;
       // The bool signal goes to the current GroupObj, and 162 follows only once it reports Out.
       this.logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_293.SendSignal(this.logic_uScriptAct_SendSignalBool_objectToSignal_293, this.logic_uScriptAct_SendSignalBool_signalName_293, this.logic_uScriptAct_SendSignalBool_signalData_293);
       bool logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_293Out = this.logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_293.Out;

@@ -238,6 +238,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
    private void Relay_Output1_310() // SequentialGate3Way.Output1
    {
       Relay_In_318();
+      Relay_In_310();
    }
    
    private void Relay_Output2_310() // SequentialGate3Way.Output2
@@ -245,6 +246,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
       Relay_In_25();
       Relay_In_23();
       Relay_In_27();
+      Relay_In_310();
    }
    
    private void Relay_Output3_310() // SequentialGate3Way.Output3
@@ -254,7 +256,9 @@ public partial class VoxelCollisionManagement : uScriptLogic
    
    /// <summary>
    /// Each pulse on In advances the gate to its next output. The first pulse starts the reset loop,
-   /// the second runs nodes 25, 23 and 27, and the third computes the largest plane.
+   /// the second runs nodes 25, 23 and 27, and the third computes the largest plane. Inferred links:
+   /// the first two outputs pulse the gate on once their loop or casts are done, so one
+   /// ConfigureColliders resets, casts and activates.
    /// </summary>
    private void Relay_In_310() // Sequential Gate
    {
@@ -292,8 +296,8 @@ public partial class VoxelCollisionManagement : uScriptLogic
    }
    
    /// <summary>
-   /// Nothing is hooked to the end of the reset loop. The work after the loop happens in the
-   /// Finally handler of the reset iterator.
+   /// Nothing is hooked here: the loop runs within Relay_Output1_310, which pulses gate 310 on to
+   /// the casts once it returns. A RecallAllVoxels reset does not move the gate.
    /// </summary>
    private void Relay_Finally_318() // For Loop Game Object.Finally
    {
@@ -352,11 +356,13 @@ public partial class VoxelCollisionManagement : uScriptLogic
    private void Relay_Output1_321() // Sequential Gate 3 Way.Output1
    {
       Relay_In_333();
+      Relay_In_321();
    }
    
    private void Relay_Output2_321() // Sequential Gate 3 Way.Output2
    {
       Relay_In_324();
+      Relay_In_321();
    }
    
    private void Relay_Output3_321() // Sequential Gate 3 Way.Output3
@@ -365,7 +371,9 @@ public partial class VoxelCollisionManagement : uScriptLogic
    
    /// <summary>
    /// Per-plane gate. The first pulse passes through to Relay_In_287, the second records the
-   /// current group index as that plane's count, and the third does nothing.
+   /// current group index as that plane's count, and the third does nothing. Inferred links, as on
+   /// 322 and 323: the first two outputs pulse the gate on once the cast or the count is done, so
+   /// each cast records its count and the next ConfigureColliders casts again.
    /// </summary>
    private void Relay_In_321() // Sequential Gate
    {
@@ -375,11 +383,13 @@ public partial class VoxelCollisionManagement : uScriptLogic
    private void Relay_Output1_322() // Sequential Gate 3 Way.Output1
    {
       Relay_In_334();
+      Relay_In_322();
    }
    
    private void Relay_Output2_322() // Sequential Gate 3 Way.Output2
    {
       Relay_In_329();
+      Relay_In_322();
    }
    
    private void Relay_Output3_322() // Sequential Gate 3 Way.Output3
@@ -394,11 +404,13 @@ public partial class VoxelCollisionManagement : uScriptLogic
    private void Relay_Output1_323() // Sequential Gate 3 Way.Output1
    {
       Relay_In_335();
+      Relay_In_323();
    }
    
    private void Relay_Output2_323() // Sequential Gate 3 Way.Output2
    {
       Relay_In_330();
+      Relay_In_323();
    }
    
    private void Relay_Output3_323() // Sequential Gate 3 Way.Output3

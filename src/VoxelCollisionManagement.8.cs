@@ -122,7 +122,9 @@ public partial class VoxelCollisionManagement : uScriptLogic
 
    /// <summary>
    /// The Configure signal ends this branch, because no Out pin is followed. Each group is
-   /// configured, but no further step waits on it here.
+   /// configured, but no further step waits on it here. Inferred link: the group is first told the
+   /// plane to activate (local_ActivateGroup, which 349, 354 or 358 set), so it rebuilds that
+   /// plane's pieces.
    /// </summary>
    private void Relay_SendSignal_384()
    {
@@ -131,6 +133,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
          local_GroupObj_UnityEngine_GameObject_previous = local_GroupObj_UnityEngine_GameObject;
       }
       logic_uScriptAct_SendSignal_objectToSignal_384 = local_GroupObj_UnityEngine_GameObject;
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_384.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_384, local_ActivateGroup_System_String);
       logic_uScriptAct_SendSignal_signalName_384 = local_Configure_System_String;
       logic_uScriptAct_SendSignal_uScriptAct_SendSignal_384.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_384, logic_uScriptAct_SendSignal_signalName_384);
    }

@@ -224,6 +224,30 @@ public class CraftTests
     }
 
     [Fact]
+    public void LoadedModelActivatesTheColliderGroupsOfItsLargestPlaneAroundItsVoxels()
+    {
+        // Three rows of two voxels along X, two cells up (clear of the colliders at the scene's
+        // origin): cast along X, the ZY plane has the most groups of two or more voxels, one a row.
+        GameScene scene = SceneWithLoadedModel();
+        for (int z = 0; z < 3; z++)
+            for (int x = 0; x < 2; x++)
+                new uScriptAct_SendSignalVector3().SendSignal(scene.VoxelManager, "Spawn", new Vector3(x, 2, z));
+        new uScriptAct_SendSignalBool().SendSignal(scene.Hovercraft, "ModelLoading", false);
+        Host.Run(1f);
+
+        System.Collections.Generic.List<string> active = new System.Collections.Generic.List<string>();
+        foreach (Transform group in scene.VoxelCollision.ExposedVariables.ColliderGroupRoot.transform)
+        {
+            BoxCollider box = group.GetComponent<BoxCollider>();
+            if (!box.enabled) continue;
+            Assert.Equal(scene.HovercraftModel.transform.position, group.position);
+            active.Add(box.center + " " + box.size);
+        }
+        Assert.Equal(new[] { "(0.5, 2.0, 0.0) (2.0, 1.0, 1.0)", "(0.5, 2.0, 1.0) (2.0, 1.0, 1.0)", "(0.5, 2.0, 2.0) (2.0, 1.0, 1.0)" }, active);
+        foreach (Transform voxel in scene.HovercraftModel.transform) Assert.False(voxel.GetComponent<BoxCollider>().enabled);
+    }
+
+    [Fact]
     public void FlyingBeyondTheTrackLimitSetsEachPowerCoreAsRoot()
     {
         GameScene scene = SceneWithLoadedModel(Vector3.zero, Vector3.one);
