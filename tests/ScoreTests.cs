@@ -4,7 +4,9 @@ using UnityEngine;
 using Xunit;
 
 // The score graph's jobs through the scene that the start builds (example/GameScene.cs). Events that
-// the score hears from the run are sent to the score object only, so that no other graph starts a run.
+// the score hears from the run are sent to the score object only (to it and its children, none of
+// which listens), so that no other graph starts a run; a car of the start's traffic reports its own
+// near misses and hits.
 public class ScoreTests : IDisposable
 {
     readonly GameScene scene;
@@ -24,9 +26,37 @@ public class ScoreTests : IDisposable
         Host.Reset();
     }
 
-    void Event(string name, GameObject sender = null)
+    void Event(string name)
     {
-        new uScriptAct_SendCustomEvent().SendCustomEvent(name, sender == null ? uScriptCustomEvent.SendGroup.Local : uScriptCustomEvent.SendGroup.All, sender ?? scene.ScoreSystem);
+        new uScriptAct_SendCustomEvent().SendCustomEvent(name, uScriptCustomEvent.SendGroup.Children, scene.ScoreSystem);
+    }
+
+    // A car of the start's traffic, in the gameplay camera's view.
+    GameObject Car()
+    {
+        GameObject car = UnityEngine.Object.Instantiate(scene.CarPrefab);
+        Transform view = scene.GameplayCamera.transform;
+        car.transform.position = view.position + view.forward * 30f + view.right * 5f;
+        Host.Step();
+        return car;
+    }
+
+    // A body, such as the craft, flies from a place at a velocity.
+    static void Fly(Vector3 from, Vector3 velocity)
+    {
+        GameObject body = new GameObject("Body");
+        body.transform.position = from;
+        body.AddComponent<BoxCollider>();
+        Rigidbody rigidbody = body.AddComponent<Rigidbody>();
+        rigidbody.useGravity = false;
+        rigidbody.velocity = velocity;
+    }
+
+    // A near miss: a body passes beside the car, through its near-miss zone.
+    void NearMiss()
+    {
+        Fly(Car().transform.position + new Vector3(6f, 0f, -10f), new Vector3(0f, 0f, 20f));
+        Host.Run(1f);
     }
 
     void Run(float distance)
@@ -97,12 +127,13 @@ public class ScoreTests : IDisposable
     [Fact]
     public void AHitCarShowsItsPointsOverItOnTheHudAndAddsThem()
     {
-        GameObject car = UnityEngine.Object.Instantiate(scene.CarPrefab);
+        GameObject car = Car();
         Camera world = scene.GameplayCamera.GetComponent<Camera>(), hud = scene.HUDCamera.GetComponent<Camera>();
-        car.transform.position = world.transform.position + world.transform.forward * 30f + world.transform.right * 5f;
         float before = GetFloat("TotalScore", PersistentData.DataType.Temporary);
 
-        Event("TrafficObjectHit", car);
+        // A body driven into the car hits it; the car reports the hit once it has been knocked over.
+        Fly(car.transform.position - new Vector3(0f, 0f, 2f), new Vector3(0f, 0f, 60f));
+        Host.Run(2.5f);
 
         GameObject label = Array.Find(scene.PointsLabels, l => l.activeSelf);
         Assert.Equal("50", Text(label));
@@ -115,7 +146,7 @@ public class ScoreTests : IDisposable
     public void AComboAboveTheBestIsShownAtTheEndAndKeptAsTheBestEver()
     {
         Event("HoverStart");
-        Event("MultiUp", scene.CarPrefab);
+        NearMiss();
         Event("GameOver");
 
         Assert.Equal("x2", Text(scene.Score.ExposedVariables.HighComboDisplay));
@@ -125,7 +156,7 @@ public class ScoreTests : IDisposable
     [Fact]
     public void ACollisionBreaksTheCombo()
     {
-        Event("MultiUp", scene.CarPrefab);
+        NearMiss();
         Assert.Equal(2f, GetFloat("Multi", PersistentData.DataType.Temporary));
 
         new uScriptAct_SetPersistentDataBool().In("Collided", "Default", PersistentData.DataType.Temporary, true);

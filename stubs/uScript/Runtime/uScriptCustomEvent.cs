@@ -13,7 +13,11 @@ public class uScriptCustomEvent
         Children,
         /// <summary>Every active object in the scene.</summary>
         All,
-        /// <summary>The sender only.</summary>
+        /// <summary>
+        /// Every active object of the sender's own scene: the stand-in holds one scene, so the same
+        /// objects as All. The game's Local sends, a traffic car's "MultiUp" and "TrafficObjectHit",
+        /// are heard only by the score graph on its own object, not by the car.
+        /// </summary>
         Local
     }
 
@@ -56,13 +60,11 @@ public class uScriptCustomEvent
                 sender.BroadcastMessage("CustomEvent", data, SendMessageOptions.DontRequireReceiver);
                 break;
             case SendGroup.All:
+            case SendGroup.Local:
                 foreach (GameObject go in Object.FindObjectsOfType<GameObject>())
                 {
                     go.SendMessage("CustomEvent", data, SendMessageOptions.DontRequireReceiver);
                 }
-                break;
-            case SendGroup.Local:
-                sender.SendMessage("CustomEvent", data, SendMessageOptions.DontRequireReceiver);
                 break;
         }
     }
