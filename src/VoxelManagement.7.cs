@@ -117,7 +117,9 @@ public partial class VoxelManagement : uScriptLogic
    UnityEngine.GameObject logic_uScriptAct_InstantiateGameObject_target_166 = (GameObject)null;
    string logic_uScriptAct_Concatenate_Result_175 = "";
    UnityEngine.GameObject logic_uScriptAct_SendCustomEventBool_EventSender_178 = (GameObject)null;
-   uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventBool_sendGroup_178 = uScriptCustomEvent.SendGroup.Children;
+   // The recall after each pool allocation reaches every graph that resets on it (inferred: the first
+   // commit declares no group); the chase camera's idle gate counts the two at boot.
+   uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventBool_sendGroup_178 = uScriptCustomEvent.SendGroup.All;
    bool logic_uScriptAct_Delay_DrivenDelay_179 = (bool)false;
    System.Single logic_uScriptAct_Delay_Duration_179 = (float)0;
    System.Single logic_uScriptAct_Delay_TimeRemaining_179 = (float)0;

@@ -258,10 +258,17 @@ public class GameJobsTests : IDisposable
     }
 
     [Fact]
-    public void CameraLooksAtAnImpactAndSlowsTime()
+    public void CameraOrbitsWhenIdleLooksAtAnImpactAndSlowsTime()
     {
         GameObject slowed = null;
         scene.TimeManager.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => slowed = e.Signal == "QuarterSpeed" ? scene.TimeManager : slowed;
+        // Idle after boot, and after a later recall, the camera orbits the craft.
+        Transform camera = scene.GameplayCamera.transform;
+        Host.Run(4f);
+        Vector3 idle = camera.position;
+        new uScriptAct_SendCustomEventBool().SendCustomEvent("RecallAllVoxels", true, uScriptCustomEvent.SendGroup.All, scene.VoxelManager);
+        Host.Run(0.5f);
+        Assert.True(Vector3.Distance(idle, camera.position) > 1f);
         StartRun();
         Host.Run(3f);
         new uScriptAct_SendSignalVector3().SendSignal(scene.Hovercraft, "HoverCraftImpact", scene.Hovercraft.transform.position + new Vector3(10f, 0f, 0f));
