@@ -51,7 +51,9 @@ public class GameJobsTests : IDisposable
         return e != null && !e.Removed && e.DataValue;
     }
 
-    void StartRun()
+    // The start's boot, the default model's voxel as the model file loader and the voxel's own script
+    // would give it, and the player's tap to start.
+    internal static void StartRun(GameScene scene)
     {
         Host.Run(3f);
         GameObject voxel = new GameObject("Voxel");
@@ -98,7 +100,7 @@ public class GameJobsTests : IDisposable
     [Fact]
     public void TapToStartStartsTheRunClosesTheMenuAndOpensTheHud()
     {
-        StartRun();
+        StartRun(scene);
         Assert.Contains("event HoverStart", heard);
         Assert.True(GetBool("in_gameplay"));
         Assert.Contains("MenuClose -> MainMenuRoot", heard);
@@ -110,7 +112,7 @@ public class GameJobsTests : IDisposable
     [Fact]
     public void TutorialShowsOnceAfterTheDelayAndCloses()
     {
-        StartRun();
+        StartRun(scene);
         Host.Run(1.5f);
         Assert.False(scene.Tutorial.activeSelf);
         Host.Run(1f);
@@ -127,7 +129,7 @@ public class GameJobsTests : IDisposable
     [Fact]
     public void PauseButtonPausesAndAgainResumes()
     {
-        StartRun();
+        StartRun(scene);
         Tap(scene.PauseButtonObject);
         Host.Step();
         Assert.Contains("Pause -> TimeManager", heard);
@@ -222,7 +224,7 @@ public class GameJobsTests : IDisposable
             car.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => activated += e.Signal == "SetActive" && e.EventData ? 1 : 0;
         }
         pool.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "ObjectNotVisible") returned.Add(e.EventData); };
-        StartRun();
+        StartRun(scene);
         Assert.Equal(0, activated);
         Host.Run(2f);
         Assert.True(activated > 0);
@@ -269,7 +271,7 @@ public class GameJobsTests : IDisposable
         new uScriptAct_SendCustomEventBool().SendCustomEvent("RecallAllVoxels", true, uScriptCustomEvent.SendGroup.All, scene.VoxelManager);
         Host.Run(0.5f);
         Assert.True(Vector3.Distance(idle, camera.position) > 1f);
-        StartRun();
+        StartRun(scene);
         Host.Run(3f);
         new uScriptAct_SendSignalVector3().SendSignal(scene.Hovercraft, "HoverCraftImpact", scene.Hovercraft.transform.position + new Vector3(10f, 0f, 0f));
         Host.Run(0.5f);
@@ -292,7 +294,7 @@ public class GameJobsTests : IDisposable
             tanker.gameObject.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => distance = e.Signal == "SetDistance" ? e.EventData : distance;
             tanker.gameObject.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => lane = e.Signal == "SetLaneIndex" ? e.EventData : lane;
         }
-        StartRun();
+        StartRun(scene);
         Host.Run(0.8f);
         Assert.False(spawned);
         Host.Run(0.4f);
@@ -386,7 +388,7 @@ public class GameJobsTests : IDisposable
             Directory.CreateDirectory(Path.GetDirectoryName(e.EventData));
             File.WriteAllBytes(e.EventData, new Texture2D(4, 2).EncodeToPNG());
         };
-        StartRun();
+        StartRun(scene);
         // Each kind of shot takes two events: the first picks the viewpoint, the next one captures.
         foreach (float impact in new[] { 45f, 60f })
         {

@@ -74,14 +74,7 @@ public class WorldTests
         float distance = -1f;
         scene.TrafficManager.ExposedVariables.TrackManager.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "CurrentSurface") surface = e.EventData; };
         scene.TankerSpawner.ExposedVariables.TrackManager.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "SegmentDistance") distance = e.EventData; };
-        Host.Run(3f);
-        GameObject voxel = new GameObject("Voxel");
-        voxel.transform.SetParent(scene.HovercraftModel.transform, false);
-        new uScriptAct_SendSignalBool().SendSignal(scene.Hovercraft, "ModelLoading", false);
-        new uScriptAct_SendSignalGameObject().SendSignal(scene.Hovercraft, "RegisterHoverNode", voxel);
-        Host.Run(1f);
-        UICamera.Press(0, scene.TapToStart, Vector2.zero);
-        UICamera.Release(0);
+        GameJobsTests.StartRun(scene);
         Host.Run(2f);
         Everyplay.StopRecording();  // the run's replay recording would stay open for the next test
 
