@@ -2,7 +2,7 @@
 // graph, the objects that the graphs' public slots name (cameras, interfaces, HUD labels, buttons, the
 // hovercraft, the track, the traffic prefabs), and the references between them that the graphs signal
 // each other through. It sets what a scene author sets (slots, names, layers, settings) and nothing
-// that a graph computes. The graphs that the source leaves out (the time manager, the camera rig, the
+// that a graph computes. The graphs that the source leaves out (the time manager, the
 // menus' open/close animation) keep plain objects, so the slots that name them are set.
 using UnityEngine;
 
@@ -110,6 +110,19 @@ public class GameScene
         return go;
     }
 
+    // The camera rig's renderer (stubs/ScreenTransition) on a rig object: it hears the game's typed
+    // signals to the object as engine messages and answers through the game's Send Signal (Bool).
+    static ScreenTransition Renderer(GameObject rig)
+    {
+        rig.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => rig.SendMessage(e.Signal, e.EventData, SendMessageOptions.DontRequireReceiver);
+        rig.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => rig.SendMessage(e.Signal, e.EventData, SendMessageOptions.DontRequireReceiver);
+        rig.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => rig.SendMessage(e.Signal, e.EventData, SendMessageOptions.DontRequireReceiver);
+        rig.AddComponent<uScript_ReceiveSignalVector2>().OnReceiveSignal += (o, e) => rig.SendMessage(e.Signal, e.EventData, SendMessageOptions.DontRequireReceiver);
+        ScreenTransition renderer = rig.AddComponent<ScreenTransition>();
+        renderer.SendSignalBool = new uScriptAct_SendSignalBool().SendSignal;
+        return renderer;
+    }
+
     // As a scene loads, every component's fields are set before it wakes: the graphs' objects stay
     // inactive until the wiring is done.
     readonly System.Collections.Generic.List<GameObject> m_Waking = new System.Collections.Generic.List<GameObject>();
@@ -141,6 +154,8 @@ public class GameScene
         TimeManager = Make("TimeManager");
         CameraRollover = Make("CameraRollover");
         CameraTransition = Make("CameraTransition");
+        // The rig's renderer (stand-in): the rollover plays on the screen transition, whose handler it answers.
+        Renderer(CameraRollover).Transition = Renderer(CameraTransition);
         CameraLookAtPosition1 = Make("CameraLookAtPosition1");
         VoxelManagement = Graph<VoxelManagement_Component>("VoxelManagement");
         VoxelManager = VoxelManagement.gameObject;

@@ -382,12 +382,6 @@ public class GameJobsTests : IDisposable
     public void SummaryShowsTheCloseCallAndCrashShotsOfTheRun()
     {
         Application.SetPlatform(RuntimePlatform.LinuxPlayer);   // on a device the shots go to the cache folder
-        // The camera rig (not in the source) writes each buffer that it is told to save as a PNG.
-        scene.CameraTransition.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) =>
-        {
-            Directory.CreateDirectory(Path.GetDirectoryName(e.EventData));
-            File.WriteAllBytes(e.EventData, new Texture2D(4, 2).EncodeToPNG());
-        };
         StartRun(scene);
         // Each kind of shot takes two events: the first picks the viewpoint, the next one captures.
         foreach (float impact in new[] { 45f, 60f })
@@ -406,8 +400,11 @@ public class GameJobsTests : IDisposable
         scene.GameSummary.SetActive(true);
         Signal(scene.GameSummary, "MenuOpened");
         Host.Run(2.5f);
-        Assert.NotNull(scene.ScreenCaptureTexture1.GetComponent<UITexture>().mainTexture);
         Assert.NotNull(scene.ScreenCaptureTexture2.GetComponent<UITexture>().mainTexture);
+        // The crash shot is read from the file that the camera rig's renderer saved: a square of the
+        // screen's shorter side.
+        Assert.True(File.Exists(scene.SnapshotManager.ExposedVariables.SnapshotSavePath1));
+        Assert.Equal(Mathf.Min(Screen.width, Screen.height), scene.ScreenCaptureTexture1.GetComponent<UITexture>().mainTexture.width);
     }
 
     [Fact]

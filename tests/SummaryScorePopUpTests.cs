@@ -266,13 +266,9 @@ public class SummaryScorePopUpTests : IDisposable
         string reset = null;
         graph.UIRoot.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => { if (e.Signal == "ResetScene") reset = e.Signal; };
         Host.Run(1f);
-        // Modelling mode; the camera rig (not in the source) answers at the turn and at the end.
+        // Modelling mode, once the camera rig's transition has played.
         new uScriptAct_SendSignal().SendSignal(scene.CoreUI.gameObject, "ModelingMode");
-        Host.Run(0.5f);
-        new uScriptAct_SendSignalBool().SendSignal(scene.CoreUI.gameObject, "TransitionActive", true);
-        Host.Run(0.5f);
-        new uScriptAct_SendSignalBool().SendSignal(scene.CoreUI.gameObject, "TransitionActive", false);
-        Host.Step();
+        Host.Run(1f);
         Assert.False(scene.GameplayInterface.activeSelf);
 
         new uScriptAct_SendSignal().SendSignal(scene.ModelingToolbar.gameObject, "ResetScene");
