@@ -2,8 +2,8 @@
 // graph, the objects that the graphs' public slots name (cameras, interfaces, HUD labels, buttons, the
 // hovercraft, the track, the traffic prefabs), and the references between them that the graphs signal
 // each other through. It sets what a scene author sets (slots, names, layers, settings) and nothing
-// that a graph computes. The graphs that the source leaves out (the time manager, the camera rig, the
-// menus' open/close animation) keep plain objects, so the slots that name them are set.
+// that a graph computes. The camera rig, which the source leaves out, keeps plain objects, so the slots
+// that name it are set.
 using UnityEngine;
 
 public class GameScene
@@ -138,7 +138,7 @@ public class GameScene
     {
         PersistentData = Make("PersistentData");
         PersistentData.AddComponent<PersistentData>();
-        TimeManager = Make("TimeManager");
+        TimeManager = Graph<TimeManager_Component>("TimeManager").gameObject;
         CameraRollover = Make("CameraRollover");
         CameraTransition = Make("CameraTransition");
         CameraLookAtPosition1 = Make("CameraLookAtPosition1");
@@ -318,6 +318,15 @@ public class GameScene
         PauseMenu = Graph<PauseMenu_Component>("PauseMenu");
         PauseMenu.ExposedVariables.PausePanel = PausePanel;
         PauseMenu.ExposedVariables.TimeManager = TimeManager;
+
+        // The menus' open/close graphs, one a menu root that is sent "MenuOpen" and "MenuClose"; after
+        // a run the HUD's opens the summary screen.
+        foreach (GameObject menu in new GameObject[] { MainMenuRoot, GameplayHUD, GameSummary })
+        {
+            MenuOpenClose openClose = Graph<MenuOpenClose_Component>("MenuOpenClose " + menu.name).ExposedVariables;
+            openClose.Menu = menu;
+            if (menu == GameplayHUD) openClose.GameOverMenu = GameSummary;
+        }
 
         PointsDisplay = Graph<GameplayPointsDisplay_Component>("GameplayPointsDisplay");
         PointsDisplay.ExposedVariables.CaneraWorld = GameplayCamera;

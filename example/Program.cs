@@ -1,8 +1,8 @@
 // The start: plays the engine's part. It builds the game's scene (GameScene), runs the engine
 // stand-in's frame loop, plays the player's taps, and prints what the game logs (Debug.Log prints),
 // the custom events and signals that go between the graphs, and a few key states. Where a graph that
-// the source leaves out would act (the model file loader, a voxel's own script, the HUD's menu
-// graph), the start plays its part and says so.
+// the source leaves out would act (the model file loader, a voxel's own script), the start plays its
+// part and says so.
 using System;
 using UnityEngine;
 
@@ -39,7 +39,7 @@ public static class Program
         s_Scene = new GameScene();
 
         // Show the custom events (every listener with send group All hears them) and the signals to
-        // the objects whose own graphs are not in the source (time manager, menu panels, camera rig).
+        // the time manager, the menu panels, the camera rig and the main menu.
         new GameObject("EventLog").AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) =>
             Console.WriteLine("[" + Time.time.ToString("0.00") + " s] custom event " + e.EventName + " from " + (e.Sender ? e.Sender.name : "?"));
         foreach (GameObject target in new GameObject[] { s_Scene.TimeManager, s_Scene.MainMenuRoot, s_Scene.GameplayHUD, s_Scene.CameraRollover, s_Scene.MainMenu.gameObject })
@@ -71,9 +71,7 @@ public static class Program
         Tap(s_Scene.PauseButtonObject);
         Host.Run(0.5f);
         Print("paused");
-        Time.timeScale = 0f;    // the time manager's answer to Pause
         Tap(s_Scene.PauseButtonObject);
-        Time.timeScale = 1f;    // and to UnPause
         Host.Run(0.5f);
         Print("resumed");
 
@@ -84,8 +82,6 @@ public static class Program
         Host.Run(3f);
         Print("run over");
 
-        // The menus' own graph (not in the source) opens the summary screen once the run is over.
-        s_Scene.GameSummary.SetActive(true);
         Host.Run(1f);
         Print("summary");
         Console.WriteLine("summary: coins '" + s_Scene.SummaryCoins.GetComponent<UILabel>().text + "', coins to go '"

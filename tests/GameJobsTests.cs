@@ -105,6 +105,11 @@ public class GameJobsTests : IDisposable
         Assert.True(GetBool("in_gameplay"));
         Assert.Contains("MenuClose -> MainMenuRoot", heard);
         Assert.Contains("MenuOpen -> GameplayHUD", heard);
+        // The menus' open/close graphs close the menu and open the HUD, and tell their graphs.
+        Assert.False(scene.MainMenuRoot.activeSelf);
+        Assert.True(scene.GameplayHUD.activeSelf);
+        Assert.Contains("MenuClosed -> MainMenuRoot", heard);
+        Assert.Contains("MenuOpened -> GameplayHUD", heard);
         Assert.False(scene.TapToStart.activeSelf);
         Assert.True(scene.Slider.activeSelf);
     }
@@ -134,12 +139,13 @@ public class GameJobsTests : IDisposable
         Host.Step();
         Assert.Contains("Pause -> TimeManager", heard);
         Assert.True(scene.PausePanel.activeSelf);
+        Assert.Equal(0f, Time.timeScale);
 
-        Time.timeScale = 0f;    // the time manager's answer to Pause
         Tap(scene.PauseButtonObject);
         Host.Step();
         Assert.Contains("UnPause -> TimeManager", heard);
         Assert.False(scene.PausePanel.activeSelf);
+        Assert.Equal(1f, Time.timeScale);
     }
 
     [Fact]
@@ -211,6 +217,8 @@ public class GameJobsTests : IDisposable
     [Fact]
     public void TrafficPoolIsFilledOnLoadAndCarsDriveAreHitAndGoBackOutOfView()
     {
+        // A player who has seen the tutorial: it does not stop the run.
+        PersistentData.Instance.SetBool("TutorialShown", "Default", PersistentData.DataType.Persistent, true);
         Host.Run(3f);
         GameObject pool = GameObject.Find("PoolRoot");
         Assert.NotNull(pool);
@@ -262,8 +270,8 @@ public class GameJobsTests : IDisposable
     [Fact]
     public void CameraOrbitsWhenIdleLooksAtAnImpactAndSlowsTime()
     {
-        GameObject slowed = null;
-        scene.TimeManager.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => slowed = e.Signal == "QuarterSpeed" ? scene.TimeManager : slowed;
+        // A player who has seen the tutorial: it does not stop the run.
+        PersistentData.Instance.SetBool("TutorialShown", "Default", PersistentData.DataType.Persistent, true);
         // Idle after boot, and after a later recall, the camera orbits the craft.
         Transform camera = scene.GameplayCamera.transform;
         Host.Run(4f);
@@ -274,8 +282,12 @@ public class GameJobsTests : IDisposable
         StartRun(scene);
         Host.Run(3f);
         new uScriptAct_SendSignalVector3().SendSignal(scene.Hovercraft, "HoverCraftImpact", scene.Hovercraft.transform.position + new Vector3(10f, 0f, 0f));
-        Host.Run(0.5f);
-        Assert.NotNull(slowed);
+        // The time manager drops time to a quarter and eases it back over the camera's slow-down time.
+        Assert.Equal(0.25f, Time.timeScale);
+        Host.Run(1f);
+        Assert.InRange(Time.timeScale, 0.3f, 0.9f);
+        Host.Run(1.5f);
+        Assert.Equal(1f, Time.timeScale);
     }
 
     [Fact]
@@ -388,6 +400,8 @@ public class GameJobsTests : IDisposable
             Directory.CreateDirectory(Path.GetDirectoryName(e.EventData));
             File.WriteAllBytes(e.EventData, new Texture2D(4, 2).EncodeToPNG());
         };
+        // A player who has seen the tutorial: it does not stop the run.
+        PersistentData.Instance.SetBool("TutorialShown", "Default", PersistentData.DataType.Persistent, true);
         StartRun(scene);
         // Each kind of shot takes two events: the first picks the viewpoint, the next one captures.
         foreach (float impact in new[] { 45f, 60f })
@@ -402,9 +416,10 @@ public class GameJobsTests : IDisposable
         }
         Event("GameOver", scene.Hovercraft);
         Host.Run(1.5f);
+        // After the score's wrap-up the HUD closes and the summary opens.
+        Assert.False(scene.GameplayHUD.activeSelf);
+        Assert.True(scene.GameSummary.activeSelf);
 
-        scene.GameSummary.SetActive(true);
-        Signal(scene.GameSummary, "MenuOpened");
         Host.Run(2.5f);
         Assert.NotNull(scene.ScreenCaptureTexture1.GetComponent<UITexture>().mainTexture);
         Assert.NotNull(scene.ScreenCaptureTexture2.GetComponent<UITexture>().mainTexture);

@@ -29,11 +29,12 @@ public class SummaryScorePopUpTests : IDisposable
         return new GameScene();
     }
 
+    // A run ends: after the score's wrap-up the summary opens.
     static void Open(GameScene scene)
     {
-        Host.Run(0.5f);
-        scene.GameSummary.SetActive(true);
-        Host.Run(0.5f);
+        GameJobsTests.StartRun(scene);
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, scene.Hovercraft);
+        Host.Run(1.5f);
     }
 
     // The game goes to the background, where it saves, and is started again.

@@ -1,6 +1,7 @@
 // Stand-in for NGUI's UITweener and its tweens TweenTransform and TweenSlider. Not NGUI: a small
 // replacement. A tween runs once from its start to its end over `duration` seconds of the frame
-// loop (Time.deltaTime) after `delay` seconds, then calls onFinished and disables itself.
+// loop after `delay` seconds, then calls onFinished and disables itself. As NGUI's tweens do by
+// default, it counts unscaled time (Time.unscaledDeltaTime), so it runs while the game's time is stopped.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -36,7 +37,7 @@ public abstract class UITweener : MonoBehaviour
 
     void Update()
     {
-        float delta = Time.deltaTime;
+        float delta = Time.unscaledDeltaTime;
 
         // The delay is counted once per run; ResetToBeginning starts it again.
         if (!mStarted)

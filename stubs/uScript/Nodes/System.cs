@@ -34,6 +34,19 @@ public class uScriptAct_GetGameTime : uScriptLogic
     }
 }
 
+[NodePath("Actions/Time")]
+[NodeToolTip("Sets the game's time scale.")]
+[FriendlyName("Set Game Time", "Sets the time scale: 0 stops the game's time, 1 is normal speed.")]
+public class uScriptAct_SetGameTime : uScriptLogic
+{
+    public bool Out { get { return true; } }
+
+    public void In(float TimeScale)
+    {
+        Time.timeScale = TimeScale;
+    }
+}
+
 [NodePath("Actions/Screen")]
 [NodeToolTip("The screen's size.")]
 [FriendlyName("Get Screen Size", "The screen's size in pixels, as ints, floats, a rect and its centre.")]
