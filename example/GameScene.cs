@@ -71,7 +71,7 @@ public class GameScene
     public ScoreSystem_Component Score;
     public GameObject ScoreLabel, MultiLabel, CoinLabel, WrapUp, HighScoreLabel, BestScoreLabel;
     public GameSummarySystem_Component Summary;
-    public GameObject SummaryCoins, CoinsToGoLabel;
+    public GameObject SummaryCoins, CoinsToGoLabel, PrizeDismissButton, BuyButton;
     public PopUpDisplayManager_Component PopUps;
     public GameObject[] PopUpPanels;
     public GameObject PopUpPositive, PopUpNegative, PopUpDismiss;
@@ -120,6 +120,18 @@ public class GameScene
         go.SetActive(false);
         m_Waking.Add(go);
         return go.AddComponent<T>();
+    }
+
+    // A button's ButtonSignal graph: a tap on the button sends the signal (with its object, when one is
+    // given) to the graph that hears it.
+    ButtonSignal_Component TapSignal(GameObject button, string signalName, GameObject target, GameObject param = null)
+    {
+        ButtonSignal_Component signal = Graph<ButtonSignal_Component>("ButtonSignal " + button.name);
+        signal.ExposedVariables.Button = button;
+        signal.ExposedVariables.SignalName = signalName;
+        signal.ExposedVariables.SignalTarget = target;
+        signal.ExposedVariables.SignalParam = param;
+        return signal;
     }
 
     // The game's data that the graphs read as they wake, as the game's settings and language files
@@ -485,6 +497,16 @@ public class GameScene
         g.ScreenCaptureFrame2.AddComponent<UISprite>();
         g.ScreenCaptureButton1 = Button("ScreenCaptureButton1", ScreenCapture1);
         g.ScreenCaptureButton2 = Button("ScreenCaptureButton2", ScreenCapture2);
+        // A capture's button shares its shot; a tap on the shot itself selects it.
+        TapSignal(g.ScreenCaptureButton1, "ShareScreen1", SummarySnapshots.gameObject);
+        TapSignal(g.ScreenCaptureButton2, "ShareScreen2", SummarySnapshots.gameObject);
+        foreach (GameObject shot in new GameObject[] { ScreenCaptureTexture1, ScreenCaptureTexture2 })
+        {
+            shot.layer = 5;
+            shot.AddComponent<BoxCollider>();
+        }
+        TapSignal(ScreenCaptureTexture1, "SelectScreen", SummarySnapshots.gameObject, ScreenCapture1);
+        TapSignal(ScreenCaptureTexture2, "SelectScreen", SummarySnapshots.gameObject, ScreenCapture2);
         // Each capture panel tweens in (tween group 3) once its shot is shown.
         foreach (GameObject capture in new GameObject[] { ScreenCapture1, ScreenCapture2 })
         {
@@ -647,11 +669,38 @@ public class GameScene
         gs.AdsManager = Make("AdsManager");
         // The ad picker's network order: its first slot, AdP1 of the "Ads" settings, names Unity Ads.
         new uScriptAct_SetPersistentDataString().In("AdP1", "Ads", global::PersistentData.DataType.Temporary, "Unity");
+        // The ads manager plays a video at the placements that the picker checks, adds its reward to the
+        // coins and tells the summary.
+        AdsManager ads = gs.AdsManager.AddComponent<AdsManager>();
+        ads.Listener = GameSummary;
+        ads.VideoReward = 20;
+        ads.UnityPlacement = "rewardedVideoZone";
+        ads.ChartboostLocation = "cb_summary_vid";
+        ads.AdColonyZone = "YOUR_ADCOLONY_ANDROID_ZONE_ID";
+        PersistentDataModifier videoCoins = gs.AdsManager.AddComponent<PersistentDataModifier>();
+        videoCoins.Key = "Coins";
+        videoCoins.Amount = ads.VideoReward;
         gs.MainMenuRoot = MainMenuRoot;
         gs.ResetSceneListener = CoreUI.gameObject;
         gs.VoxelManager = VoxelManager;
+        PrizeDismissButton = Button("PrizeDismissButton", gs.ModelDisplay);
+        BuyButton = Button("BuyButton", gs.PurchaseX);
         foreach (GameObject go in new GameObject[] { gs.GiftDisplay, gs.EarnedCoins, gs.ModelDisplay, gs.PurchaseX, gs.PointerGift, gs.PointerWin, gs.RateUs, gs.CanyonCrashers })
             go.SetActive(false);
+        // The summary's buttons, each to the signal that the summary's graph hears for it. Play leaves
+        // the summary for a new run: "ResetScene" to CoreUI (the summary's ResetSceneListener), as the
+        // summary's own reset send does, with the menu's graph as the object that hears the transition's
+        // end (as after the initial transition), which shows TapToStart and opens the menu again.
+        TapSignal(gs.FreeButton, "FreeGift", GameSummary);
+        TapSignal(gs.GiftIcon1, "GiftTap", GameSummary);
+        TapSignal(gs.GiftIcon2, "GiftTap", GameSummary);
+        TapSignal(gs.EarnButton, "WatchVid", GameSummary);
+        TapSignal(gs.WinButton, "WinModel", GameSummary);
+        TapSignal(PrizeDismissButton, "ModelPrizeDismiss", GameSummary);
+        TapSignal(BuyButton, "BuyButton", GameSummary);
+        TapSignal(gs.ButtonLeader, "LeaderboardButton", GameSummary);
+        TapSignal(gs.ReplayButton, "ReplayButton", GameSummary);
+        TapSignal(gs.ButtonPlay, "ResetScene", gs.ResetSceneListener, MainMenu.gameObject).ExposedVariables.ObjectOFF = GameSummary;
 
         // Pop-ups, one panel a kind (prompt, confirm, blocker), each with its title, message and the
         // outro tween that closes it. They sit under the UI root (CoreUI's object, the toolbar's

@@ -110,6 +110,32 @@ public class GameJobsTests : IDisposable
     }
 
     [Fact]
+    public void PlayOnTheSummaryClosesItResetsTheRunAndTheMenuStartsANewOne()
+    {
+        StartRun(scene);
+        Event("GameOver", scene.Hovercraft);
+        Host.Run(1.5f);
+        scene.GameSummary.SetActive(true);
+        Host.Run(0.5f);
+        heard.Clear();
+
+        Tap(scene.Summary.ExposedVariables.ButtonPlay);
+        Host.Run(0.5f);
+        Assert.False(scene.GameSummary.activeSelf);
+        // The camera rig (not in the source) answers at the turn and at the end.
+        new uScriptAct_SendSignalBool().SendSignal(scene.CoreUI.gameObject, "TransitionActive", true);
+        Host.Run(0.5f);
+        new uScriptAct_SendSignalBool().SendSignal(scene.CoreUI.gameObject, "TransitionActive", false);
+        Host.Run(1f);
+        Assert.True(scene.TapToStart.activeSelf);
+        Assert.Contains("MenuOpen -> MainMenuRoot", heard);
+
+        Tap(scene.TapToStart);
+        Host.Step();
+        Assert.Contains("event HoverStart", heard);
+    }
+
+    [Fact]
     public void TutorialShowsOnceAfterTheDelayAndCloses()
     {
         StartRun(scene);

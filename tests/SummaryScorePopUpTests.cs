@@ -46,6 +46,12 @@ public class SummaryScorePopUpTests : IDisposable
 
     static void Signal(GameObject target, string name) { new uScriptAct_SendSignal().SendSignal(target, name); }
 
+    static void Tap(GameObject button)
+    {
+        UICamera.Press(0, button, Vector2.zero);
+        UICamera.Release(0);
+    }
+
     static int GetInt(string key, PersistentData.DataType type)
     {
         int value;
@@ -85,7 +91,7 @@ public class SummaryScorePopUpTests : IDisposable
         new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 40);
         Open(scene);
 
-        Signal(scene.GameSummary, "FreeGift");
+        Tap(scene.Summary.ExposedVariables.FreeButton);
         Host.Run(0.5f);
         string shown = scene.Summary.ExposedVariables.GiftDisplayLabel.GetComponent<UILabel>().text;
         int gift = int.Parse(shown.Substring(0, shown.IndexOf(' ')));
@@ -97,7 +103,7 @@ public class SummaryScorePopUpTests : IDisposable
         scene = Restart();
         Open(scene);
         Assert.Equal(4, MinutesToNextGift());
-        Signal(scene.GameSummary, "FreeGift");
+        Tap(scene.Summary.ExposedVariables.FreeButton);
         Host.Run(0.5f);
         Assert.Equal(14, MinutesToNextGift());
     }
@@ -111,29 +117,26 @@ public class SummaryScorePopUpTests : IDisposable
     }
 
     [Fact]
-    public void WatchVidAsksTheReadyUnityAdAndAWatchedVideoShowsTheCoinsAndCountsTheReward()
+    public void EarnButtonPlaysTheReadyUnityVideoWhoseRewardIsAddedToTheCoinsAndShown()
     {
         GameScene scene = Scene();
         GameSummarySystem graph = scene.Summary.ExposedVariables;
+        int reward = graph.AdsManager.GetComponent<AdsManager>().VideoReward;
         new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 60);
-        string asked = null;
-        graph.AdsManager.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => asked = e.Signal;
         UnityAds.SetReady("rewardedVideoZone", true);
         try
         {
             Open(scene);
-            Signal(scene.GameSummary, "WatchVid");
+            Tap(graph.EarnButton);
             Host.Run(0.5f);
-            Assert.Equal("WatchUnity", asked);
         }
         finally
         {
             UnityAds.SetReady("rewardedVideoZone", false);
         }
 
-        new uScriptAct_SendSignalInt().SendSignal(scene.GameSummary, "VidWatched", 20);
-        Host.Run(0.5f);
-        Assert.Equal("60", graph.CoinDisplay.GetComponent<UILabel>().text);
+        Assert.Equal(60 + reward, GetInt("Coins", PersistentData.DataType.Local));
+        Assert.Equal((60 + reward).ToString(), graph.CoinDisplay.GetComponent<UILabel>().text);
         Assert.False(graph.EarnCoins.activeSelf);
         Assert.Equal(1, GetInt("EarnedCoinsActivate", PersistentData.DataType.Temporary));
     }
@@ -309,7 +312,7 @@ public class SummaryScorePopUpTests : IDisposable
         int owned = OwnedModels(scene);
         UISprite load = scene.LoadButton.GetComponent<UISprite>();
 
-        Signal(scene.GameSummary, "WinModel");
+        Tap(graph.WinButton);
         bool blinked = false;
         for (int i = 0; i < 30; i++)
         {
@@ -321,7 +324,7 @@ public class SummaryScorePopUpTests : IDisposable
         Assert.True(graph.WinModel.activeSelf);
         Assert.Equal(owned + 1, OwnedModels(scene));
 
-        Signal(scene.GameSummary, "ModelPrizeDismiss");
+        Tap(scene.PrizeDismissButton);
         Host.Run(0.5f);
         Assert.False(graph.WinModel.activeSelf);
 
@@ -355,7 +358,7 @@ public class SummaryScorePopUpTests : IDisposable
     }
 
     [Fact]
-    public void ReplayCleansUpTheShotsAndTheLeaderboardButtonAsksASignedOutPlayerToSignInThenReloadsThem()
+    public void ReplayCleansUpTheShotsATappedShotComesForwardAndTheLeaderboardButtonAsksASignedOutPlayerToSignInThenReloadsThem()
     {
         GameScene scene = Scene();
         GameCenterDataManager center = GameCenterDataManager.Instance;
@@ -364,14 +367,21 @@ public class SummaryScorePopUpTests : IDisposable
         scene.SnapshotManager.gameObject.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => told.Add(e.Signal);
         Open(scene);
 
-        Signal(scene.GameSummary, "ReplayButton");
+        Tap(scene.Summary.ExposedVariables.ReplayButton);
         Host.Run(0.5f);
         Assert.Contains("CleanUpGameplayShots", told);
 
-        // The crash shot is being shared: a failed sign-in reloads it.
-        Signal(scene.SummarySnapshots.gameObject, "ShareScreen1");
+        // A tap on a shot selects it: after the close-call shot, the crash shot comes forward.
+        Tap(scene.ScreenCaptureTexture1);
         Host.Run(0.5f);
-        Signal(scene.GameSummary, "LeaderboardButton");
+        Tap(scene.ScreenCaptureTexture2);
+        Host.Run(0.5f);
+        Assert.Equal(scene.SummarySnapshots.ExposedVariables.ScreenDepthInFocus, scene.ScreenCaptureTexture2.GetComponent<UITexture>().depth);
+
+        // The crash shot is being shared: a failed sign-in reloads it.
+        Tap(scene.SummarySnapshots.ExposedVariables.ScreenCaptureButton1);
+        Host.Run(0.5f);
+        Tap(scene.Summary.ExposedVariables.ButtonLeader);
         Host.Run(1f);
         Assert.Equal(1, center.LoginAttempts);
         Assert.False(center.IsLoggedIn);

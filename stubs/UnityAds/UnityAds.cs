@@ -1,5 +1,5 @@
-// Stand-in for the Unity Ads SDK, not the SDK: only what the game's nodes ask. There is no network,
-// so no placement has an ad unless a test's own call to SetReady puts one there.
+// Stand-in for the Unity Ads SDK, not the SDK: only what the game's nodes and the ads manager ask. There is
+// no network, so no placement has an ad unless a test's own call to SetReady puts one there.
 using System.Collections.Generic;
 
 public static class UnityAds
@@ -16,5 +16,11 @@ public static class UnityAds
     public static bool IsReady(string placementId)
     {
         return placementId != null && s_ReadyPlacements.Contains(placementId);
+    }
+
+    /// <summary>Plays the placement's ad to its end; a played ad is gone. False when none is ready.</summary>
+    public static bool Show(string placementId)
+    {
+        return placementId != null && s_ReadyPlacements.Remove(placementId);
     }
 }
