@@ -51,7 +51,8 @@ public class GameScene
     public TrackSegmentSpline_Component[] TrackSegments;
     public TrafficManager_Component TrafficManager;
     public GameObject CarPrefab, TankerPrefab;
-    public TrafficObjectSpawner_Component TankerSpawner;
+    public TrafficObjectSpawner_Component TankerSpawner, CoinSpawner;
+    public GameObject CoinPrefab;
 
     // Snapshots and the summary.
     public SnapshotCaptureManager_Component SnapshotManager;
@@ -92,6 +93,12 @@ public class GameScene
         GameObject go = new GameObject(name);
         if (parent != null) go.transform.SetParent(parent.transform, false);
         return go;
+    }
+
+    static void Watch<T>(uScript_PersistentDataListener<T> listener, string key, global::PersistentData.DataType type)
+    {
+        listener.Keys = new string[] { key };
+        listener.Type = type;
     }
 
     static GameObject Label(string name, GameObject parent)
@@ -270,7 +277,11 @@ public class GameScene
         h.Lights = HovercraftLights;
         h.SpeedLabel = SpeedLabel;
         h.ConstantForceObj = Hovercraft;
-        h.TriggerObject = Hovercraft;
+        // Its trigger box, which its graph sizes to the loaded model, meets the coins: on layer 2, out of
+        // its own hover casts.
+        h.TriggerObject = Make("Trigger", Hovercraft);
+        h.TriggerObject.layer = 2;
+        h.TriggerObject.AddComponent<BoxCollider>().isTrigger = true;
         h.SignalWithImpactPosition = Hovercraft;
         // The craft is the voxel model the player built: its centre of mass and collider bounds come
         // from its voxels.
@@ -444,6 +455,26 @@ public class GameScene
         TankerSpawner.ExposedVariables.SpawnOrigin = Hovercraft;
         TankerSpawner.ExposedVariables.TrackManager = TrackManager.gameObject;
 
+        // Coins, placed along the track by their own spawner: a trigger that the craft passes through
+        // (on layer 2, out of the hover and proximity casts), drawn, so that a coin left behind out of
+        // view goes back to its pool. Its traffic graph puts it on its lane and distance and, with
+        // nothing linked for updates, leaves it there; its own graph counts it when it is met.
+        CoinPrefab = Make("Coin");
+        Host.MakePrefab(CoinPrefab);
+        CoinPrefab.layer = 2;
+        BoxCollider coinZone = CoinPrefab.AddComponent<BoxCollider>();
+        coinZone.isTrigger = true;
+        coinZone.center = new Vector3(0f, 2.5f, 0f);
+        coinZone.size = new Vector3(5f, 5f, 5f);
+        CoinPrefab.AddComponent<MeshRenderer>();
+        CoinPrefab.AddComponent<TrafficObject_Component>().ExposedVariables.Visuals = CoinPrefab;
+        CoinPrefab.AddComponent<Coin_Component>();
+        CoinSpawner = Graph<TrafficObjectSpawner_Component>("CoinSpawner");
+        CoinSpawner.ExposedVariables.ObjectPrefab = CoinPrefab;
+        CoinSpawner.ExposedVariables.ObjectPoolRoot = Make("CoinPool");
+        CoinSpawner.ExposedVariables.SpawnOrigin = Hovercraft;
+        CoinSpawner.ExposedVariables.TrackManager = TrackManager.gameObject;
+
         // Snapshots.
         SnapshotManager = Graph<SnapshotCaptureManager_Component>("SnapshotCaptureManager");
         SnapshotCaptureManager s = SnapshotManager.ExposedVariables;
@@ -575,6 +606,44 @@ public class GameScene
 
         Sound = Graph<SoundManager_Component>("SoundManager");
         Sound.ExposedVariables.Hovercraft = Hovercraft;
+        // Each of its other sound slots an object with an audio source under it, each clip slot a blank
+        // clip (no audio is shipped); the music and the craft's engine loop.
+        SoundManager sm = Sound.ExposedVariables;
+        foreach (System.Reflection.FieldInfo slot in typeof(SoundManager).GetFields())
+        {
+            if (slot.FieldType == typeof(GameObject) && slot.Name != "WrapUp" && slot.GetValue(sm) == null)
+            {
+                slot.SetValue(sm, Make(slot.Name, Sound.gameObject));
+                ((GameObject)slot.GetValue(sm)).AddComponent<AudioSource>();
+            }
+            if (slot.FieldType == typeof(AudioClip)) slot.SetValue(sm, AudioClip.Create(slot.Name, 44100, 1, 44100, false));
+        }
+        sm.Music.GetComponent<AudioSource>().loop = true;
+        Hovercraft.AddComponent<AudioSource>().loop = true;
+        sm.MusicDefaultVol = 0.6f;
+        sm.VolInterpTime = 1f;
+        sm.HoverIdleVol = 0.4f;
+        sm.HoverMaxVol = 1f;
+        sm.HoverVolRamp = 0.5f;
+        sm.HoverVolTime = 1f;
+        sm.HoverIdlePi = 1f;
+        sm.HoverMaxPitch = 2f;
+        sm.HoverPiRamp = 0.5f;
+        sm.HovercraftMaxSpd = 50f;
+        // Its listeners, on the keys that it compares, in the collections and store types that their
+        // writers use: the score's coins, multiplier and best; the summary's prize and earned coins; the
+        // craft's take-off, loaded model and speed; the user mode; the sound setting, which the graph
+        // reads as a persistent value.
+        Watch(sm.Coins.AddComponent<uScript_PersistentDataListenerInt>(), "Coins", global::PersistentData.DataType.Local);
+        Watch(sm.Multi.AddComponent<uScript_PersistentDataListenerFloat>(), "Multi", global::PersistentData.DataType.Temporary);
+        Watch(sm.HighScore.AddComponent<uScript_PersistentDataListenerInt>(), "HighScore", global::PersistentData.DataType.Local);
+        Watch(sm.WinPre.AddComponent<uScript_PersistentDataListenerInt>(), "WinOpen", global::PersistentData.DataType.All);
+        Watch(sm.EarnedCoins.AddComponent<uScript_PersistentDataListenerInt>(), "EarnedCoinsActivate", global::PersistentData.DataType.All);
+        Watch(sm.Takeoff.AddComponent<uScript_PersistentDataListenerInt>(), "HoverStart", global::PersistentData.DataType.All);
+        Watch(Hovercraft.AddComponent<uScript_PersistentDataListenerInt>(), "ModelLoaded", global::PersistentData.DataType.All);
+        Watch(Hovercraft.AddComponent<uScript_PersistentDataListenerFloat>(), "CurrentSpeed", global::PersistentData.DataType.Temporary);
+        Watch(sm.Music.AddComponent<uScript_PersistentDataListenerString>(), "UserMode", global::PersistentData.DataType.Temporary);
+        Watch(Sound.gameObject.AddComponent<uScript_PersistentDataListenerBool>(), "sfx_off", global::PersistentData.DataType.Persistent);
 
         // Score: the HUD's labels during a run, the wrap-up panel with the bests when it ends.
         ScoreSystem sc = Score.ExposedVariables;
@@ -593,6 +662,8 @@ public class GameScene
         sc.CollisionPointsDisplay = PointsDisplay.gameObject;
         sc.NearMissDisplay = Label("NearMissLabel", GameplayHUD);
         sc.WrapUp = WrapUp;
+        // The coin sound is held while the wrap-up panel shows.
+        sm.WrapUp = WrapUp;
         sc.HighScoreDisplay = HighScoreLabel;
         sc.HighComboDisplay = Label("HighComboLabel", WrapUp);
         sc.BestParent = Make("Best", WrapUp);

@@ -109,6 +109,33 @@ public class GameJobsTests : IDisposable
         Assert.True(scene.Slider.activeSelf);
     }
 
+    // A switch of CoreUI's mode; the camera rig (not in the source) answers at the turn and at the end.
+    void SwitchMode(string mode)
+    {
+        Signal(scene.CoreUI.gameObject, mode);
+        Host.Run(0.5f);
+        new uScriptAct_SendSignalBool().SendSignal(scene.CoreUI.gameObject, "TransitionActive", true);
+        Host.Run(0.5f);
+        new uScriptAct_SendSignalBool().SendSignal(scene.CoreUI.gameObject, "TransitionActive", false);
+    }
+
+    [Fact]
+    public void ModellingModePlaysTheModellingMusicAndARunAfterItTheGameMusic()
+    {
+        SoundManager sound = scene.Sound.ExposedVariables;
+        AudioSource music = sound.Music.GetComponent<AudioSource>();
+        Host.Run(3f);
+        SwitchMode("ModelingMode");
+        Host.Run(2f);   // the track playing fades out, the next one fades in
+        Assert.True(music.isPlaying);
+        Assert.Same(sound.MusicModeling, music.clip);
+
+        SwitchMode("GameplayMode");
+        StartRun(scene);
+        Assert.True(music.isPlaying);
+        Assert.Same(sound.MusicGame, music.clip);
+    }
+
     [Fact]
     public void TutorialShowsOnceAfterTheDelayAndCloses()
     {

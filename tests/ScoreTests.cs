@@ -154,10 +154,38 @@ public class ScoreTests : IDisposable
     }
 
     [Fact]
-    public void ACollisionBreaksTheCombo()
+    public void ACoinThatTheCraftPassesAddsOneToTheCoinsAndTheirLabelAndPlaysTheCoinSound()
     {
+        // The coins' spawner puts its first coin in the craft's lane, 40 ahead, soon after the start.
+        TrafficObjectSpawner coins = scene.CoinSpawner.ExposedVariables;
+        coins.SpawnProbability = 1f;
+        coins.SpawnIntervalInitial = 0.5f;
+        coins.SpawnOnRandomLane = false;
+        coins.SpawnOffsetMin = coins.SpawnOffsetMax = 40f;
+        Func<int> stored = () => { int value; new uScriptAct_GetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 0, out value); return value; };
+        // The pooled coins, made where the craft waits, count nothing until their spawner puts them in play.
+        Assert.Equal(0, stored());
+        new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 7);
+        GameJobsTests.StartRun(scene);
+        for (int frame = 0; frame < 900 && stored() == 7; frame++) Host.Step();
+
+        Assert.Equal(8, stored());
+        Assert.Equal("8", Text(scene.CoinLabel));
+        AudioSource sound = scene.Sound.ExposedVariables.Coins.GetComponent<AudioSource>();
+        Assert.True(sound.isPlaying);
+        Assert.Same(scene.Sound.ExposedVariables.CoinsSFX, sound.clip);
+    }
+
+    [Fact]
+    public void ANearMissRaisesTheComboWithItsSoundAndACollisionBreaksIt()
+    {
+        SoundManager sound = scene.Sound.ExposedVariables;
+        Host.Run(1f);   // the combo's reset to 1 as the score wakes has had its sound
+        Assert.False(sound.Multi.GetComponent<AudioSource>().isPlaying);
         NearMiss();
         Assert.Equal(2f, GetFloat("Multi", PersistentData.DataType.Temporary));
+        Assert.True(sound.Multi.GetComponent<AudioSource>().isPlaying);
+        Assert.Same(sound.Multi1, sound.Multi.GetComponent<AudioSource>().clip);
 
         new uScriptAct_SetPersistentDataBool().In("Collided", "Default", PersistentData.DataType.Temporary, true);
 

@@ -139,26 +139,6 @@ public class SummaryScorePopUpTests : IDisposable
     }
 
     [Fact]
-    public void DistanceAddsScoreAndACollectedCoinAddsOne()
-    {
-        Host.Reset();
-        new GameObject("PersistentData").AddComponent<PersistentData>();
-        new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 7);
-        GameObject owner = new GameObject("ScoreSystem");
-        owner.AddComponent<ScoreSystem_Component>();
-        Host.Run(0.5f);
-
-        new uScriptAct_SendSignalFloat().SendSignal(owner, "DistanceTravelled", 250f);
-        new uScriptAct_SendCustomEvent().SendCustomEvent("CoinCollected", uScriptCustomEvent.SendGroup.All, owner);
-        Host.Run(0.5f);
-
-        float total;
-        new uScriptAct_GetPersistentDataFloat().In("TotalScore", "Default", PersistentData.DataType.Temporary, 0f, out total);
-        Assert.Equal(25f, total);
-        Assert.Equal(8, GetInt("Coins", PersistentData.DataType.Local));
-    }
-
-    [Fact]
     public void GameOverStoresABetterRunAsTheHighScore()
     {
         Host.Reset();

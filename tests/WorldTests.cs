@@ -4,39 +4,6 @@ using Xunit;
 
 public class WorldTests
 {
-    static uScript_PersistentDataListenerInt IntListener(GameObject owner, string key)
-    {
-        uScript_PersistentDataListenerInt listener = owner.AddComponent<uScript_PersistentDataListenerInt>();
-        listener.Keys = new string[] { key };
-        listener.Type = PersistentData.DataType.All;
-        return listener;
-    }
-
-    [Fact]
-    public void StoredCoinsPlayTheCoinSound()
-    {
-        Host.Reset();
-        new GameObject("PersistentData").AddComponent<PersistentData>();
-        GameObject coins = new GameObject("Coins");
-        AudioSource source = coins.AddComponent<AudioSource>();
-        IntListener(coins, "Coins");
-        GameObject wrapUp = new GameObject("WrapUp");
-        wrapUp.SetActive(false);
-        AudioClip clip = new AudioClip();
-        SoundManager_Component sound = new GameObject("Sound").AddComponent<SoundManager_Component>();
-        sound.Coins = coins;
-        sound.CoinsSFX = clip;
-        sound.WrapUp = wrapUp;
-        Host.Run(0.2f);
-        Assert.False(source.isPlaying);
-
-        new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Temporary, 5);
-        Host.Step();
-
-        Assert.True(source.isPlaying);
-        Assert.Same(clip, source.clip);
-    }
-
     [Fact]
     public void SurfaceProgressAccumulatesTheDistanceTravelled()
     {
