@@ -767,6 +767,7 @@ public class GameScene
         // coins and tells the summary.
         AdsManager ads = gs.AdsManager.AddComponent<AdsManager>();
         ads.Listener = GameSummary;
+        ads.SendSignalInt = new uScriptAct_SendSignalInt().SendSignal;
         ads.VideoReward = 20;
         ads.UnityPlacement = "rewardedVideoZone";
         ads.ChartboostLocation = "cb_summary_vid";

@@ -114,14 +114,11 @@ public class GameJobsTests : IDisposable
         Assert.True(scene.Slider.activeSelf);
     }
 
-    // A switch of CoreUI's mode; the camera rig (not in the source) answers at the turn and at the end.
+    // A switch of CoreUI's mode, until the camera rig's transition has ended.
     void SwitchMode(string mode)
     {
         Signal(scene.CoreUI.gameObject, mode);
-        Host.Run(0.5f);
-        new uScriptAct_SendSignalBool().SendSignal(scene.CoreUI.gameObject, "TransitionActive", true);
-        Host.Run(0.5f);
-        new uScriptAct_SendSignalBool().SendSignal(scene.CoreUI.gameObject, "TransitionActive", false);
+        Host.Run(1f);
     }
 
     [Fact]
@@ -146,18 +143,13 @@ public class GameJobsTests : IDisposable
     {
         StartRun(scene);
         Event("GameOver", scene.Hovercraft);
-        Host.Run(1.5f);
-        scene.GameSummary.SetActive(true);
-        Host.Run(0.5f);
+        Host.Run(2f);
+        Assert.True(scene.GameSummary.activeSelf);
         heard.Clear();
 
         Tap(scene.Summary.ExposedVariables.ButtonPlay);
         Host.Run(0.5f);
         Assert.False(scene.GameSummary.activeSelf);
-        // The camera rig (not in the source) answers at the turn and at the end.
-        new uScriptAct_SendSignalBool().SendSignal(scene.CoreUI.gameObject, "TransitionActive", true);
-        Host.Run(0.5f);
-        new uScriptAct_SendSignalBool().SendSignal(scene.CoreUI.gameObject, "TransitionActive", false);
         Host.Run(1f);
         Assert.True(scene.TapToStart.activeSelf);
         Assert.Contains("MenuOpen -> MainMenuRoot", heard);

@@ -2,11 +2,10 @@
 // the summary's "Watch<Network>" signal ("WatchUnity", "WatchChartboost", "WatchAdColony") on its own
 // object. When that network's stand-in has a video ready at the manager's placement (only a test's own
 // call makes one ready), it plays it, applies the reward (the Persistent Data Modifier that the scene
-// places on the same object, by message) and answers "VidWatched" with VideoReward to the Listener's
-// Receive Signal (Int) events, the game's own typed signal nodes, reached by their method's name as the
-// engine reaches a script's messages. With no video ready it answers nothing.
+// places on the same object, by message) and answers "VidWatched" with VideoReward to the Listener
+// through the Send Signal (Int) that the scene hands it (the game's own typed signal node). With no video
+// ready it answers nothing.
 using System;
-using System.Reflection;
 using UnityEngine;
 using ChartboostSDK;
 
@@ -14,6 +13,7 @@ public class AdsManager : MonoBehaviour
 {
     public GameObject Listener;
     public int VideoReward;
+    public Action<GameObject, string, int> SendSignalInt;
     public string UnityPlacement = "";
     public string ChartboostLocation = "";
     public string AdColonyZone = "";
@@ -37,10 +37,6 @@ public class AdsManager : MonoBehaviour
         if (!played) return;
 
         SendMessage("ApplyModification");
-        foreach (uScriptEvent receiver in Listener.GetComponents<uScriptEvent>())
-        {
-            MethodInfo receive = receiver.GetType().GetMethod("ReceiveSignal", new Type[] { typeof(string), typeof(int) });
-            if (receive != null) receive.Invoke(receiver, new object[] { "VidWatched", VideoReward });
-        }
+        SendSignalInt(Listener, "VidWatched", VideoReward);
     }
 }
