@@ -269,7 +269,8 @@ public class GameScene
         h.ModelObject = HovercraftModel;
         h.Lights = HovercraftLights;
         h.SpeedLabel = SpeedLabel;
-        h.ConstantForceObj = Hovercraft;
+        // The thrust's point, which the craft places at its model's centre of mass.
+        h.ConstantForceObj = Make("ConstantForce", Hovercraft);
         h.TriggerObject = Hovercraft;
         h.SignalWithImpactPosition = Hovercraft;
         // The craft is the voxel model the player built: its centre of mass and collider bounds come
@@ -280,6 +281,12 @@ public class GameScene
         ForceControl.ExposedVariables.InputObjectLeft = Button("SteerLeft", GameplayHUD);
         ForceControl.ExposedVariables.InputObjectRight = Button("SteerRight", GameplayHUD);
         ForceControl.ExposedVariables.InputObjectCenter = Button("Brake", GameplayHUD);
+        // Steering: sideways on the left and right arrows, a push on the up arrow, braking against the
+        // thrust on the down arrow.
+        ForceControl.ExposedVariables.ForceRight = new Vector3(10f, 0f, 0f);
+        ForceControl.ExposedVariables.ForceLeft = new Vector3(-10f, 0f, 0f);
+        ForceControl.ExposedVariables.ForceUp = new Vector3(0f, 0f, 10f);
+        ForceControl.ExposedVariables.ForceDown = new Vector3(0f, 0f, -10f);
         Hovering = Hovercraft.AddComponent<MultiNodeHovering_Component>();
         Hovering.ExposedVariables.PlatformRayCastNode = Hovercraft;
         Hovering.ExposedVariables.SignalWithPlatformInfo = Hovercraft;

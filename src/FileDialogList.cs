@@ -239,10 +239,9 @@ public partial class FileDialogList : uScriptLogic
    /// </summary>
    private string logic_uScriptAct_AccessListString_Value_146 = (string)"";
    /// <summary>
-   /// This field starts at enum value 1. The other data-type fields keep the enum default, so they
-   /// do not share this setting.
+   /// The player's files are kept persistent, where node 24 lists them.
    /// </summary>
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataTime_type_149 = (PersistentData.DataType)1;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataTime_type_149 = PersistentData.DataType.Persistent;
    private string logic_uScriptAct_GetPersistentDataTime_timeString_149 = (string)"";
    private string logic_uScriptAct_GetPersistentDataTime_timeDifferential_149 = (string)"";
    private int logic_uScriptAct_GetPersistentDataTime_hours_149 = (int)0;

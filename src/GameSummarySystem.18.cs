@@ -184,7 +184,7 @@ public partial class GameSummarySystem : uScriptLogic
    private UnityEngine.GameObject logic_GameModelSelection_GameFileIterator_155 = default(UnityEngine.GameObject);
    private System.Boolean logic_GameModelSelection_ExcludeUnavailable_155 = (bool)false;
    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_156 = PersistentData.DataType.Temporary;
-   private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_156 = (bool)true;
+   private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_156 = (bool)false;
    private bool logic_uScriptAct_GetPersistentDataBool_valueData_156 = (bool)false;
    private bool logic_uScriptCon_CompareBool_Bool_158 = (bool)false;
    private bool logic_uScriptCon_CompareBool_Bool_159 = (bool)false;
@@ -311,7 +311,7 @@ public partial class GameSummarySystem : uScriptLogic
    private GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_411 = default(GameObject);
    private bool logic_uScriptCon_CompareBool_Bool_416 = (bool)false;
    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_423 = PersistentData.DataType.Persistent;
-   private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_423 = (bool)true;
+   private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_423 = (bool)false;
    private bool logic_uScriptAct_GetPersistentDataBool_valueData_423 = (bool)false;
    private bool logic_uScriptAct_SetString_ToUpperCase_426 = (bool)false;
    private bool logic_uScriptAct_SetString_ToLowerCase_426 = (bool)false;
@@ -369,7 +369,7 @@ public partial class GameSummarySystem : uScriptLogic
    private bool logic_uScriptAct_Delay_DrivenDelay_512 = (bool)false;
    private bool logic_uScriptCon_CompareBool_Bool_513 = (bool)false;
    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_514 = PersistentData.DataType.Temporary;
-   private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_514 = (bool)true;
+   private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_514 = (bool)false;
    private bool logic_uScriptAct_GetPersistentDataBool_valueData_514 = (bool)false;
    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_515 = PersistentData.DataType.Temporary;
    private bool logic_uScriptCon_CompareBool_Bool_519 = (bool)false;
@@ -393,12 +393,12 @@ public partial class GameSummarySystem : uScriptLogic
    private bool logic_uScriptCon_CompareBool_Bool_560 = (bool)false;
    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_562 = PersistentData.DataType.Temporary;
    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_564 = PersistentData.DataType.Temporary;
-   private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_564 = (bool)true;
+   private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_564 = (bool)false;
    private bool logic_uScriptAct_GetPersistentDataBool_valueData_564 = (bool)false;
    private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_567 = PersistentData.DataType.All;
    private System.Int32 logic_uScriptAct_AddToPersistentDataInt_defaultValue_567 = (int) 0;
    private string logic_uScriptAct_Concatenate_Result_570 = "";
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_573 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_573 = PersistentData.DataType.Persistent;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_573 = (int) 0;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_valueData_573 = (int) 0;
    private string logic_uScriptAct_Concatenate_Result_574 = "";
@@ -413,7 +413,7 @@ public partial class GameSummarySystem : uScriptLogic
    private System.Int32 logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_612 = (int) 0;
    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_613 = PersistentData.DataType.Temporary;
    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_617 = PersistentData.DataType.Temporary;
-   private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_617 = (bool)true;
+   private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_617 = (bool)false;
    private bool logic_uScriptAct_GetPersistentDataBool_valueData_617 = (bool)false;
    private bool logic_uScriptCon_CompareBool_Bool_618 = (bool)false;
    private System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_621 = (bool)true;

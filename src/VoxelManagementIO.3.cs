@@ -495,13 +495,11 @@ public partial class VoxelManagementIO : uScriptLogic
    }
 
    /// <summary>
-   /// The save time under the file key lists the file in the model browser and dates it. The browser
-   /// lists the player's files from the persistent keys (FileDialogList.Relay_In_24) and reads their
-   /// time as temporary (Relay_In_149), so the time goes to both.
+   /// The save time under the file key lists the file in the model browser and dates it.
    /// </summary>
    void Relay_In_85()
    {
-      logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_85.In(local_File_System_String, local_ModelCollections_System_String, PersistentData.DataType.All, logic_uScriptAct_SetPersistentDataTime_hours_85, logic_uScriptAct_SetPersistentDataTime_minutes_85, logic_uScriptAct_SetPersistentDataTime_seconds_85);
+      logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_85.In(local_File_System_String, local_ModelCollections_System_String, logic_uScriptAct_SetPersistentDataTime_type_85, logic_uScriptAct_SetPersistentDataTime_hours_85, logic_uScriptAct_SetPersistentDataTime_minutes_85, logic_uScriptAct_SetPersistentDataTime_seconds_85);
       bool test_0 = logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_85.Out;
       if ( test_0 == true )
       {

@@ -66,7 +66,8 @@ public class uScriptAct_GetPersistentDataTime : uScriptLogic
             if (type < PersistentData.DataType.All && (dataElement == null || dataElement.Removed == true))
                 dataElement = PersistentData.Instance.GetLongElementForCaching(keyName, collection, type);
 
-            // A missing value is neither in the past nor in the future.
+            // A missing value counts as a time in the past.
+            inPast = dataElement == null;
             if (dataElement != null)
             {
                 DateTime storedTime = DateTime.FromBinary (dataElement.DataValue);

@@ -3,8 +3,9 @@ using UnityEngine;
 
 /// <summary>
 /// Schedules a local notification (iOS and Android) with the alert's body and action texts. It fires
-/// at the fire time (a time of day, today; now if not specified) moved on by the hours, minutes and
-/// seconds. Example: fire time "18:00" and 24 hours fire tomorrow at 18:00.
+/// at the fire time (a time of day: today, or tomorrow once today's has passed; now if not specified)
+/// moved on by the hours, minutes and seconds. Example: fire time "18:00" and 24 hours fire tomorrow
+/// at 18:00, or the day after when scheduled after 18:00.
 /// </summary>
 [NodePath("Actions/Notifications")]
 
@@ -31,6 +32,8 @@ public class uScriptAct_ScheduleLocalNotification : uScriptLogic
     {
         DateTime now = DateTime.Now;
         DateTime fireDate = string.IsNullOrEmpty(fireTime) ? now : DateTime.Parse(fireTime);
+        if (fireDate < now)
+            fireDate = fireDate.AddDays(1);
         fireDate = fireDate.AddHours(hours).AddMinutes(minutes).AddSeconds(seconds);
         // The plugin shows the action as the notification's title and the body as its text.
         EtceteraAndroid.scheduleNotification((long)(fireDate - now).TotalSeconds, alertAction, alertBody, alertBody, "");

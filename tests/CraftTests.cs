@@ -95,19 +95,25 @@ public class CraftTests
     }
 
     [Fact]
-    public void HorizontalAxisPushesTheCraftWithForceRight()
+    public void ArrowKeysSteerTheCraftAndTheDownArrowBrakes()
     {
         Host.Reset();
-        GameObject craft = new GameObject("HoverCraft");
-        Rigidbody body = craft.AddComponent<Rigidbody>();
-        body.useGravity = false;
-        craft.AddComponent<ForceControlHovering_Component>().ForceRight = new Vector3(10f, 0f, 0f);
-        Host.Step();
-
-        Input.SetAxis("Horizontal", 0.2f);
+        GameScene scene = new GameScene();
+        GameJobsTests.StartRun(scene);
         Host.Run(1f);
+        Rigidbody body = scene.Hovercraft.GetComponent<Rigidbody>();
 
-        Assert.InRange(body.velocity.x, 9f, 10f);
+        Input.SetAxis("Horizontal", 0.2f);  // the right arrow
+        Host.Run(1f);
+        Input.SetAxis("Horizontal", 0f);
+        Assert.True(body.velocity.x > 3f, body.velocity.ToString());
+        float speed = body.velocity.z;
+        Input.SetKey(KeyCode.DownArrow, true);
+        Host.Run(0.5f);
+        Input.SetKey(KeyCode.DownArrow, false);
+        Everyplay.StopRecording();
+
+        Assert.True(body.velocity.z < speed - 1f, speed + " " + body.velocity);
     }
 
     [Fact]
@@ -224,16 +230,21 @@ public class CraftTests
     }
 
     [Fact]
-    public void LoadedModelActivatesTheColliderGroupsOfItsLargestPlaneAroundItsVoxels()
+    public void LoadedModelActivatesTheColliderGroupsOfItsLargestPlaneAroundItsVoxelsAndACarAheadIsHit()
     {
-        // Three rows of two voxels along X, two cells up (clear of the colliders at the scene's
-        // origin): cast along X, the ZY plane has the most groups of two or more voxels, one a row.
+        // Three rows of two voxels along X: cast along X, the ZY plane has the most groups of two or
+        // more voxels, one a row.
         GameScene scene = SceneWithLoadedModel();
         for (int z = 0; z < 3; z++)
             for (int x = 0; x < 2; x++)
-                new uScriptAct_SendSignalVector3().SendSignal(scene.VoxelManager, "Spawn", new Vector3(x, 2, z));
+                new uScriptAct_SendSignalVector3().SendSignal(scene.VoxelManager, "Spawn", new Vector3(x, 0, z));
         new uScriptAct_SendSignalBool().SendSignal(scene.Hovercraft, "ModelLoading", false);
+        // Each voxel's own script registers it as a hover thruster.
+        foreach (Transform voxel in scene.HovercraftModel.transform)
+            new uScriptAct_SendSignalGameObject().SendSignal(scene.Hovercraft, "RegisterHoverNode", voxel.gameObject);
         Host.Run(1f);
+        // The craft stays where it hovers, its model's centre of mass at its force point.
+        Assert.True(Vector3.Distance(new Vector3(0f, 2f, 0f), scene.Hovercraft.transform.position) < 0.01f);
 
         System.Collections.Generic.List<string> active = new System.Collections.Generic.List<string>();
         foreach (Transform group in scene.VoxelCollision.ExposedVariables.ColliderGroupRoot.transform)
@@ -243,8 +254,19 @@ public class CraftTests
             Assert.Equal(scene.HovercraftModel.transform.position, group.position);
             active.Add(box.center + " " + box.size);
         }
-        Assert.Equal(new[] { "(0.5, 2.0, 0.0) (2.0, 1.0, 1.0)", "(0.5, 2.0, 1.0) (2.0, 1.0, 1.0)", "(0.5, 2.0, 2.0) (2.0, 1.0, 1.0)" }, active);
+        Assert.Equal(new[] { "(0.5, 0.0, 0.0) (2.0, 1.0, 1.0)", "(0.5, 0.0, 1.0) (2.0, 1.0, 1.0)", "(0.5, 0.0, 2.0) (2.0, 1.0, 1.0)" }, active);
         foreach (Transform voxel in scene.HovercraftModel.transform) Assert.False(voxel.GetComponent<BoxCollider>().enabled);
+
+        // On the run the craft flies on at its height, and a car standing ahead on its line is hit.
+        bool collided = false;
+        scene.ScoreSystem.GetComponent<uScript_PersistentDataListenerBool>().ModificationEvent += (o, e) => collided |= e.Key == "Collided" && e.CurrentValue;
+        UICamera.Press(0, scene.TapToStart, Vector2.zero);
+        UICamera.Release(0);
+        Object.Instantiate(scene.CarPrefab).transform.position = new Vector3(0f, 2f, 8f);
+        Host.Run(4f);
+        Everyplay.StopRecording();
+        Assert.InRange(scene.Hovercraft.transform.position.y, 1.9f, 2.1f);
+        Assert.True(collided);
     }
 
     [Fact]

@@ -51,15 +51,22 @@ public class MissingGraphsTests
         // Going to the background schedules a reminder per stage at its due day, and one for the
         // free gift that the summary screen timed for later.
         new uScriptAct_SetPersistentDataTime().In("FreeGiftTime", "Default", PersistentData.DataType.Persistent, 0, 30, 0);
+        DateTime left = DateTime.Now;
         Host.SetApplicationPaused(true);
         List<EtceteraAndroid.Notification> reminders = EtceteraAndroid.PendingNotifications;
         Assert.Equal(new[] { stages.ReActivation1AlertBody, stages.ReActivation2AlertBody, stages.ReActivation3AlertBody, stages.GiftTimeAlertBody },
             reminders.ConvertAll(n => n.Subtitle));
         Assert.Equal(new[] { stages.ReActivation1AlertAction, stages.ReActivation2AlertAction, stages.ReActivation3AlertAction, stages.GiftTimeAlertAction },
             reminders.ConvertAll(n => n.Title));
+        // Each at ReActivateTime on its due day, or the next day's once today's has passed: after the
+        // stage falls due.
         int[] days = { stages.ReActivation1Days, stages.ReActivation2Days, stages.ReActivation3Days };
         for (int i = 0; i < days.Length; i++)
-            Assert.InRange((reminders[i].FireTime - DateTime.Parse(stages.ReActivateTime).AddDays(days[i])).TotalSeconds, -2, 2);
+        {
+            double late = (reminders[i].FireTime - DateTime.Parse(stages.ReActivateTime).AddDays(days[i])).TotalSeconds;
+            Assert.True(Math.Abs(late) < 2 || Math.Abs(late - 86400) < 2, late.ToString());
+            Assert.True(reminders[i].FireTime > left.AddDays(days[i]));
+        }
         Assert.InRange((reminders[3].FireTime - DateTime.Now).TotalMinutes, 29.9, 30);
 
         // Three days away: the first two stages are due. Coming back cancels the reminders and

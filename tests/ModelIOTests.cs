@@ -110,15 +110,27 @@ public class ModelIOTests : IDisposable
     }
 
     [Fact]
-    public void ModelBrowserDatesASavedModel()
+    public void ModelBrowserListsASavedModelOnceAndDatesItAfterARestartToo()
     {
         BuildAndSave();
-        new uScriptAct_SendSignal().SendSignal(scene.FileList.gameObject, "ReloadFileList");
-        Host.Run(3f);
+        GameScene run = scene;
+        for (int restarts = 0; restarts < 2; restarts++)
+        {
+            new uScriptAct_SendSignal().SendSignal(run.FileList.gameObject, "ReloadFileList");
+            Host.Run(3f);
 
-        ModelPreviewConfig item = scene.FileList.transform.Find("File Item 0").GetComponent<ModelPreviewConfig_Component>().ExposedVariables;
-        Assert.Equal("UserModel1", item.Name.GetComponent<UILabel>().text);
-        DateTime stamp = DateTime.Parse(item.TimeStamp.GetComponent<UILabel>().text);
-        Assert.True(Math.Abs((DateTime.Now - stamp).TotalMinutes) < 1);
+            Assert.Null(run.FileList.transform.Find("File Item 1"));
+            ModelPreviewConfig item = run.FileList.transform.Find("File Item 0").GetComponent<ModelPreviewConfig_Component>().ExposedVariables;
+            Assert.Equal("UserModel1", item.Name.GetComponent<UILabel>().text);
+            DateTime stamp = DateTime.Parse(item.TimeStamp.GetComponent<UILabel>().text);
+            Assert.True(Math.Abs((DateTime.Now - stamp).TotalMinutes) < 1);
+
+            // The game goes to the background, where it saves, and is started again.
+            Host.SetApplicationPaused(true);
+            Host.Step();
+            Host.Reset();
+            run = new GameScene();
+            Host.Run(3f);
+        }
     }
 }

@@ -1,9 +1,10 @@
+using System;
 using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
-// The graphs' own signal and loop nodes: a typed signal reaching a graph's receiver, and a for
-// loop driving its listener's events.
+// The graphs' own signal, loop and reminder nodes: a typed signal reaching a graph's receiver, a for
+// loop driving its listener's events, and a reminder at a time of day already past.
 public class OwnNodesTests
 {
     [Fact]
@@ -42,5 +43,15 @@ public class OwnNodesTests
 
         Assert.Equal(new[] { "Iterate 5", "Iterate 6", "Iterate 7", "Finally 7", "Node Finally",
                              "Iterate 7", "Iterate 6", "Iterate 5", "Finally 5", "Node Finally" }, seen);
+    }
+
+    [Fact]
+    public void AReminderAtATimeOfDayAlreadyPastTodayFallsOnTheNextDay()
+    {
+        EtceteraAndroid.cancelAllNotifications();
+        new uScriptAct_ScheduleLocalNotification().In("Your hovercraft is waiting for you.", "Play", "00:00", 24, 0, 0);
+
+        Assert.Equal(DateTime.Today.AddDays(2), EtceteraAndroid.PendingNotifications[0].FireTime, TimeSpan.FromSeconds(2));
+        EtceteraAndroid.cancelAllNotifications();
     }
 }

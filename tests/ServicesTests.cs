@@ -38,7 +38,7 @@ public class ServicesTests
     }
 
     [Fact]
-    public void BuyingAModelEndsUnpaidWhileTheBlockerShowsThePurchaseInProgress()
+    public void BuyingAModelEndsUnpaidWhileTheBlockerShowsThePurchaseInProgressAndTheModelIsOfferedAgain()
     {
         RuntimePlatform platform = Application.platform;
         Application.SetPlatform(RuntimePlatform.IPhonePlayer);
@@ -54,7 +54,13 @@ public class ServicesTests
         {
             GameObject owner = new GameObject("GameSummary");
             owner.SetActive(false);
-            owner.AddComponent<GameSummarySystem_Component>().ExposedVariables.GameFileUpSellIterator = new GameObject("UpSellIterator");
+            GameSummarySystem graph = owner.AddComponent<GameSummarySystem_Component>().ExposedVariables;
+            graph.GameFileUpSellIterator = new GameObject("UpSellIterator");
+            graph.PurchaseX = new GameObject("PurchaseX");
+            graph.VoxelManager = new GameObject("VoxelManager");
+            string offered = "";
+            graph.PurchaseX.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => offered += e.Signal + " ";
+            graph.VoxelManager.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => offered += e.Signal + " ";
             string[] blocker = null;
             new GameObject("PopUps").AddComponent<uScript_CustomEventStringList>().OnCustomEventString += (o, e) => { if (e.EventName == "Display Blocker") blocker = e.EventData; };
             owner.SetActive(true);
@@ -68,6 +74,11 @@ public class ServicesTests
             Assert.Equal("hover07.product unpaid", purchase);
             Assert.Equal("iap in progress", blocker[1]);
             Assert.False(owned);
+
+            // Once purchases are refreshed, the model not bought is offered again rather than loaded.
+            offered = "";
+            new uScriptAct_SendCustomEvent().SendCustomEvent("RefreshPurchases", uScriptCustomEvent.SendGroup.All, owner);
+            Assert.Equal("DisplayModel ", offered);
         }
         finally
         {

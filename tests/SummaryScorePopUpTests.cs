@@ -84,6 +84,8 @@ public class SummaryScorePopUpTests : IDisposable
         GameScene scene = Scene();
         new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 40);
         Open(scene);
+        // A fresh install's first open starts the first gift's wait, GiftTimes[0] (3 minutes).
+        Assert.Equal(2, MinutesToNextGift());
 
         Signal(scene.GameSummary, "FreeGift");
         Host.Run(0.5f);
@@ -108,6 +110,56 @@ public class SummaryScorePopUpTests : IDisposable
         int hours, minutes, seconds;
         new uScriptAct_GetPersistentDataTime().In("FreeGiftTime", "Default", PersistentData.DataType.Persistent, "", out time, "G", out left, out hours, out minutes, out seconds);
         return minutes;
+    }
+
+    static bool RegisteredForReminders()
+    {
+        bool attempted;
+        new uScriptAct_GetPersistentDataBool().In("LocalNotifRegisterAttempted", "Default", PersistentData.DataType.Temporary, false, out attempted);
+        return attempted;
+    }
+
+    // Past the first gifts (the tutorial's), with the next gift still to come, each open offers a
+    // ready video, and asks for a rating at random, three times at most over the game's life; the
+    // first open registers for the reminders.
+    [Fact]
+    public void LaterOpensOfferAReadyVideoRegisterForRemindersAndAskForARatingThreeTimesAtMost()
+    {
+        GameScene scene = Scene();
+        GameSummarySystem graph = scene.Summary.ExposedVariables;
+        new uScriptAct_SetPersistentDataInt().In("GiftTimeIndex", "Default", PersistentData.DataType.Persistent, 3);
+        new uScriptAct_SetPersistentDataTime().In("FreeGiftTime", "Default", PersistentData.DataType.Persistent, 1, 0, 0);
+        Open(scene);
+        Assert.False(graph.EarnCoins.activeSelf);
+        Host.Run(1.5f);
+        Assert.True(RegisteredForReminders());
+        UnityAds.SetReady("rewardedVideoZone", true);
+        try
+        {
+            scene.GameSummary.SetActive(false);
+            Open(scene);
+            Assert.True(graph.EarnCoins.activeSelf);
+        }
+        finally
+        {
+            UnityAds.SetReady("rewardedVideoZone", false);
+        }
+
+        int asked = 0;
+        for (int open = 0; open < 60 && asked < 3; open++)
+        {
+            scene.GameSummary.SetActive(false);
+            Open(scene);
+            asked += graph.RateUs.activeSelf ? 1 : 0;
+        }
+        Assert.Equal(3, asked);
+        scene = Restart();
+        for (int open = 0; open < 15; open++)
+        {
+            scene.GameSummary.SetActive(false);
+            Open(scene);
+            Assert.False(scene.Summary.ExposedVariables.RateUs.activeSelf);
+        }
     }
 
     [Fact]
