@@ -130,8 +130,41 @@ public class GameScene
         new uScriptAct_SetPersistentDataInt().In("MaxVoxels", "Modelling", global::PersistentData.DataType.Temporary, 100);
         new uScriptAct_SetPersistentDataFloat().In("FuelPerVoxel", "Modelling", global::PersistentData.DataType.Temporary, 1f);
         new uScriptAct_SetPersistentDataString().In("UserModelPreviewBasePath", "Modeling", global::PersistentData.DataType.Temporary, "/Previews/");
-        new uScriptAct_SetPersistentDataString().In("DefaultModel", "StartingValues", global::PersistentData.DataType.Temporary, "Hover01");
+        // The menu reads the default model as temporary, the model files graph as persistent (DateTime).
+        new uScriptAct_SetPersistentDataString().In("DefaultModel", "StartingValues", global::PersistentData.DataType.All, "Hover01");
         Localization.instance.Set("DefaultHovercraftName", "Hovercraft{0}");
+        // The game's models: the default one, a small craft, and two more to win or buy.
+        GameModel("Hover01", "Skimmer", 3, 3, new Color(0.2f, 0.4f, 1f, 1f));
+        GameModel("Hover02", "Runner", 3, 5, new Color(1f, 0.2f, 0.2f, 1f));
+        GameModel("Hover03", "Hauler", 5, 5, new Color(0.2f, 0.8f, 0.2f, 1f));
+    }
+
+    // A game model as the game's model files hold it (the temporary store that the model files graph,
+    // the model browser, the model counter and the summary's prize read): its name, its save time in
+    // ModelCollections, and its voxels written as the save writes them, with the model files' own
+    // stream writer and Base64 encoder, each voxel's place in the model and then its colour. One layer
+    // of width by length voxels: lift thrust at the corners (the voxel manager's SpecialColorLiftThrust),
+    // which makes them hover nodes, a power core at the centre (SpecialColorPowerCore), the hull between.
+    static void GameModel(string file, string name, int width, int length, Color hull)
+    {
+        uScriptAct_MemoryStreamWriter writer = new uScriptAct_MemoryStreamWriter();
+        object stream;
+        writer.Open(false, 0, 0f, Vector3.zero, hull, out stream);
+        for (int x = -width / 2; x <= width / 2; x++)
+            for (int z = 2; z < 2 + length; z++)
+            {
+                Vector3 place = new Vector3(x, 0f, z);
+                Color color = Mathf.Abs(x) == width / 2 && (z == 2 || z == 1 + length) ? new Color(1f, 1f, 0f, 8f / 255f)
+                    : x == 0 && z == 2 + length / 2 ? new Color(128f / 255f, 0f, 128f / 255f, 4f / 255f) : hull;
+                writer.WriteVector3(false, 0, 0f, place, color, out stream);
+                writer.WriteColor(false, 0, 0f, place, color, out stream);
+            }
+        writer.Close(false, 0, 0f, Vector3.zero, hull, out stream);
+        string data;
+        new uScriptAct_Base64StringEncode().In(stream, out data);
+        new uScriptAct_SetPersistentDataString().In("VoxelData", file, global::PersistentData.DataType.Temporary, data);
+        new uScriptAct_SetPersistentDataString().In("FileName", file, global::PersistentData.DataType.Temporary, name);
+        new uScriptAct_SetPersistentDataTime().In(file, "ModelCollections", global::PersistentData.DataType.Temporary, 0, 0, 0);
     }
 
     public GameScene()
@@ -269,7 +302,8 @@ public class GameScene
         h.ModelObject = HovercraftModel;
         h.Lights = HovercraftLights;
         h.SpeedLabel = SpeedLabel;
-        h.ConstantForceObj = Hovercraft;
+        // The thrust's point, which the craft places at its model's centre of mass.
+        h.ConstantForceObj = Make("ConstantForce", Hovercraft);
         h.TriggerObject = Hovercraft;
         h.SignalWithImpactPosition = Hovercraft;
         // The craft is the voxel model the player built: its centre of mass and collider bounds come
@@ -280,6 +314,12 @@ public class GameScene
         ForceControl.ExposedVariables.InputObjectLeft = Button("SteerLeft", GameplayHUD);
         ForceControl.ExposedVariables.InputObjectRight = Button("SteerRight", GameplayHUD);
         ForceControl.ExposedVariables.InputObjectCenter = Button("Brake", GameplayHUD);
+        // Steering: sideways on the left and right arrows, a push on the up arrow, braking against the
+        // thrust on the down arrow.
+        ForceControl.ExposedVariables.ForceRight = new Vector3(10f, 0f, 0f);
+        ForceControl.ExposedVariables.ForceLeft = new Vector3(-10f, 0f, 0f);
+        ForceControl.ExposedVariables.ForceUp = new Vector3(0f, 0f, 10f);
+        ForceControl.ExposedVariables.ForceDown = new Vector3(0f, 0f, -10f);
         Hovering = Hovercraft.AddComponent<MultiNodeHovering_Component>();
         Hovering.ExposedVariables.PlatformRayCastNode = Hovercraft;
         Hovering.ExposedVariables.SignalWithPlatformInfo = Hovercraft;
@@ -356,6 +396,10 @@ public class GameScene
             road.center = new Vector3(0f, -0.5f, 100f);
             road.size = new Vector3(150f, 1f, 200f);
         }
+        // The ground far below the track, where a craft that flies off the road crashes.
+        GameObject ground = Make("Ground");
+        ground.transform.position = new Vector3(0f, -20f, 0f);
+        ground.AddComponent<BoxCollider>().size = new Vector3(2000f, 1f, 4000f);
         // The hover graph signals the surface it flies over to its one SignalWithPlatformInfo object, the
         // craft, and the track manager listens on its own object: so it sits on the craft.
         TrackManager = Hovercraft.AddComponent<TrackSegmentManager_Component>();
@@ -547,6 +591,10 @@ public class GameScene
         Host.MakePrefab(VoxelManagement.ExposedVariables.VoxelPrefab);
         // The pooled voxels wait on the Ignore Raycast layer (2), out of the craft's hover casts.
         VoxelManagement.ExposedVariables.VoxelLayerPool = 1 << 2;
+        // A voxel: its mesh, which the manager colours, and its own graph, which recalls it to that
+        // pool layer.
+        VoxelManagement.ExposedVariables.VoxelPrefab.AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Diffuse"));
+        VoxelManagement.ExposedVariables.VoxelPrefab.AddComponent<VoxelBehavior_Component>().ExposedVariables.PoolLayer = VoxelManagement.ExposedVariables.VoxelLayerPool;
         VoxelManagement.ExposedVariables.ModellingGrid = Make("ModellingGrid");
         VoxelManagement.ExposedVariables.ModellingGridOrigin = Make("ModellingGridOrigin", VoxelManagement.ExposedVariables.ModellingGrid);
         VoxelCollision.ExposedVariables.ColliderGroupRoot = Make("ColliderGroups", Hovercraft);
@@ -700,6 +748,8 @@ public class GameScene
         VoxelIO.ExposedVariables.DataCollection = "VoxelCounts";
         VoxelIO.ExposedVariables.RecallListener = Hovercraft;
         VoxelIO.ExposedVariables.NotifyOnLoad = VoxelIO.ExposedVariables.NotifyOnSave = ModelNameDisplay.gameObject;
+        // Each start loads the game's default model.
+        VoxelIO.ExposedVariables.SetLastLoadedToDefault = true;
         ModelingSnapshots = Graph<ModelingSnapshots_Component>("ModelingSnapshots");
         ModelingSnapshots m2 = ModelingSnapshots.ExposedVariables;
         m2.SnapshotManager = SnapshotManager.gameObject;

@@ -1,8 +1,8 @@
 // The start: plays the engine's part. It builds the game's scene (GameScene), runs the engine
 // stand-in's frame loop, plays the player's taps, and prints what the game logs (Debug.Log prints),
 // the custom events and signals that go between the graphs, and a few key states. Where a graph that
-// the source leaves out would act (the model file loader, a voxel's own script, the HUD's menu
-// graph), the start plays its part and says so.
+// the source leaves out would act (the time manager, the HUD's menu graph), the start plays its part
+// and says so.
 using System;
 using UnityEngine;
 
@@ -21,7 +21,8 @@ public static class Program
             + ", speed '" + s_Scene.SpeedLabel.GetComponent<UILabel>().text + "'"
             + ", score '" + s_Scene.ScoreLabel.GetComponent<UILabel>().text + "'"
             + ", summary " + (s_Scene.GameSummary.activeSelf ? "open" : "closed")
-            + ", craft at " + s_Scene.Hovercraft.transform.position.ToString("0.0"));
+            + ", craft at " + s_Scene.Hovercraft.transform.position.ToString("0.0")
+            + " with " + s_Scene.HovercraftModel.transform.childCount + " voxels");
     }
 
     static void Tap(GameObject button)
@@ -49,14 +50,8 @@ public static class Program
                 Console.WriteLine("[" + Time.time.ToString("0.00") + " s] signal " + e.Signal + " -> " + name);
         }
 
-        Host.Run(3f);
-        // The model file loader puts the default model's voxel under the craft and reports it loaded.
-        GameObject voxel = new GameObject("Voxel");
-        voxel.transform.SetParent(s_Scene.HovercraftModel.transform, false);
-        new uScriptAct_SendSignalBool().SendSignal(s_Scene.Hovercraft, "ModelLoading", false);
-        // The voxel's own script registers it as a hover thruster.
-        new uScriptAct_SendSignalGameObject().SendSignal(s_Scene.Hovercraft, "RegisterHoverNode", voxel);
-        Host.Run(1f);
+        // The boot loads the default model onto the craft.
+        Host.Run(4f);
         Print("booted");
 
         Tap(s_Scene.TapToStart);
@@ -77,11 +72,11 @@ public static class Program
         Host.Run(0.5f);
         Print("resumed");
 
-        // The craft hits a car: its last voxel breaks away and reports the lost connection.
-        Console.WriteLine("[" + Time.time.ToString("0.00") + " s] the last voxel breaks away");
-        voxel.transform.SetParent(null, true);
-        new uScriptAct_SendSignalGameObject().SendSignal(s_Scene.Hovercraft, "ConnectionLost", voxel);
-        Host.Run(3f);
+        // The player steers off the road: the craft falls to the ground and its voxels break away.
+        Console.WriteLine("[" + Time.time.ToString("0.00") + " s] the player holds the right arrow");
+        Input.SetAxis("Horizontal", 1f);
+        Host.Run(12f);
+        Input.SetAxis("Horizontal", 0f);
         Print("run over");
 
         // The menus' own graph (not in the source) opens the summary screen once the run is over.

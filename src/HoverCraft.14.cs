@@ -608,7 +608,7 @@ public partial class HoverCraft : uScriptLogic
    UnityEngine.Space logic_uScriptAct_GetGameObjectPosition_coordinateSystem_748 = UnityEngine.Space.Self;
    UnityEngine.Vector3 logic_uScriptAct_GetGameObjectPosition_position_748 = new UnityEngine.Vector3( );
    UnityEngine.GameObject logic_uScriptAct_GetGameObjectPosition_target_748 = (GameObject)null;
-   UnityEngine.Space logic_uScriptAct_GetGameObjectPosition_coordinateSystem_749 = UnityEngine.Space.Self;
+   UnityEngine.Space logic_uScriptAct_GetGameObjectPosition_coordinateSystem_749 = UnityEngine.Space.World;
    UnityEngine.Vector3 logic_uScriptAct_GetGameObjectPosition_position_749 = new UnityEngine.Vector3( );
    UnityEngine.GameObject logic_uScriptAct_GetGameObjectPosition_target_749 = (GameObject)null;
    UnityEngine.Vector3 logic_uScriptAct_GetGameObjectPosition_position_750 = new UnityEngine.Vector3( );

@@ -1,8 +1,8 @@
 using UnityEngine;
 using Xunit;
 
-// Jobs of the hovercraft, modelling and voxel graphs, each driven through the graph's component and
-// the engine stand-in's frame loop.
+// Jobs of the hovercraft, modelling and voxel graphs, each driven through the graph's component or the
+// start's scene (example/GameScene.cs), and the engine stand-in's frame loop.
 public class CraftTests
 {
     // The start's modelling voxel limit.
@@ -30,46 +30,50 @@ public class CraftTests
         Assert.Equal(MaxVoxels(), root.transform.childCount);
     }
 
+    // The start's scene, whose boot loads the default model onto the craft, and a run begun by the
+    // player's tap.
+    static GameScene Run()
+    {
+        Host.Reset();
+        GameScene scene = new GameScene();
+        GameJobsTests.StartRun(scene);
+        return scene;
+    }
+
+    // The loaded model's voxels of a colour.
+    static System.Collections.Generic.List<GameObject> Voxels(GameScene scene, Color color)
+    {
+        System.Collections.Generic.List<GameObject> found = new System.Collections.Generic.List<GameObject>();
+        foreach (Transform voxel in scene.HovercraftModel.transform)
+            if (voxel.GetComponent<Renderer>().material.color == color) found.Add(voxel.gameObject);
+        return found;
+    }
+
     [Fact]
     public void RegisteredHoverNodeIsKeptAndCountedAsThruster()
     {
-        Host.Reset();
-        new GameObject("PersistentData").AddComponent<PersistentData>();
-        GameObject craft = new GameObject("HoverCraft");
-        MultiNodeHovering_Component hovering = craft.AddComponent<MultiNodeHovering_Component>();
-        Host.Run(0.5f);
-        GameObject node = new GameObject("Thruster");
+        // Set up for gameplay, the model's lift thrust voxels register as the craft's hover nodes.
+        GameScene scene = Run();
+        System.Collections.Generic.List<GameObject> lift = Voxels(scene, scene.VoxelManagement.ExposedVariables.SpecialColorLiftThrust);
 
-        new uScriptAct_SendSignalGameObject().SendSignal(craft, "RegisterHoverNode", node);
-        Host.Run(0.1f);
-
-        Assert.Equal(new[] { node }, hovering.ForceNodes);
+        Assert.Equal(4, lift.Count);
+        Assert.Equal(new System.Collections.Generic.HashSet<GameObject>(lift), new System.Collections.Generic.HashSet<GameObject>(scene.Hovering.ForceNodes));
         float thrusters;
         new uScriptAct_GetPersistentDataFloat().In("ThrusterCount", "VoxelCounts", PersistentData.DataType.Temporary, 0f, out thrusters);
-        Assert.Equal(1f, thrusters);
+        Assert.Equal(4f, thrusters);
     }
 
     [Fact]
     public void RegisteredThrusterHoldsTheCraftAboveThePlatform()
     {
-        Host.Reset();
-        new GameObject("PersistentData").AddComponent<PersistentData>();
-        GameObject platform = new GameObject("Track");
-        platform.AddComponent<BoxCollider>().size = new Vector3(50f, 1f, 50f);
-        GameObject craft = new GameObject("HoverCraft");
-        craft.transform.position = new Vector3(0f, 3f, 0f);
-        craft.AddComponent<Rigidbody>();
-        MultiNodeHovering_Component hovering = craft.AddComponent<MultiNodeHovering_Component>();
-        hovering.HeightOffsetForceFalloff = new AnimationCurve(new Keyframe(0f, 1f), new Keyframe(1f, 0f));
-        GameObject node = new GameObject("Thruster");
-        node.transform.parent = craft.transform;
-        node.transform.localPosition = new Vector3(0f, -0.5f, 0f);
-        Host.Step();
+        GameScene scene = Run();
+        Host.Run(3f);
 
-        new uScriptAct_SendSignalGameObject().SendSignal(craft, "RegisterHoverNode", node);
-        Host.Run(2f);
-
-        Assert.InRange(craft.transform.position.y, 2.9f, 4f);
+        // Level, at the hover graph's height target over the road, and on its way along the track.
+        Transform craft = scene.Hovercraft.transform;
+        Assert.InRange(craft.position.y, 1.5f, 2.5f);
+        Assert.InRange(craft.up.y, 0.99f, 1f);
+        Assert.True(craft.position.z > 5f);
     }
 
     [Fact]
@@ -113,27 +117,26 @@ public class CraftTests
     [Fact]
     public void TapToStartBeginsTheRunAndLosingTheLastVoxelEndsIt()
     {
-        Host.Reset();
-        new GameObject("PersistentData").AddComponent<PersistentData>();
         System.Collections.Generic.List<string> heard = new System.Collections.Generic.List<string>();
-        new GameObject("EventLog").AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => heard.Add(e.EventName);
-        GameObject craft = new GameObject("HoverCraft");
-        craft.AddComponent<Rigidbody>().useGravity = false;
-        GameObject model = new GameObject("Model");
-        model.transform.SetParent(craft.transform, false);
-        GameObject voxel = new GameObject("Voxel");
-        voxel.transform.SetParent(model.transform, false);
-        craft.AddComponent<HoverCraft_Component>().ModelObject = model;
-        Host.Run(1f);
-        new uScriptAct_SendSignalBool().SendSignal(craft, "ModelLoading", false);
-        Host.Run(1f);
+        System.Collections.Generic.HashSet<GameObject> lost = new System.Collections.Generic.HashSet<GameObject>();
+        Host.Reset();
+        GameScene scene = new GameScene();
+        new GameObject("EventLog").AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => { if (e.EventName.StartsWith("Hover") || e.EventName == "GameOver") heard.Add(e.EventName); };
+        scene.Hovercraft.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "ConnectionLost") lost.Add(e.EventData); };
+        GameJobsTests.StartRun(scene);
+        Host.Run(3f);
+        System.Collections.Generic.HashSet<GameObject> voxels = new System.Collections.Generic.HashSet<GameObject>();
+        foreach (Transform voxel in scene.HovercraftModel.transform) voxels.Add(voxel.gameObject);
 
-        new uScriptAct_SendSignal().SendSignal(craft, "TapToStart");
-        Host.Run(1f);
-        voxel.transform.SetParent(null, true);
-        new uScriptAct_SendSignalGameObject().SendSignal(craft, "ConnectionLost", voxel);
-        Host.Run(1f);
+        // The player steers off the road: the craft falls to the ground below, where its voxels break
+        // away, each a body of its own that reports its lost connection.
+        Input.SetAxis("Horizontal", 1f);
+        Host.Run(12f);
+        Input.SetAxis("Horizontal", 0f);
 
+        Assert.Equal(9, voxels.Count);
+        Assert.Equal(voxels, lost);
+        Assert.All(voxels, v => Assert.NotNull(v.GetComponent<Rigidbody>()));
         Assert.Equal(new[] { "HoverReady", "HoverStart", "GameOver" }, heard);
     }
 
@@ -141,37 +144,17 @@ public class CraftTests
     public void CraftOverATrackSplineReportsItsSurfaceAndPlaceAlongIt()
     {
         Host.Reset();
-        new GameObject("PersistentData").AddComponent<PersistentData>();
-        GameObject surface = new GameObject("Spline");
-        surface.AddComponent<BoxCollider>().size = new Vector3(50f, 1f, 400f);
-        Spline spline = surface.AddComponent<Spline>();
-        for (int i = 0; i < 2; i++)
-        {
-            GameObject point = new GameObject("Node" + i);
-            point.transform.position = new Vector3(0f, 0f, 200f * i);
-            spline.splineNodesArray.Add(point.AddComponent<SplineNode>());
-        }
-        GameObject craft = new GameObject("HoverCraft");
-        craft.transform.position = new Vector3(0f, 3f, 50f);
-        craft.AddComponent<Rigidbody>();
+        GameScene scene = new GameScene();
         GameObject heardSurface = null;
         float heardParam = -1f;
-        craft.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "SurfaceObject") heardSurface = e.EventData; };
-        craft.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "SurfaceSplineParam") heardParam = e.EventData; };
-        MultiNodeHovering_Component hovering = craft.AddComponent<MultiNodeHovering_Component>();
-        hovering.PlatformRayCastNode = craft;
-        hovering.SignalWithPlatformInfo = craft;
-        hovering.HeightOffsetForceFalloff = new AnimationCurve(new Keyframe(0f, 1f), new Keyframe(1f, 0f));
-        GameObject node = new GameObject("Thruster");
-        node.transform.parent = craft.transform;
-        node.transform.localPosition = new Vector3(0f, -0.5f, 0f);
-        Host.Step();
+        scene.Hovercraft.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "SurfaceObject") heardSurface = e.EventData; };
+        scene.Hovercraft.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "SurfaceSplineParam") heardParam = e.EventData; };
+        GameJobsTests.StartRun(scene);
+        Host.Run(3f);
 
-        new uScriptAct_SendSignalGameObject().SendSignal(craft, "RegisterHoverNode", node);
-        Host.Run(0.5f);
-
-        Assert.Same(surface, heardSurface);
-        Assert.Equal(0.25f, heardParam, 2);
+        // Over the first segment's road, a spline 200 long from the origin.
+        Assert.Same(scene.TrackSegments[0].ExposedVariables.Spline, heardSurface);
+        Assert.Equal(scene.Hovercraft.transform.position.z / 200f, heardParam, 2);
     }
 
     static GameScene SceneWithLoadedModel(params Vector3[] voxels)
@@ -250,11 +233,9 @@ public class CraftTests
     [Fact]
     public void FlyingBeyondTheTrackLimitSetsEachPowerCoreAsRoot()
     {
-        GameScene scene = SceneWithLoadedModel(Vector3.zero, Vector3.one);
-        GameObject core = scene.HovercraftModel.transform.GetChild(1).gameObject;
-        new uScriptAct_SendSignalBool().SendSignal(scene.Hovercraft, "ModelLoading", false);
-        new uScriptAct_SendSignalGameObject().SendSignal(scene.Hovercraft, "RegisterPowerNode", core);
-        Host.Run(1f);
+        // The loaded model's power core registered with the craft as its power node when it was set up.
+        GameScene scene = Run();
+        GameObject core = Voxels(scene, scene.VoxelManagement.ExposedVariables.SpecialColorPowerCore)[0];
         uScriptAct_SendSignalFloat distance = new uScriptAct_SendSignalFloat();
 
         distance.SendSignal(scene.Hovercraft, "DistanceToSurfaceSpline", 120f);
@@ -262,6 +243,6 @@ public class CraftTests
         distance.SendSignal(scene.Hovercraft, "DistanceToSurfaceSpline", 150f);
 
         Assert.Null(core.transform.parent);
-        Assert.Equal(1, scene.HovercraftModel.transform.childCount);
+        Assert.Equal(8, scene.HovercraftModel.transform.childCount);
     }
 }

@@ -6,8 +6,7 @@ using Xunit;
 
 // The game's jobs (shared/gaps/jobs.md, section 1), each through the scene that the start builds
 // (example/GameScene.cs): its components, the engine stand-in's frame loop and the player's taps.
-// Every test starts from empty persistent data. The model file loader is not in the source, so where
-// a job needs a loaded model the test plays its answer (a voxel under the model, "ModelLoading" false).
+// Every test starts from empty persistent data; the boot loads the game's default model onto the craft.
 public class GameJobsTests : IDisposable
 {
     GameScene scene;
@@ -51,17 +50,14 @@ public class GameJobsTests : IDisposable
         return e != null && !e.Removed && e.DataValue;
     }
 
-    // The start's boot, the default model's voxel as the model file loader and the voxel's own script
-    // would give it, and the player's tap to start.
+    // The start's boot, which loads the default model onto the craft (in the editor, where the menu
+    // starts loading by itself), and the player's tap to start.
     internal static void StartRun(GameScene scene)
     {
-        Host.Run(3f);
-        GameObject voxel = new GameObject("Voxel");
-        voxel.transform.SetParent(scene.HovercraftModel.transform, false);
-        new uScriptAct_SendSignalBool().SendSignal(scene.Hovercraft, "ModelLoading", false);
-        // The voxel's own script registers it as a hover thruster.
-        new uScriptAct_SendSignalGameObject().SendSignal(scene.Hovercraft, "RegisterHoverNode", voxel);
-        Host.Run(1f);
+        RuntimePlatform platform = Application.platform;
+        Application.SetPlatform(RuntimePlatform.LinuxEditor);
+        Host.Run(4f);
+        Application.SetPlatform(platform);
         Tap(scene.TapToStart);
         Host.Step();
     }
@@ -172,28 +168,26 @@ public class GameJobsTests : IDisposable
     [Fact]
     public void ModelCounterShowsOwnedOfAllModels()
     {
-        for (int i = 0; i < 10; i++)
-            PersistentData.Instance.SetLong(i == 0 ? "Hover01" : "Model" + i, "ModelCollections", PersistentData.DataType.Temporary, 0L);
-        PersistentData.Instance.SetBool("Model1", "PurchasedModels", PersistentData.DataType.Persistent, true);
-        PersistentData.Instance.SetBool("Model2", "PurchasedModels", PersistentData.DataType.Persistent, true);
+        // The start's three game models: the default one, owned from the start, and one bought.
+        PersistentData.Instance.SetBool("Hover03", "PurchasedModels", PersistentData.DataType.Persistent, true);
         Host.Run(1f);
 
         Event("RefreshPurchases", scene.GameSummary);
         Host.Step();
-        Assert.Equal("3 / 10", scene.ModelCounterLabel.GetComponent<UILabel>().text);
+        Assert.Equal("2 / 3", scene.ModelCounterLabel.GetComponent<UILabel>().text);
         int owned;
         new uScriptAct_GetPersistentDataInt().In("ModelsOwned", "Default", PersistentData.DataType.Persistent, 0, out owned);
-        Assert.Equal(3, owned);
+        Assert.Equal(2, owned);
     }
 
     [Fact]
     public void ModelNameBoxShowsTheLoadedModelsNameAndSavesAnEditedOne()
     {
+        scene.ModelingInterface.SetActive(true);
+        Host.Run(1f);
         PersistentData.Instance.SetString("LastLoadedModel", "VoxelCounts", PersistentData.DataType.All, "file7");
         PersistentData.Instance.SetBool("LastLoadedModel", "VoxelCounts", PersistentData.DataType.All, true);
         PersistentData.Instance.SetString("FileName", "file7", PersistentData.DataType.All, "Speedy");
-        scene.ModelingInterface.SetActive(true);
-        Host.Run(1f);
 
         Event("ModelDidLoad", scene.VoxelManager);
         Host.Step();
@@ -264,11 +258,10 @@ public class GameJobsTests : IDisposable
     {
         GameObject slowed = null;
         scene.TimeManager.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => slowed = e.Signal == "QuarterSpeed" ? scene.TimeManager : slowed;
-        // Idle after boot, and after a later recall, the camera orbits the craft.
+        // Idle after boot (the pool's two recalls and the loaded model's), the camera orbits the craft.
         Transform camera = scene.GameplayCamera.transform;
         Host.Run(4f);
         Vector3 idle = camera.position;
-        new uScriptAct_SendCustomEventBool().SendCustomEvent("RecallAllVoxels", true, uScriptCustomEvent.SendGroup.All, scene.VoxelManager);
         Host.Run(0.5f);
         Assert.True(Vector3.Distance(idle, camera.position) > 1f);
         StartRun(scene);

@@ -5,10 +5,9 @@ using UnityEngine;
 using Xunit;
 
 // Saving and loading a voxel model (VoxelManagementIO, jobs.md J9) and the model browser's entry for
-// it (FileDialogList, J10), through the start's scene (example/GameScene.cs) and the frame loop. The
-// voxel prefab's own graph is not in the source: the test plays each voxel's answers ("VoxelColor" to
-// "GetColor", leaving the model on "Recall") and records what the graphs send to the voxel manager and
-// the craft.
+// it (FileDialogList, J10), through the start's scene (example/GameScene.cs) and the frame loop; each
+// voxel answers through its own graph (VoxelBehavior). The test records what the graphs send to the
+// voxel manager and the craft.
 public class ModelIOTests : IDisposable
 {
     readonly string path = Path.Combine(Path.GetTempPath(), "ModelIOTests-" + Guid.NewGuid().ToString("N"));
@@ -39,33 +38,19 @@ public class ModelIOTests : IDisposable
     // As the menu does on the way to the modelling screen.
     void Reload() { new uScriptAct_SendSignalBool().SendSignal(scene.VoxelManager, "ReloadLastModel", false); }
 
-    // A model of a red and a blue voxel, built through the voxel manager and saved by the "SaveModel" event.
+    // A new model (the loaded default one recalled) of a red and a blue voxel, built through the voxel
+    // manager and saved by the "SaveModel" event.
     void BuildAndSave()
     {
         Reload();
-        Dictionary<Vector3, Color> colors = new Dictionary<Vector3, Color> { { new Vector3(1, 2, 3), Color.red }, { new Vector3(0, 1, 0), Color.blue } };
-        foreach (KeyValuePair<Vector3, Color> voxel in colors)
-        {
-            new uScriptAct_SendSignalColor().SendSignal(scene.VoxelManager, "VoxelColor", voxel.Value);
-            new uScriptAct_SendSignalVector3().SendSignal(scene.VoxelManager, "Spawn", voxel.Key);
-        }
+        new uScriptAct_SendCustomEventBool().SendCustomEvent("RecallAllVoxels", true, uScriptCustomEvent.SendGroup.All, scene.ModelingCamera);
+        new uScriptAct_SendSignalColor().SendSignal(scene.VoxelManager, "VoxelColor", Color.red);
+        new uScriptAct_SendSignalVector3().SendSignal(scene.VoxelManager, "Spawn", new Vector3(1, 2, 3));
+        new uScriptAct_SendSignalColor().SendSignal(scene.VoxelManager, "VoxelColor", Color.blue);
+        new uScriptAct_SendSignalVector3().SendSignal(scene.VoxelManager, "Spawn", new Vector3(0, 1, 0));
         Host.Step();
-        // While the model is saved, each voxel answers "GetColor" with the colour it was built with;
-        // on "Recall" it leaves the model.
-        bool saving = true;
-        foreach (Transform voxel in scene.HovercraftModel.transform)
-        {
-            Transform v = voxel;
-            Color color = colors[v.localPosition];
-            v.gameObject.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) =>
-            {
-                if (saving && e.Signal == "GetColor") new uScriptAct_SendSignalColor().SendSignal(e.EventData, "VoxelColor", color);
-                if (e.Signal == "Recall") v.SetParent(null);
-            };
-        }
         heard.Clear();
         new uScriptAct_SendCustomEventBool().SendCustomEvent("SaveModel", true, uScriptCustomEvent.SendGroup.All, new GameObject("SaveButton"));
-        saving = false;
     }
 
     static string String(string key, string collection)
@@ -78,6 +63,9 @@ public class ModelIOTests : IDisposable
     [Fact]
     public void LoadingAModelThatWasNeverSavedSpawnsNothingAndRaisesNoModelDidLoad()
     {
+        // The last loaded model is the player's first, which was never saved.
+        PersistentData.Instance.SetString("LastLoadedModel", "VoxelCounts", PersistentData.DataType.Persistent, "UserModel1");
+        PersistentData.Instance.SetBool("LastLoadedModel", "VoxelCounts", PersistentData.DataType.Persistent, true);
         Reload();
         Assert.Equal(new[] { "ModelLoading True", "ModelLoading False" }, heard);
     }
@@ -92,21 +80,25 @@ public class ModelIOTests : IDisposable
         Assert.NotEmpty(String("VoxelData", "UserModel1"));
         Assert.Equal("/Previews/UserModel1.png", String("PreviewImage", "UserModel1"));
 
-        // A new model empties the craft; the reload gives back the saved one.
+        // A new model empties the craft: its voxels go back to the pool, out of the model and on the
+        // pool's layer; the reload gives back the saved one.
+        List<Transform> built = new List<Transform>();
+        foreach (Transform voxel in scene.HovercraftModel.transform) built.Add(voxel);
         new uScriptAct_SendCustomEventBool().SendCustomEvent("RecallAllVoxels", true, uScriptCustomEvent.SendGroup.All, scene.ModelingCamera);
         Host.Step();
         Assert.Equal(0, scene.HovercraftModel.transform.childCount);
+        Assert.All(built, v => Assert.Null(v.parent));
+        Assert.All(built, v => Assert.Equal(2, v.gameObject.layer));
         heard.Clear();
         Reload();
         Host.Step();
 
-        Assert.Equal(new[] { "ModelLoading True", "event RecallAllVoxels", "VoxelColor " + Color.blue, "Spawn " + new Vector3(0, 1, 0),
-            "VoxelColor " + Color.red, "Spawn " + new Vector3(1, 2, 3), "ModelLoading False", "event ModelDidLoad" }, heard);
-        List<Vector3> places = new List<Vector3>();
-        foreach (Transform voxel in scene.HovercraftModel.transform) places.Add(voxel.localPosition);
-        Assert.Equal(2, places.Count);
-        Assert.Contains(new Vector3(1, 2, 3), places);
-        Assert.Contains(new Vector3(0, 1, 0), places);
+        // Each voxel is given its saved colour, and answers the manager's "GetColor" with it.
+        Assert.Equal(new[] { "ModelLoading True", "event RecallAllVoxels", "VoxelColor " + Color.blue, "Spawn " + new Vector3(0, 1, 0), "VoxelColor " + Color.blue,
+            "VoxelColor " + Color.red, "Spawn " + new Vector3(1, 2, 3), "VoxelColor " + Color.red, "ModelLoading False", "event ModelDidLoad" }, heard);
+        Dictionary<Vector3, Color> colors = new Dictionary<Vector3, Color>();
+        foreach (Transform voxel in scene.HovercraftModel.transform) colors[voxel.localPosition] = voxel.GetComponent<Renderer>().material.color;
+        Assert.Equal(new Dictionary<Vector3, Color> { { new Vector3(1, 2, 3), Color.red }, { new Vector3(0, 1, 0), Color.blue } }, colors);
     }
 
     [Fact]
@@ -117,7 +109,7 @@ public class ModelIOTests : IDisposable
         Host.Run(3f);
 
         ModelPreviewConfig item = scene.FileList.transform.Find("File Item 0").GetComponent<ModelPreviewConfig_Component>().ExposedVariables;
-        Assert.Equal("UserModel1", item.Name.GetComponent<UILabel>().text);
+        Assert.Equal(String("FileName", "UserModel1"), item.Name.GetComponent<UILabel>().text);
         DateTime stamp = DateTime.Parse(item.TimeStamp.GetComponent<UILabel>().text);
         Assert.True(Math.Abs((DateTime.Now - stamp).TotalMinutes) < 1);
     }

@@ -38,6 +38,8 @@ public class SettingsAndNotificationsTests : IDisposable
     public void NewModelIsNamedWithTheLocalizedDefaultName()
     {
         Host.Run(1f);
+        // A new model: no model was loaded last (the start's default model is a loaded one).
+        PersistentData.Instance.SetString("LastLoadedModel", "VoxelCounts", PersistentData.DataType.Persistent, "");
         new uScriptAct_SendCustomEvent().SendCustomEvent("ModelDidLoad", uScriptCustomEvent.SendGroup.All, scene.VoxelManager);
         Host.Step();
 

@@ -303,8 +303,6 @@ public class SummaryScorePopUpTests : IDisposable
         GameScene scene = Scene();
         GameSummarySystem graph = scene.Summary.ExposedVariables;
         new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 120);
-        // The game's model files (their loader is not in the source): one model to win.
-        new uScriptAct_SetPersistentDataTime().In("Hover07", "ModelCollections", PersistentData.DataType.Temporary, 0, 0, 0);
         Open(scene);
         int owned = OwnedModels(scene);
         UISprite load = scene.LoadButton.GetComponent<UISprite>();

@@ -207,12 +207,11 @@ public class WorldTests
     {
         Host.Reset();
         FileDialogList_Component list = new GameScene().FileList;
-        // The player's two saved models and two game models, one of them the one that the start leaves out.
+        // The player's two saved models and the start's three game models, one of them the default one,
+        // which the start leaves out.
         uScriptAct_SetPersistentDataTime saved = new uScriptAct_SetPersistentDataTime();
         saved.In("A", "ModelCollections", PersistentData.DataType.Persistent, 0, 0, 0);
         saved.In("B", "ModelCollections", PersistentData.DataType.Persistent, 0, 0, 0);
-        saved.In("G1", "ModelCollections", PersistentData.DataType.Temporary, 0, 0, 0);
-        saved.In(list.ExposedVariables.GameFilesToExclude[0], "ModelCollections", PersistentData.DataType.Temporary, 0, 0, 0);
         Host.Run(1.5f);
 
         new uScriptAct_SendSignal().SendSignal(list.gameObject, "ReloadFileList");
@@ -220,7 +219,7 @@ public class WorldTests
 
         int items = 0;
         foreach (Transform child in list.transform) if (child.name.StartsWith("File Item ")) items++;
-        Assert.Equal(3, items);
+        Assert.Equal(4, items);
     }
 
     [Fact]

@@ -1,5 +1,6 @@
 // Stand-in for uScript's stock GameObject and transform nodes (create, destroy, parent, children,
-// names, layers, positions, rotations, scale, active state, material colour, mesh combining).
+// names, layers, positions, rotations, scale, active state, material colour, mesh combining, adding
+// and destroying a component named by its type).
 // Not uScript's own code: each written from the game's call sites.
 using System.Collections.Generic;
 using UnityEngine;
@@ -44,6 +45,38 @@ public class uScriptAct_Destroy : uScriptLogic
     public bool WaitOneTick()
     {
         return m_DestroyFrame == Time.frameCount;
+    }
+}
+
+[NodePath("Actions/GameObjects")]
+[NodeToolTip("Adds a component, named by its type, to GameObjects.")]
+[FriendlyName("Add Component", "Adds an engine component of the named type to each Target GameObject.")]
+public class uScriptAct_AddComponent : uScriptLogic
+{
+    public bool Out { get { return true; } }
+
+    public void In(GameObject[] Target, string ComponentName)
+    {
+        // An engine component, such as "Rigidbody".
+        System.Type type = typeof(Component).Assembly.GetType("UnityEngine." + ComponentName);
+        if (Target == null || type == null) return;
+        foreach (GameObject target in Target)
+            if (target != null) target.AddComponent(type);
+    }
+}
+
+[NodePath("Actions/GameObjects")]
+[NodeToolTip("Destroys a component, named by its type, on GameObjects.")]
+[FriendlyName("Destroy Component", "Destroys the component of the named type on each Target GameObject.")]
+public class uScriptAct_DestroyComponent : uScriptLogic
+{
+    public bool Out { get { return true; } }
+
+    public void In(GameObject[] Target, string ComponentName)
+    {
+        if (Target == null) return;
+        foreach (GameObject target in Target)
+            if (target != null) Object.Destroy(target.GetComponent(ComponentName));
     }
 }
 
