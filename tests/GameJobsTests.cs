@@ -52,8 +52,11 @@ public class GameJobsTests : IDisposable
 
     // The start's boot, which loads the default model onto the craft (in the editor, where the menu
     // starts loading by itself), and the player's tap to start.
-    internal static void StartRun(GameScene scene)
+    // A run started by a tap on TapToStart, by a player who has seen the first-run tutorial unless the
+    // test says otherwise (the tutorial stops the game's time until it is closed).
+    internal static void StartRun(GameScene scene, bool tutorialSeen = true)
     {
+        if (tutorialSeen) PersistentData.Instance.SetBool("TutorialShown", "Default", PersistentData.DataType.Persistent, true);
         RuntimePlatform platform = Application.platform;
         Application.SetPlatform(RuntimePlatform.LinuxEditor);
         Host.Run(4f);
@@ -158,7 +161,7 @@ public class GameJobsTests : IDisposable
     [Fact]
     public void TutorialShowsOnceAfterTheDelayAndCloses()
     {
-        StartRun(scene);
+        StartRun(scene, false);
         Host.Run(1.5f);
         Assert.False(scene.Tutorial.activeSelf);
         Host.Run(1f);
@@ -256,8 +259,6 @@ public class GameJobsTests : IDisposable
     [Fact]
     public void TrafficPoolIsFilledOnLoadAndCarsDriveAreHitAndGoBackOutOfView()
     {
-        // A player who has seen the tutorial: it does not stop the run.
-        PersistentData.Instance.SetBool("TutorialShown", "Default", PersistentData.DataType.Persistent, true);
         Host.Run(3f);
         GameObject pool = GameObject.Find("PoolRoot");
         Assert.NotNull(pool);
@@ -309,8 +310,6 @@ public class GameJobsTests : IDisposable
     [Fact]
     public void CameraOrbitsWhenIdleLooksAtAnImpactAndSlowsTime()
     {
-        // A player who has seen the tutorial: it does not stop the run.
-        PersistentData.Instance.SetBool("TutorialShown", "Default", PersistentData.DataType.Persistent, true);
         // Idle after boot (the pool's two recalls and the loaded model's), the camera orbits the craft.
         Transform camera = scene.GameplayCamera.transform;
         Host.Run(4f);
@@ -432,8 +431,6 @@ public class GameJobsTests : IDisposable
     public void SummaryShowsTheCloseCallAndCrashShotsOfTheRun()
     {
         Application.SetPlatform(RuntimePlatform.LinuxPlayer);   // on a device the shots go to the cache folder
-        // A player who has seen the tutorial: it does not stop the run.
-        PersistentData.Instance.SetBool("TutorialShown", "Default", PersistentData.DataType.Persistent, true);
         StartRun(scene);
         // Each kind of shot takes two events: the first picks the viewpoint, the next one captures.
         foreach (float impact in new[] { 45f, 60f })

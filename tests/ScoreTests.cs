@@ -166,8 +166,6 @@ public class ScoreTests : IDisposable
         // The pooled coins, made where the craft waits, count nothing until their spawner puts them in play.
         Assert.Equal(0, stored());
         new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 7);
-        // A player who has seen the tutorial: it does not stop the run.
-        PersistentData.Instance.SetBool("TutorialShown", "Default", PersistentData.DataType.Persistent, true);
         GameJobsTests.StartRun(scene);
         for (int frame = 0; frame < 900 && stored() == 7; frame++) Host.Step();
 
