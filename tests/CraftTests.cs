@@ -215,17 +215,10 @@ public class CraftTests
     [Fact]
     public void LoadedModelActivatesTheColliderGroupsOfItsLargestPlaneAroundItsVoxelsAndACarAheadIsHit()
     {
-        // Three rows of two voxels along X: cast along X, the ZY plane has the most groups of two or
-        // more voxels, one a row.
-        GameScene scene = SceneWithLoadedModel();
-        for (int z = 0; z < 3; z++)
-            for (int x = 0; x < 2; x++)
-                new uScriptAct_SendSignalVector3().SendSignal(scene.VoxelManager, "Spawn", new Vector3(x, 0, z));
-        new uScriptAct_SendSignalBool().SendSignal(scene.Hovercraft, "ModelLoading", false);
-        // Each voxel's own script registers it as a hover thruster.
-        foreach (Transform voxel in scene.HovercraftModel.transform)
-            new uScriptAct_SendSignalGameObject().SendSignal(scene.Hovercraft, "RegisterHoverNode", voxel.gameObject);
-        Host.Run(1f);
+        // The model that the boot loads, the default: three rows of three voxels along X. Cast along X or
+        // Z, the ZY and XY planes have three groups of two or more voxels, cast along Y none; the first
+        // of the largest, ZY, is taken, one group a row. The player's tap has just begun the run.
+        GameScene scene = Run();
         // The craft stays where it hovers, its model's centre of mass at its force point.
         Assert.True(Vector3.Distance(new Vector3(0f, 2f, 0f), scene.Hovercraft.transform.position) < 0.01f);
 
@@ -237,14 +230,12 @@ public class CraftTests
             Assert.Equal(scene.HovercraftModel.transform.position, group.position);
             active.Add(box.center + " " + box.size);
         }
-        Assert.Equal(new[] { "(0.5, 0.0, 0.0) (2.0, 1.0, 1.0)", "(0.5, 0.0, 1.0) (2.0, 1.0, 1.0)", "(0.5, 0.0, 2.0) (2.0, 1.0, 1.0)" }, active);
+        Assert.Equal(new[] { "(0.0, 0.0, 2.0) (3.0, 1.0, 1.0)", "(0.0, 0.0, 3.0) (3.0, 1.0, 1.0)", "(0.0, 0.0, 4.0) (3.0, 1.0, 1.0)" }, active);
         foreach (Transform voxel in scene.HovercraftModel.transform) Assert.False(voxel.GetComponent<BoxCollider>().enabled);
 
         // On the run the craft flies on at its height, and a car standing ahead on its line is hit.
         bool collided = false;
         scene.ScoreSystem.GetComponent<uScript_PersistentDataListenerBool>().ModificationEvent += (o, e) => collided |= e.Key == "Collided" && e.CurrentValue;
-        UICamera.Press(0, scene.TapToStart, Vector2.zero);
-        UICamera.Release(0);
         Object.Instantiate(scene.CarPrefab).transform.position = new Vector3(0f, 2f, 8f);
         Host.Run(4f);
         Everyplay.StopRecording();
