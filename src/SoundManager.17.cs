@@ -34,7 +34,7 @@ public partial class SoundManager : uScriptLogic
     private string local_290_System_String = "";
     private string local_296_System_String = "sfx_off";
     private string local_304_System_String = "sfx_off";
-    private string local_340_System_String = "HighScore";
+    private string local_340_System_String = "GotNewHighScore";
     private string local_354_System_String = "";
     private string local_358_System_String = "";
     private string local_379_System_String = "";
@@ -96,7 +96,7 @@ public partial class SoundManager : uScriptLogic
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_119 = new uScriptAct_SetBool( );
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_120 = new uScriptCon_CompareBool( );
     private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_121 = new uScriptAct_DivideFloat( );
-    private float logic_uScriptAct_SetAudioSourceProperties_pitch_123 = (float)0;
+    private float logic_uScriptAct_SetAudioSourceProperties_pitch_123 = (float)1;
     private uScriptAct_SetAudioSourceProperties logic_uScriptAct_SetAudioSourceProperties_uScriptAct_SetAudioSourceProperties_123 = new uScriptAct_SetAudioSourceProperties( );
     private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_129 = new uScriptAct_SetFloat( );
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_132 = new uScriptAct_SetBool( );
@@ -147,7 +147,7 @@ public partial class SoundManager : uScriptLogic
     private System.String logic_uScriptCon_CompareString_A_244 = "";
     private System.String logic_uScriptCon_CompareString_B_244 = "";
     private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_244 = new uScriptCon_CompareString( );
-    private float logic_uScriptAct_SetAudioSourceProperties_pitch_248 = (float)0;
+    private float logic_uScriptAct_SetAudioSourceProperties_pitch_248 = (float)1;
     private uScriptAct_SetAudioSourceProperties logic_uScriptAct_SetAudioSourceProperties_uScriptAct_SetAudioSourceProperties_248 = new uScriptAct_SetAudioSourceProperties( );
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_249 = new uScriptCon_CompareBool( );
     private System.String logic_uScriptCon_CompareString_A_256 = "";

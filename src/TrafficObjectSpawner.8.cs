@@ -190,15 +190,18 @@ public partial class TrafficObjectSpawner : uScriptLogic
     }
     /// <summary>
     /// Each pulse into the sequential gate leaves by the next output in turn. The first output
-    /// starts the lane check, and the second starts the random-interval loop.
+    /// starts the lane check, and the second starts the random-interval loop. Inferred links: the
+    /// first two outputs pulse the gate on once done, so each spawn schedules the next.
     /// </summary>
     private void Relay_Output1_187()
     {
         Relay_In_199();
+        Relay_In_187();
     }
     private void Relay_Output2_187()
     {
         Relay_In_179();
+        Relay_In_187();
     }
     /// <summary>
     /// Nothing is wired to the third output, so a pulse routed here ends.

@@ -135,6 +135,7 @@ public class GameJobsTests : IDisposable
         StartRun(scene);
         Assert.True(music.isPlaying);
         Assert.Same(sound.MusicGame, music.clip);
+        Assert.Equal(1f, music.pitch);
     }
 
     [Fact]
@@ -333,6 +334,7 @@ public class GameJobsTests : IDisposable
         TrafficObjectSpawner spawner = scene.TankerSpawner.ExposedVariables;
         spawner.SpawnProbability = 1f;      // every attempt spawns
         spawner.SpawnIntervalInitial = 1f;
+        spawner.SpawnIntervalMin = spawner.SpawnIntervalMax = 2f;
         Host.Run(0.1f);
         bool spawned = false;
         float distance = 0f;
@@ -350,6 +352,10 @@ public class GameJobsTests : IDisposable
         Assert.True(spawned);
         Assert.InRange(distance, spawner.SpawnOffsetMin, spawner.SpawnOffsetMax);
         Assert.InRange(lane, -2, 2);
+        // Each spawn schedules the next, one interval later.
+        spawned = false;
+        Host.Run(2.2f);
+        Assert.True(spawned);
     }
 
     [Fact]

@@ -14,6 +14,7 @@ public class ScoreTests : IDisposable
     public ScoreTests()
     {
         Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "ScoreTests", Guid.NewGuid().ToString("N")));
+        Application.SetPlatform(RuntimePlatform.LinuxEditor);   // the start plays the editor, where the menu starts loading by itself
         Host.Reset();
         scene = new GameScene();
         Host.Run(0.5f);
@@ -24,6 +25,7 @@ public class ScoreTests : IDisposable
         Everyplay.StopRecording();
         GameCenterDataManager.SetSignedIn(null);
         Host.Reset();
+        Application.SetPlatform(RuntimePlatform.LinuxPlayer);
     }
 
     void Event(string name)
@@ -107,6 +109,9 @@ public class ScoreTests : IDisposable
         UIWidget best = score.BestLabel.GetComponent<UIWidget>();
 
         Run(1400f);
+        AudioSource sound = scene.Sound.ExposedVariables.HighScore.GetComponent<AudioSource>();
+        Assert.True(sound.isPlaying);
+        Assert.Same(scene.Sound.ExposedVariables.HighScoreSFX, sound.clip);
         int flashes = 0;
         Color last = best.color;
         for (int frame = 0; frame < 600; frame++)
