@@ -833,7 +833,8 @@ public class GameScene
         // The summary's buttons, each to the signal that the summary's graph hears for it. Play leaves
         // the summary for a new run: "ResetScene" to CoreUI (the summary's ResetSceneListener), as the
         // summary's own reset send does, with the menu's graph as the object that hears the transition's
-        // end (as after the initial transition), which shows TapToStart and opens the menu again.
+        // end (as after the initial transition), which shows TapToStart and opens the menu again. It
+        // turns off the summary's root alone: its buttons keep what its graph set for the next open.
         TapSignal(gs.FreeButton, "FreeGift", GameSummary);
         TapSignal(gs.GiftIcon1, "GiftTap", GameSummary);
         TapSignal(gs.GiftIcon2, "GiftTap", GameSummary);
@@ -843,7 +844,9 @@ public class GameScene
         TapSignal(BuyButton, "BuyButton", GameSummary);
         TapSignal(gs.ButtonLeader, "LeaderboardButton", GameSummary);
         TapSignal(gs.ReplayButton, "ReplayButton", GameSummary);
-        TapSignal(gs.ButtonPlay, "ResetScene", gs.ResetSceneListener, MainMenu.gameObject).ExposedVariables.ObjectOFF = GameSummary;
+        ButtonSignal play = TapSignal(gs.ButtonPlay, "ResetScene", gs.ResetSceneListener, MainMenu.gameObject).ExposedVariables;
+        play.ObjectOFF = GameSummary;
+        play.IgnoreChildren = true;
 
         // Pop-ups, one panel a kind (prompt, confirm, blocker), each with its title, message and the
         // outro tween that closes it. They sit under the UI root (CoreUI's object, the toolbar's

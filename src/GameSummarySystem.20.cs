@@ -147,13 +147,20 @@ public partial class GameSummarySystem : uScriptLogic
    }
    
    /// <summary>
-   /// Saves the next free gift time under the key in local_135, GiftMins from now.
+   /// Saves the next free gift time under the key in local_135, GiftMins from now, then counts the
+   /// coins still needed again (526), whose chain ends at the gift's check (226) that sends the
+   /// first-run tutorial's "Tutorial2" and so moves its pointer from the gift to the prize. An
+   /// inferred link: 526 is the one step of the graph that nothing else starts.
    /// </summary>
    private void Relay_In_134()
    {
       logic_uScriptAct_SetPersistentDataTime_keyName_134 = local_135_System_String;
       logic_uScriptAct_SetPersistentDataTime_minutes_134 = local_GiftMins_System_Int32;
       logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_134.In(logic_uScriptAct_SetPersistentDataTime_keyName_134, logic_uScriptAct_SetPersistentDataTime_collection_134, logic_uScriptAct_SetPersistentDataTime_type_134, logic_uScriptAct_SetPersistentDataTime_hours_134, logic_uScriptAct_SetPersistentDataTime_minutes_134, logic_uScriptAct_SetPersistentDataTime_seconds_134);
+      if (logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_134.Out == true)
+      {
+         Relay_In_526();
+      }
    }
    
    /// <summary>

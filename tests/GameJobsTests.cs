@@ -65,6 +65,20 @@ public class GameJobsTests : IDisposable
         Host.Step();
     }
 
+    // A new player's first summary, step by step: the pointer shows the free gift and the summary's
+    // buttons are hidden; the gift moves the pointer to the prize, and the prize brings them back.
+    internal static void PlayFirstRunSummary(GameScene scene)
+    {
+        GameSummarySystem summary = scene.Summary.ExposedVariables;
+        Assert.True(summary.PointerGift.activeSelf);
+        Assert.False(summary.ButtonPlay.activeSelf);
+        Tap(summary.FreeButton);
+        Host.Run(0.5f);
+        Assert.True(summary.PointerWin.activeSelf);
+        Tap(summary.WinButton);
+        Host.Run(1f);
+    }
+
     [Fact]
     public void BootAsksForVoxelsAndTrafficCompletesAndOpensTheMenu()
     {
@@ -144,6 +158,7 @@ public class GameJobsTests : IDisposable
         Event("GameOver", scene.Hovercraft);
         Host.Run(2f);
         Assert.True(scene.GameSummary.activeSelf);
+        PlayFirstRunSummary(scene);
         heard.Clear();
 
         Tap(scene.Summary.ExposedVariables.ButtonPlay);

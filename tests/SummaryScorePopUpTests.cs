@@ -143,7 +143,7 @@ public class SummaryScorePopUpTests : IDisposable
         UnityAds.SetReady("rewardedVideoZone", true);
         try
         {
-            scene.GameSummary.SetActive(false);
+            Tap(scene.Summary.ExposedVariables.ButtonPlay);
             Open(scene);
             Assert.True(graph.EarnCoins.activeSelf);
         }
@@ -155,7 +155,7 @@ public class SummaryScorePopUpTests : IDisposable
         int asked = 0;
         for (int open = 0; open < 60 && asked < 3; open++)
         {
-            scene.GameSummary.SetActive(false);
+            Tap(scene.Summary.ExposedVariables.ButtonPlay);
             Open(scene);
             asked += graph.RateUs.activeSelf ? 1 : 0;
         }
@@ -163,7 +163,7 @@ public class SummaryScorePopUpTests : IDisposable
         scene = Restart();
         for (int open = 0; open < 15; open++)
         {
-            scene.GameSummary.SetActive(false);
+            Tap(scene.Summary.ExposedVariables.ButtonPlay);
             Open(scene);
             Assert.False(scene.Summary.ExposedVariables.RateUs.activeSelf);
         }
@@ -393,6 +393,7 @@ public class SummaryScorePopUpTests : IDisposable
         scene.SnapshotManager.gameObject.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => told.Add(e.Signal);
         scene.SnapshotManager.gameObject.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => told.Add(e.Signal);
         Open(scene);
+        GameJobsTests.PlayFirstRunSummary(scene);
 
         Tap(scene.Summary.ExposedVariables.ReplayButton);
         Host.Run(0.5f);
