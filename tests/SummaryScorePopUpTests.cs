@@ -349,7 +349,10 @@ public class SummaryScorePopUpTests : IDisposable
         Assert.True(blinked);
         Assert.Equal("20", graph.CoinDisplay.GetComponent<UILabel>().text);
         Assert.True(graph.WinModel.activeSelf);
-        Assert.Equal(owned + 1, OwnedModels(scene));
+        // The prize may be any of the game's models, the default one that the player owns already too.
+        string won = graph.NameLabel.GetComponent<UILabel>().text;
+        if (won != "Hover01") owned++;
+        Assert.Equal(owned, OwnedModels(scene));
 
         Tap(scene.PrizeDismissButton);
         Host.Run(0.5f);
@@ -357,7 +360,7 @@ public class SummaryScorePopUpTests : IDisposable
 
         scene = Restart();
         Host.Run(0.5f);
-        Assert.Equal(owned + 1, OwnedModels(scene));
+        Assert.Equal(owned, OwnedModels(scene));
     }
 
     [Fact]
