@@ -37,6 +37,18 @@ public class SummaryScorePopUpTests : IDisposable
         Host.Run(1.5f);
     }
 
+    // Play on the summary leads back to the menu, where a tap starts the next run; it ends and the
+    // summary opens again.
+    static void PlayAgain(GameScene scene)
+    {
+        Tap(scene.Summary.ExposedVariables.ButtonPlay);
+        Host.Run(1.5f);
+        Tap(scene.TapToStart);
+        Host.Step();
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, scene.Hovercraft);
+        Host.Run(1.5f);
+    }
+
     // The game goes to the background, where it saves, and is started again.
     static GameScene Restart()
     {
@@ -143,8 +155,7 @@ public class SummaryScorePopUpTests : IDisposable
         UnityAds.SetReady("rewardedVideoZone", true);
         try
         {
-            Tap(scene.Summary.ExposedVariables.ButtonPlay);
-            Open(scene);
+            PlayAgain(scene);
             Assert.True(graph.EarnCoins.activeSelf);
         }
         finally
@@ -155,18 +166,18 @@ public class SummaryScorePopUpTests : IDisposable
         int asked = 0;
         for (int open = 0; open < 60 && asked < 3; open++)
         {
-            Tap(scene.Summary.ExposedVariables.ButtonPlay);
-            Open(scene);
+            PlayAgain(scene);
             asked += graph.RateUs.activeSelf ? 1 : 0;
         }
         Assert.Equal(3, asked);
         scene = Restart();
+        Open(scene);
         for (int open = 0; open < 15; open++)
         {
-            Tap(scene.Summary.ExposedVariables.ButtonPlay);
-            Open(scene);
             Assert.False(scene.Summary.ExposedVariables.RateUs.activeSelf);
+            PlayAgain(scene);
         }
+        Assert.False(scene.Summary.ExposedVariables.RateUs.activeSelf);
     }
 
     [Fact]
@@ -220,6 +231,8 @@ public class SummaryScorePopUpTests : IDisposable
         new GameObject("PersistentData").AddComponent<PersistentData>();
         GameObject owner = new GameObject("ScoreSystem");
         owner.AddComponent<ScoreSystem_Component>();
+        // A recording that an earlier test's unfinished run left going ends first.
+        Everyplay.StopRecording();
         string recorder = "";
         System.Action started = () => recorder += "started ";
         System.Action stopped = () => recorder += "stopped";
