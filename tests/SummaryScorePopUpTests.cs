@@ -140,16 +140,20 @@ public class SummaryScorePopUpTests : IDisposable
 
     // Past the first gifts (the tutorial's), with the next gift still to come, each open offers a
     // ready video, and asks for a rating at random, three times at most over the game's life; the
-    // first open registers for the reminders.
+    // first open registers for the reminders. Each open without a ready video may ask, the first
+    // too. The random switch is seeded so that the run repeats; with this seed a cap that failed, in
+    // the session or after a restart, asks on the next open.
     [Fact]
     public void LaterOpensOfferAReadyVideoRegisterForRemindersAndAskForARatingThreeTimesAtMost()
     {
+        UnityEngine.Random.InitState(8);
         GameScene scene = Scene();
         GameSummarySystem graph = scene.Summary.ExposedVariables;
         new uScriptAct_SetPersistentDataInt().In("GiftTimeIndex", "Default", PersistentData.DataType.Persistent, 3);
         new uScriptAct_SetPersistentDataTime().In("FreeGiftTime", "Default", PersistentData.DataType.Persistent, 1, 0, 0);
         Open(scene);
         Assert.False(graph.EarnCoins.activeSelf);
+        int asked = graph.RateUs.activeSelf ? 1 : 0;
         Host.Run(1.5f);
         Assert.True(RegisteredForReminders());
         UnityAds.SetReady("rewardedVideoZone", true);
@@ -163,20 +167,16 @@ public class SummaryScorePopUpTests : IDisposable
             UnityAds.SetReady("rewardedVideoZone", false);
         }
 
-        int asked = 0;
-        for (int open = 0; open < 60 && asked < 3; open++)
+        for (int open = 0; open < 20 && asked < 3; open++)
         {
             PlayAgain(scene);
             asked += graph.RateUs.activeSelf ? 1 : 0;
         }
         Assert.Equal(3, asked);
+        PlayAgain(scene);
+        Assert.False(graph.RateUs.activeSelf);
         scene = Restart();
         Open(scene);
-        for (int open = 0; open < 15; open++)
-        {
-            Assert.False(scene.Summary.ExposedVariables.RateUs.activeSelf);
-            PlayAgain(scene);
-        }
         Assert.False(scene.Summary.ExposedVariables.RateUs.activeSelf);
     }
 

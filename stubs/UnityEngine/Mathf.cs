@@ -74,6 +74,9 @@ namespace UnityEngine
     {
         static System.Random s_Generator = new System.Random();
 
+        /// <summary>Starts the sequence again from the given seed.</summary>
+        public static void InitState(int seed) { s_Generator = new System.Random(seed); }
+
         /// <summary>A float in [min, max] (both ends may come).</summary>
         public static float Range(float min, float max) { return min + (max - min) * (float)s_Generator.NextDouble(); }
 
