@@ -534,6 +534,12 @@ public class GameScene
         TankerSpawner.ExposedVariables.SpawnOrigin = Hovercraft;
         TankerSpawner.ExposedVariables.TrackManager = TrackManager.gameObject;
 
+        // The project's layer collision matrix: the trigger layer (2: the coins, the cars' near-miss zones,
+        // the craft's trigger box) is met only by the craft, its trigger box and its collider groups (9),
+        // not by the traffic's bodies, the road or the voxels that break away.
+        for (int layer = 0; layer < 32; layer++)
+            if (layer != 2 && layer != 9) Physics.IgnoreLayerCollision(2, layer);
+
         // Coins, placed along the track by their own spawner: a trigger that the craft passes through
         // (on layer 2, out of the hover and proximity casts), drawn, so that a coin left behind out of
         // view goes back to its pool. Its traffic graph puts it on its lane and distance and, with

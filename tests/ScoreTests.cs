@@ -43,10 +43,12 @@ public class ScoreTests : IDisposable
         return car;
     }
 
-    // A body, such as the craft, flies from a place at a velocity.
-    static void Fly(Vector3 from, Vector3 velocity)
+    // A body flies from a place at a velocity: by default one of the craft's, on its collider groups'
+    // layer, which the cars' near-miss zones meet.
+    static void Fly(Vector3 from, Vector3 velocity, int layer = 9)
     {
         GameObject body = new GameObject("Body");
+        body.layer = layer;
         body.transform.position = from;
         body.AddComponent<BoxCollider>();
         Rigidbody rigidbody = body.AddComponent<Rigidbody>();
@@ -137,7 +139,7 @@ public class ScoreTests : IDisposable
         float before = GetFloat("TotalScore", PersistentData.DataType.Temporary);
 
         // A body driven into the car hits it; the car reports the hit once it has been knocked over.
-        Fly(car.transform.position - new Vector3(0f, 0f, 2f), new Vector3(0f, 0f, 60f));
+        Fly(car.transform.position - new Vector3(0f, 0f, 2f), new Vector3(0f, 0f, 60f), 0);
         Host.Run(2.5f);
 
         GameObject label = Array.Find(scene.PointsLabels, l => l.activeSelf);
@@ -172,6 +174,20 @@ public class ScoreTests : IDisposable
         Assert.Equal(0, stored());
         new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 7);
         GameJobsTests.StartRun(scene);
+        // A tanker that drives through the coin once it is in play does not collect it.
+        Transform pool = scene.CoinSpawner.ExposedVariables.ObjectPoolRoot.transform;
+        Transform coin = null;
+        for (int frame = 0; frame < 120 && coin == null; frame++)
+        {
+            Host.Step();
+            foreach (Transform pooled in pool) if (pooled.position.z > 20f) coin = pooled;
+        }
+        GameObject tanker = scene.TankerSpawner.ExposedVariables.ObjectPoolRoot.transform.GetChild(0).gameObject;
+        tanker.SetActive(true);
+        tanker.transform.position = coin.position;
+        Host.Run(0.2f);
+        tanker.transform.position = new Vector3(0f, -100f, 0f);
+        Assert.Equal(7, stored());
         for (int frame = 0; frame < 900 && stored() == 7; frame++) Host.Step();
 
         Assert.Equal(8, stored());

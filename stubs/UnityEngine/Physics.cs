@@ -2,8 +2,9 @@
 // Physics queries, Collision, ContactPoint and RaycastHit. It is plain: a rigidbody integrates its
 // forces, gravity and drag in Host's fixed step; queries and contacts test the colliders' world
 // bounding boxes. Bodies are not pushed apart; touching bounds raise OnCollisionEnter/Stay/Exit
-// (OnTriggerEnter/Stay/Exit for triggers) on both objects, as the engine's messages do; a pair
-// that ends because one side was disabled, deactivated or destroyed gets no Exit.
+// (OnTriggerEnter/Stay/Exit for triggers) on both objects, as the engine's messages do, unless the
+// layer collision matrix ignores their layers; a pair that ends because one side was disabled,
+// deactivated or destroyed gets no Exit.
 using System;
 using System.Collections.Generic;
 
@@ -238,11 +239,26 @@ namespace UnityEngine
         public static Vector3 gravity { get; set; } = new Vector3(0f, -9.81f, 0f);
 
         static readonly HashSet<(Collider, Collider)> s_Touching = new HashSet<(Collider, Collider)>();
+        static readonly HashSet<(int, int)> s_IgnoredLayers = new HashSet<(int, int)>();
 
         internal static void Reset()
         {
             gravity = new Vector3(0f, -9.81f, 0f);
             s_Touching.Clear();
+            s_IgnoredLayers.Clear();
+        }
+
+        /// <summary>The layer collision matrix: colliders on two ignored layers never touch.</summary>
+        public static void IgnoreLayerCollision(int layer1, int layer2, bool ignore = true)
+        {
+            (int, int) pair = (Math.Min(layer1, layer2), Math.Max(layer1, layer2));
+            if (ignore) s_IgnoredLayers.Add(pair);
+            else s_IgnoredLayers.Remove(pair);
+        }
+
+        public static bool GetIgnoreLayerCollision(int layer1, int layer2)
+        {
+            return s_IgnoredLayers.Contains((Math.Min(layer1, layer2), Math.Max(layer1, layer2)));
         }
 
         static List<Collider> LiveColliders()
@@ -349,6 +365,7 @@ namespace UnityEngine
                     Collider b = all[j];
                     Rigidbody rbb = b.attachedRigidbody;
                     if ((ra == null && rbb == null) || ra == rbb) continue;
+                    if (GetIgnoreLayerCollision(a.gameObject.layer, b.gameObject.layer)) continue;
                     bool trigger = a.isTrigger || b.isTrigger;
                     bool dynamicBody = (ra != null && !ra.isKinematic) || (rbb != null && !rbb.isKinematic);
                     if (!trigger && !dynamicBody) continue;
