@@ -653,14 +653,8 @@ public class GameScene
         mi.ModeSpriteRemove = "ModeRemove";
         AddModeButton = Button("AddModeButton", ModelingInterface);
         RemoveModeButton = Button("RemoveModeButton", ModelingInterface);
-        ButtonSignal_Component addMode = Graph<ButtonSignal_Component>("ButtonSignal SetAdd");
-        addMode.ExposedVariables.Button = AddModeButton;
-        addMode.ExposedVariables.SignalName = "SetAdd";
-        addMode.ExposedVariables.SignalTarget = ModellingInput.gameObject;
-        ButtonSignal_Component removeMode = Graph<ButtonSignal_Component>("ButtonSignal SetRemove");
-        removeMode.ExposedVariables.Button = RemoveModeButton;
-        removeMode.ExposedVariables.SignalName = "SetRemove";
-        removeMode.ExposedVariables.SignalTarget = ModellingInput.gameObject;
+        TapSignal(AddModeButton, "SetAdd", ModellingInput.gameObject);
+        TapSignal(RemoveModeButton, "SetRemove", ModellingInput.gameObject);
         // The craft signals its model's bounds and "ConfigureColliders" to its own object, and the
         // collider manager listens on its own object: so it sits on the craft.
         VoxelCollision = Hovercraft.AddComponent<VoxelCollisionManagement_Component>();
@@ -689,19 +683,10 @@ public class GameScene
         colliderGroup.AddComponent<VoxelCollisionGroup_Component>();
         VoxelCollision.ExposedVariables.ColliderGroupPrefab = colliderGroup;
 
-        TapToStartButton = Graph<ButtonSignal_Component>("ButtonSignal TapToStart");
-        TapToStartButton.ExposedVariables.Button = TapToStart;
-        TapToStartButton.ExposedVariables.SignalName = "TapToStart";
-        TapToStartButton.ExposedVariables.SignalTarget = MainMenu.gameObject;
-        TutorialCloseButton = Graph<ButtonSignal_Component>("ButtonSignal TutorialClose");
-        TutorialCloseButton.ExposedVariables.Button = TutorialBackground;
-        TutorialCloseButton.ExposedVariables.SignalName = "TutorialClose";
-        TutorialCloseButton.ExposedVariables.SignalTarget = MainMenu.gameObject;
+        TapToStartButton = TapSignal(TapToStart, "TapToStart", MainMenu.gameObject);
+        TutorialCloseButton = TapSignal(TutorialBackground, "TutorialClose", MainMenu.gameObject);
         PauseButtonObject = Button("PauseButton", GameplayHUD);
-        PauseButton = Graph<ButtonSignal_Component>("ButtonSignal Pause");
-        PauseButton.ExposedVariables.Button = PauseButtonObject;
-        PauseButton.ExposedVariables.SignalName = "Pause";
-        PauseButton.ExposedVariables.SignalTarget = PauseMenu.gameObject;
+        PauseButton = TapSignal(PauseButtonObject, "Pause", PauseMenu.gameObject);
 
         Sound = Graph<SoundManager_Component>("SoundManager");
         Sound.ExposedVariables.Hovercraft = Hovercraft;

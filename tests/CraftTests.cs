@@ -115,7 +115,6 @@ public class CraftTests
         Input.SetKey(KeyCode.DownArrow, true);
         Host.Run(0.5f);
         Input.SetKey(KeyCode.DownArrow, false);
-        Everyplay.StopRecording();
 
         Assert.True(body.velocity.z < speed - 1f, speed + " " + body.velocity);
     }
@@ -238,7 +237,6 @@ public class CraftTests
         scene.ScoreSystem.GetComponent<uScript_PersistentDataListenerBool>().ModificationEvent += (o, e) => collided |= e.Key == "Collided" && e.CurrentValue;
         Object.Instantiate(scene.CarPrefab).transform.position = new Vector3(0f, 2f, 8f);
         Host.Run(4f);
-        Everyplay.StopRecording();
         Assert.InRange(scene.Hovercraft.transform.position.y, 1.9f, 2.1f);
         Assert.True(collided);
     }

@@ -28,12 +28,11 @@ public class GameJobsTests : IDisposable
 
     public void Dispose()
     {
-        Everyplay.StopRecording();  // a run that a test leaves open would still record in the next test
         Host.Reset();
         Application.SetPlatform(RuntimePlatform.LinuxPlayer);
     }
 
-    static void Tap(GameObject button)
+    internal static void Tap(GameObject button)
     {
         UICamera.Press(0, button, Vector2.zero);
         UICamera.Release(0);

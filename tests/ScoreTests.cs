@@ -22,7 +22,6 @@ public class ScoreTests : IDisposable
 
     public void Dispose()
     {
-        Everyplay.StopRecording();
         GameCenterDataManager.SetSignedIn(null);
         Host.Reset();
         Application.SetPlatform(RuntimePlatform.LinuxPlayer);
@@ -83,6 +82,8 @@ public class ScoreTests : IDisposable
     public void ARunBelowTheBestShowsItsScoreStoresItAsTheLastAndStopsTheReplay()
     {
         new uScriptAct_SetPersistentDataFloat().In("HighScore", "Default", PersistentData.DataType.Local, 45f);
+        // A recording that an earlier test's unfinished run left going ends first.
+        Everyplay.StopRecording();
         string recorder = "";
         Action started = () => recorder += "started ", stopped = () => recorder += "stopped";
         Everyplay.RecordingStarted += started;

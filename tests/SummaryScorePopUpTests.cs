@@ -41,9 +41,9 @@ public class SummaryScorePopUpTests : IDisposable
     // summary opens again.
     static void PlayAgain(GameScene scene)
     {
-        Tap(scene.Summary.ExposedVariables.ButtonPlay);
+        GameJobsTests.Tap(scene.Summary.ExposedVariables.ButtonPlay);
         Host.Run(1.5f);
-        Tap(scene.TapToStart);
+        GameJobsTests.Tap(scene.TapToStart);
         Host.Step();
         new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, scene.Hovercraft);
         Host.Run(1.5f);
@@ -55,14 +55,6 @@ public class SummaryScorePopUpTests : IDisposable
         Host.SetApplicationPaused(true);
         Host.Step();
         return Scene();
-    }
-
-    static void Signal(GameObject target, string name) { new uScriptAct_SendSignal().SendSignal(target, name); }
-
-    static void Tap(GameObject button)
-    {
-        UICamera.Press(0, button, Vector2.zero);
-        UICamera.Release(0);
     }
 
     static int GetInt(string key, PersistentData.DataType type)
@@ -106,7 +98,7 @@ public class SummaryScorePopUpTests : IDisposable
         // A fresh install's first open starts the first gift's wait, GiftTimes[0] (3 minutes).
         Assert.Equal(2, MinutesToNextGift());
 
-        Tap(scene.Summary.ExposedVariables.FreeButton);
+        GameJobsTests.Tap(scene.Summary.ExposedVariables.FreeButton);
         Host.Run(0.5f);
         string shown = scene.Summary.ExposedVariables.GiftDisplayLabel.GetComponent<UILabel>().text;
         int gift = int.Parse(shown.Substring(0, shown.IndexOf(' ')));
@@ -118,7 +110,7 @@ public class SummaryScorePopUpTests : IDisposable
         scene = Restart();
         Open(scene);
         Assert.Equal(4, MinutesToNextGift());
-        Tap(scene.Summary.ExposedVariables.FreeButton);
+        GameJobsTests.Tap(scene.Summary.ExposedVariables.FreeButton);
         Host.Run(0.5f);
         Assert.Equal(14, MinutesToNextGift());
     }
@@ -191,7 +183,7 @@ public class SummaryScorePopUpTests : IDisposable
         try
         {
             Open(scene);
-            Tap(graph.EarnButton);
+            GameJobsTests.Tap(graph.EarnButton);
             Host.Run(0.5f);
         }
         finally
@@ -352,7 +344,7 @@ public class SummaryScorePopUpTests : IDisposable
         int owned = OwnedModels(scene);
         UISprite load = scene.LoadButton.GetComponent<UISprite>();
 
-        Tap(graph.WinButton);
+        GameJobsTests.Tap(graph.WinButton);
         bool blinked = false;
         for (int i = 0; i < 30; i++)
         {
@@ -367,7 +359,7 @@ public class SummaryScorePopUpTests : IDisposable
         if (won != "Hover01") owned++;
         Assert.Equal(owned, OwnedModels(scene));
 
-        Tap(scene.PrizeDismissButton);
+        GameJobsTests.Tap(scene.PrizeDismissButton);
         Host.Run(0.5f);
         Assert.False(graph.WinModel.activeSelf);
 
@@ -411,21 +403,21 @@ public class SummaryScorePopUpTests : IDisposable
         Open(scene);
         GameJobsTests.PlayFirstRunSummary(scene);
 
-        Tap(scene.Summary.ExposedVariables.ReplayButton);
+        GameJobsTests.Tap(scene.Summary.ExposedVariables.ReplayButton);
         Host.Run(0.5f);
         Assert.Contains("CleanUpGameplayShots", told);
 
         // A tap on a shot selects it: after the close-call shot, the crash shot comes forward.
-        Tap(scene.ScreenCaptureTexture1);
+        GameJobsTests.Tap(scene.ScreenCaptureTexture1);
         Host.Run(0.5f);
-        Tap(scene.ScreenCaptureTexture2);
+        GameJobsTests.Tap(scene.ScreenCaptureTexture2);
         Host.Run(0.5f);
         Assert.Equal(scene.SummarySnapshots.ExposedVariables.ScreenDepthInFocus, scene.ScreenCaptureTexture2.GetComponent<UITexture>().depth);
 
         // The crash shot is being shared: a failed sign-in reloads it.
-        Tap(scene.SummarySnapshots.ExposedVariables.ScreenCaptureButton1);
+        GameJobsTests.Tap(scene.SummarySnapshots.ExposedVariables.ScreenCaptureButton1);
         Host.Run(0.5f);
-        Tap(scene.Summary.ExposedVariables.ButtonLeader);
+        GameJobsTests.Tap(scene.Summary.ExposedVariables.ButtonLeader);
         Host.Run(1f);
         Assert.Equal(1, center.LoginAttempts);
         Assert.False(center.IsLoggedIn);

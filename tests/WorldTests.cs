@@ -43,7 +43,6 @@ public class WorldTests
         scene.TankerSpawner.ExposedVariables.TrackManager.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "SegmentDistance") distance = e.EventData; };
         GameJobsTests.StartRun(scene);
         Host.Run(2f);
-        Everyplay.StopRecording();  // the run's replay recording would stay open for the next test
 
         Assert.Same(scene.TrackSegments[0].gameObject, surface);
         Assert.True(distance > 0f);
