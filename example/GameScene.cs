@@ -63,6 +63,7 @@ public class GameScene
     public VoxelCollisionManagement_Component VoxelCollision;
     public GameObject ModelingCameraRoot, ModelingPan, ModeDisplay;
     public GameObject AddModeButton, RemoveModeButton;
+    public GameObject SaveButton, BrowseButton, ResetButton, ModelingPlayButton, FileSearchInput;
 
     // Voxels, score, the summary screen and the pop-ups.
     public VoxelManagement_Component VoxelManagement;
@@ -239,7 +240,9 @@ public class GameScene
         MainMenuPanel = Make("MainMenuPanel", MainMenuRoot);
         TapToStart = Button("TapToStart", MainMenuRoot);
         LoadButton = Button("LoadButton", MainMenuRoot);
+        // The HUD opens when a run starts (TapToStart).
         GameplayHUD = Make("GameplayHUD", GameplayInterface);
+        GameplayHUD.SetActive(false);
         Slider = Make("Slider", GameplayHUD);
         Slider.AddComponent<UISlider>();
         SpeedLabel = Label("SpeedLabel", GameplayHUD);
@@ -896,6 +899,25 @@ public class GameScene
         m2.ModelingGrid.AddComponent<UISprite>();
         m2.ModelingDirection = Make("ModelingDirection", m2.ModelingGrid);
         m2.ModelingDirection.AddComponent<UISprite>();
+        // The modelling interface's buttons. The menu's LoadButton enters modelling and Play goes back to
+        // gameplay: each a mode request to CoreUI with the menu's graph as the transition's callback,
+        // which reloads the model for editing or for play. Reset asks the toolbar (its pop-up confirms),
+        // Snapshot the modelling snapshots, Browse the model browser; the search field filters the
+        // browser as its text changes, and Save sends the "SaveModel" event that the model files hear.
+        TapSignal(LoadButton, "ModelingMode", CoreUI.gameObject, MainMenu.gameObject);
+        ModelingPlayButton = Button("PlayButton", ModelingInterface);
+        TapSignal(ModelingPlayButton, "GameplayMode", CoreUI.gameObject, MainMenu.gameObject);
+        ResetButton = Button("ResetButton", ModelingInterface);
+        TapSignal(ResetButton, "ResetScene", ModelingToolbar.gameObject);
+        TapSignal(SnapshotButton, "ShareModeling", ModelingSnapshots.gameObject);
+        BrowseButton = Button("BrowseButton", ModelingInterface);
+        TapSignal(BrowseButton, "ReloadFileList", FileList.gameObject);
+        FileSearchInput = Make("FileSearchInput", ModelingInterface);
+        UIInput search = FileSearchInput.AddComponent<UIInput>();
+        EventDelegate.Add(search.onChange, () => new uScriptAct_SendSignalString().SendSignal(FileList.gameObject, "FilterFileList", search.value));
+        SaveButton = Button("SaveButton", ModelingInterface);
+        SaveButton.AddComponent<uScript_NGUI_Input>().ClickEvent += (o, e) =>
+            new uScriptAct_SendCustomEventBool().SendCustomEvent("SaveModel", true, uScriptCustomEvent.SendGroup.All, SaveButton);
         GameObject shadowCamera = Make("ShadowCamera");
         shadowCamera.AddComponent<Camera>();
         shadowCamera.AddComponent<Projector>();
