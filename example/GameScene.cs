@@ -542,6 +542,8 @@ public class GameScene
         // not by the traffic's bodies, the road or the voxels that break away.
         for (int layer = 0; layer < 32; layer++)
             if (layer != 2 && layer != 9) Physics.IgnoreLayerCollision(2, layer);
+        // The UI layer (5: the buttons' colliders, which only taps use) meets no body.
+        for (int layer = 0; layer < 32; layer++) Physics.IgnoreLayerCollision(5, layer);
 
         // Coins, placed along the track by their own spawner: a trigger that the craft passes through
         // (on layer 2, out of the hover and proximity casts), drawn, so that a coin left behind out of
@@ -666,7 +668,8 @@ public class GameScene
         // The model's voxels have a layer of their own (8), which the collider groups' casts look for.
         VoxelManagement.ExposedVariables.VoxelLayerWorld = 1 << 8;
         VoxelManagement.ExposedVariables.VoxelPrefab = Make("Voxel");
-        VoxelManagement.ExposedVariables.VoxelPrefab.AddComponent<BoxCollider>();
+        // Its collider is off in the pool, out of the craft's way; a voxel put into a model turns it on.
+        VoxelManagement.ExposedVariables.VoxelPrefab.AddComponent<BoxCollider>().enabled = false;
         Host.MakePrefab(VoxelManagement.ExposedVariables.VoxelPrefab);
         // The pooled voxels wait on the Ignore Raycast layer (2), out of the craft's hover casts.
         VoxelManagement.ExposedVariables.VoxelLayerPool = 1 << 2;
@@ -889,8 +892,6 @@ public class GameScene
         VoxelIO.ExposedVariables.DataCollection = "VoxelCounts";
         VoxelIO.ExposedVariables.RecallListener = Hovercraft;
         VoxelIO.ExposedVariables.NotifyOnLoad = VoxelIO.ExposedVariables.NotifyOnSave = ModelNameDisplay.gameObject;
-        // Each start loads the game's default model.
-        VoxelIO.ExposedVariables.SetLastLoadedToDefault = true;
         ModelingSnapshots = Graph<ModelingSnapshots_Component>("ModelingSnapshots");
         ModelingSnapshots m2 = ModelingSnapshots.ExposedVariables;
         m2.SnapshotManager = SnapshotManager.gameObject;

@@ -549,6 +549,30 @@ public partial class MultiNodeHovering : uScriptLogic
       logic_uScriptCon_CompareString_A_254 = local_Event_System_String;
       logic_uScriptCon_CompareString_B_254 = local_RecallAll_System_String;
       logic_uScriptCon_CompareString_uScriptCon_CompareString_254.In( logic_uScriptCon_CompareString_A_254, logic_uScriptCon_CompareString_B_254 );
+      if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_254.Same == true )
+      {
+         Relay_EmptyList_244();
+      }
+   }
+
+   /// <summary>
+   /// A recall empties the model: the hover nodes are forgotten and ThrusterCount starts again from 0
+   /// (Relay_In_323), before the next model's voxels register.
+   /// </summary>
+   void Relay_EmptyList_244()
+   {
+      {
+         System.Collections.Generic.List<UnityEngine.GameObject> _locallist = new System.Collections.Generic.List<UnityEngine.GameObject>();
+         _locallist.AddRange( ForceNodes );
+         logic_uScriptAct_ModifyListGameObject_GameObjectList_244 = _locallist.ToArray();
+      }
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_244.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_244, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_244, out logic_uScriptAct_ModifyListGameObject_ListCount_244 );
+      ForceNodes = logic_uScriptAct_ModifyListGameObject_GameObjectList_244;
+      local_NodeCount_System_Int32 = logic_uScriptAct_ModifyListGameObject_ListCount_244;
+      if ( logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_244.Out == true )
+      {
+         Relay_In_323();
+      }
    }
 
    void Relay_In_258()

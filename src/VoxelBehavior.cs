@@ -5,7 +5,7 @@ using System;
 /// The voxel prefab's own graph (VoxelManagement's VoxelPrefab): it answers what the other graphs
 /// signal to a voxel.
 /// "Recall" (GameObject: the voxel manager): the voxel goes back to the pool as the manager keeps
-/// its pooled voxels, with no parent, on PoolLayer and active.
+/// its pooled voxels, with no parent, on PoolLayer and active, its collider off (out of the craft's way).
 /// "GetColor" (GameObject: the asker): the voxel answers "VoxelColor" with its mesh color.
 /// "SetSpecialType" (Int): the type that the manager gives it by its color, 2 for lift thrust, 3
 /// for a power core; on "SetupForGameplay" (GameObject: the craft) a lift thrust voxel registers
@@ -13,8 +13,8 @@ using System;
 /// ("RegisterPowerNode").
 /// "SetCollisionGroup" (GameObject: its collider group): the voxel keeps its group.
 /// "RigidBodyEnable" (GameObject: the craft): the voxel breaks away from the model as a free body
-/// and tells the craft ("RigidBodyEnabled", "ConnectionLost", "UnregisterHoverNode") and, a frame
-/// later, its group ("ConnectionLost").
+/// and tells the craft ("RigidBodyEnabled", "ConnectionLost", and for lift thrust "UnregisterHoverNode")
+/// and, a frame later, its group ("ConnectionLost").
 /// "Attach": the manager has put the voxel into a model (with collision on, its EnableCollision): the
 /// model's body holds it again (a voxel that broke away gives up its own) and its collider is on, for
 /// the modelling taps and the collider groups' casts (a collider group turns it off).
@@ -95,6 +95,8 @@ public class VoxelBehavior : uScriptLogic
    private float logic_uScriptAct_Delay_TimeRemaining_56 = 0f;
    private bool logic_uScriptAct_Delay_SingleFrame_56 = true;
    private bool logic_uScriptAct_Delay_DrivenDelay_56 = false;
+   private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_57 = new uScriptCon_CompareInt( );
+   private int logic_uScriptCon_CompareInt_B_57 = 2;
    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_60 = new uScriptAct_SetInt( );
    private uScriptAct_DestroyComponent logic_uScriptAct_DestroyComponent_uScriptAct_DestroyComponent_70 = new uScriptAct_DestroyComponent( );
    private string logic_uScriptAct_DestroyComponent_ComponentName_70 = "Rigidbody";
@@ -127,6 +129,7 @@ public class VoxelBehavior : uScriptLogic
       logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_54.SetParent(g);
       logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_55.SetParent(g);
       logic_uScriptAct_Delay_uScriptAct_Delay_56.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_57.SetParent(g);
       logic_uScriptAct_SetInt_uScriptAct_SetInt_60.SetParent(g);
       logic_uScriptAct_DestroyComponent_uScriptAct_DestroyComponent_70.SetParent(g);
       logic_uScriptAct_ToggleCollider_uScriptAct_ToggleCollider_71.SetParent(g);
@@ -349,7 +352,7 @@ public class VoxelBehavior : uScriptLogic
    }
 
    // ---- Recall: as the manager's pool allocation leaves its voxels, with no parent (so the save's
-   // parent check skips it), on the pool's layer (out of the hover casts) and active.
+   // parent check skips it), on the pool's layer (out of the hover casts) and active, its collider off.
 
    void Relay_In_10()
    {
@@ -372,6 +375,10 @@ public class VoxelBehavior : uScriptLogic
    void Relay_SetActive_12()
    {
       logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_12.SetActive(owner_Connection_9);
+      if ( logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_12.Out == true )
+      {
+         Relay_TurnOff_71();
+      }
    }
 
    // ---- GetColor: the answer goes to the asker.
@@ -468,7 +475,23 @@ public class VoxelBehavior : uScriptLogic
       logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_53.SendSignal(local_SignalObject_UnityEngine_GameObject, local_Lost_System_String, owner_Connection_9);
       if ( logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_53.Out == true )
       {
+         Relay_In_57();
+      }
+   }
+
+   /// <summary>
+   /// Only a lift thrust voxel registered as a hover node (Relay_In_30): only it unregisters.
+   /// </summary>
+   void Relay_In_57()
+   {
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_57.In(local_SpecialType_System_Int32, logic_uScriptCon_CompareInt_B_57);
+      if ( logic_uScriptCon_CompareInt_uScriptCon_CompareInt_57.EqualTo == true )
+      {
          Relay_SendSignal_55();
+      }
+      if ( logic_uScriptCon_CompareInt_uScriptCon_CompareInt_57.NotEqualTo == true )
+      {
+         Relay_In_56();
       }
    }
 
@@ -531,5 +554,10 @@ public class VoxelBehavior : uScriptLogic
    void Relay_TurnOn_71()
    {
       logic_uScriptAct_ToggleCollider_uScriptAct_ToggleCollider_71.TurnOn(owner_Connection_9, logic_uScriptAct_ToggleCollider_twoDimensionalColldier_71, logic_uScriptAct_ToggleCollider_findInChildren_71, logic_uScriptAct_ToggleCollider_ignoreInactive_71);
+   }
+
+   void Relay_TurnOff_71()
+   {
+      logic_uScriptAct_ToggleCollider_uScriptAct_ToggleCollider_71.TurnOff(owner_Connection_9, logic_uScriptAct_ToggleCollider_twoDimensionalColldier_71, logic_uScriptAct_ToggleCollider_findInChildren_71, logic_uScriptAct_ToggleCollider_ignoreInactive_71);
    }
 }

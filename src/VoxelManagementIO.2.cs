@@ -44,6 +44,7 @@ public partial class VoxelManagementIO : uScriptLogic
       logic_uScriptAct_CameraForceRenderToTexture2D_uScriptAct_CameraForceRenderToTexture2D_180.SetParent(g);
       logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_187.SetParent(g);
       logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_188.SetParent(g);
+      logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_416.SetParent(g);
       logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_191.SetParent(g);
       logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_196.SetParent(g);
       logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_205.SetParent(g);

@@ -124,6 +124,7 @@ public partial class VoxelManagementIO : uScriptLogic
    private uScriptAct_SendSignalBool logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_314 = new uScriptAct_SendSignalBool( );
    private uScriptAct_SendCustomEventBool logic_uScriptAct_SendCustomEventBool_uScriptAct_SendCustomEventBool_336 = new uScriptAct_SendCustomEventBool( );
    private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventBool_sendGroup_336 = uScriptCustomEvent.SendGroup.All;
+   private bool logic_uScriptAct_SendCustomEventBool_EventValue_336 = true;
    private uScriptAct_SetPersistentDataString logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_342 = new uScriptAct_SetPersistentDataString( );
    private uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_343 = new uScriptAct_SetPersistentDataBool( );
    private uScriptAct_GetPersistentDataString logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_378 = new uScriptAct_GetPersistentDataString( );
@@ -131,6 +132,7 @@ public partial class VoxelManagementIO : uScriptLogic
    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_406 = new uScriptCon_CompareBool( );
    private uScriptAct_GetPersistentDataString logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_415 = new uScriptAct_GetPersistentDataString( );
    private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_415 = PersistentData.DataType.Temporary;
+   private uScriptCon_StringNullOrEmpty logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_416 = new uScriptCon_StringNullOrEmpty( );
 
    //event nodes
    string event_UnityEngine_GameObject_Signal_141 = "";

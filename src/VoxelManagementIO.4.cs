@@ -51,6 +51,26 @@ public partial class VoxelManagementIO : uScriptLogic
       bool test_0 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_187.Out;
       if ( test_0 == true )
       {
+         Relay_In_188();
+      }
+   }
+
+   /// <summary>
+   /// No last loaded model yet (a first start): the default model becomes the last loaded one
+   /// (Relay_In_378) and is loaded.
+   /// </summary>
+   void Relay_In_188()
+   {
+      logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_188.In(local_File_System_String);
+      bool test_0 = logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_188.True;
+      bool test_1 = logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_188.False;
+      if ( test_0 == true )
+      {
+         Relay_In_378();
+         Relay_In_286();
+      }
+      if ( test_1 == true )
+      {
          Relay_In_286();
       }
    }
@@ -91,7 +111,7 @@ public partial class VoxelManagementIO : uScriptLogic
       bool test_0 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_49.Out;
       if ( test_0 == true )
       {
-         Relay_In_188();
+         Relay_In_416();
       }
    }
 
@@ -102,15 +122,15 @@ public partial class VoxelManagementIO : uScriptLogic
       bool test_0 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_247.Out;
       if ( test_0 == true )
       {
-         Relay_In_188();
+         Relay_In_416();
       }
    }
 
-   void Relay_In_188()
+   void Relay_In_416()
    {
-      logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_188.In(local_Data_System_String);
-      bool test_0 = logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_188.True;
-      bool test_1 = logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_188.False;
+      logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_416.In(local_Data_System_String);
+      bool test_0 = logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_416.True;
+      bool test_1 = logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_416.False;
       if ( test_0 == true )
       {
          Relay_True_82();
@@ -184,12 +204,12 @@ public partial class VoxelManagementIO : uScriptLogic
    }
 
    /// <summary>
-   /// The recall carries the bool that came with "ReloadLastModel".
+   /// The recall empties the model before the load, as every other "RecallAllVoxels" does (true).
    /// </summary>
    void Relay_SendCustomEvent_336()
    {
       logic_uScriptAct_SendCustomEventBool_EventSender_336 = owner_Connection_8;
-      logic_uScriptAct_SendCustomEventBool_uScriptAct_SendCustomEventBool_336.SendCustomEvent(local_RecallAll_System_String, local_SignalBool_System_Boolean, logic_uScriptAct_SendCustomEventBool_sendGroup_336, logic_uScriptAct_SendCustomEventBool_EventSender_336);
+      logic_uScriptAct_SendCustomEventBool_uScriptAct_SendCustomEventBool_336.SendCustomEvent(local_RecallAll_System_String, logic_uScriptAct_SendCustomEventBool_EventValue_336, logic_uScriptAct_SendCustomEventBool_sendGroup_336, logic_uScriptAct_SendCustomEventBool_EventSender_336);
       bool test_0 = logic_uScriptAct_SendCustomEventBool_uScriptAct_SendCustomEventBool_336.Out;
       if ( test_0 == true )
       {

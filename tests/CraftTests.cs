@@ -143,6 +143,10 @@ public class CraftTests
         Assert.Equal(voxels, lost);
         Assert.All(voxels, v => Assert.NotNull(v.GetComponent<Rigidbody>()));
         Assert.Equal(new[] { "HoverReady", "HoverStart", "GameOver" }, heard);
+        // Each freed lift voxel has unregistered as a hover node: none is left.
+        float thrusters;
+        new uScriptAct_GetPersistentDataFloat().In("ThrusterCount", "VoxelCounts", PersistentData.DataType.Temporary, -1f, out thrusters);
+        Assert.Equal(0f, thrusters);
     }
 
     [Fact]

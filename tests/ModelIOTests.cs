@@ -101,6 +101,61 @@ public class ModelIOTests : IDisposable
         Assert.Equal(new Dictionary<Vector3, Color> { { new Vector3(1, 2, 3), Color.red }, { new Vector3(0, 1, 0), Color.blue } }, colors);
     }
 
+    // A tap where the modelling camera sees a voxel: it builds in front of it, or removes it.
+    void TapOn(Transform voxel)
+    {
+        UICamera.Press(0, null, scene.ModelingCamera.GetComponent<Camera>().WorldToScreenPoint(voxel.position));
+        UICamera.Release(0);
+        Host.Step();
+    }
+
+    [Fact]
+    public void ModelBuiltInModellingComesBackWholeOnTheCraftAfterPlayAndAfterEachReset()
+    {
+        bool hit = false;
+        scene.ScoreSystem.GetComponent<uScript_PersistentDataListenerBool>().ModificationEvent += (o, e) => hit |= e.Key == "Collided" && e.CurrentValue;
+        for (int round = 0; round < 4; round++)
+        {
+            // In modelling the player builds a voxel in front of the model's corner and one in front
+            // of its centre. The first time the centre one is removed again, the model saved and one
+            // more voxel built unsaved; later times the model is reset. Play reloads the saved model.
+            GameJobsTests.Tap(scene.LoadButton);
+            Host.Run(2f);
+            Transform model = scene.HovercraftModel.transform, corner = model.GetChild(0), centre = model.GetChild(3);
+            TapOn(corner);
+            TapOn(centre);
+            if (round == 0)
+            {
+                GameJobsTests.Tap(scene.RemoveModeButton);
+                TapOn(centre);
+                GameJobsTests.Tap(scene.SaveButton);
+                GameJobsTests.Tap(scene.AddModeButton);
+                TapOn(corner);
+            }
+            else
+            {
+                GameJobsTests.Tap(scene.ResetButton);
+                Host.Step();
+                GameJobsTests.Tap(scene.PopUpPositive);
+                Host.Run(1f);
+            }
+            GameJobsTests.Tap(scene.ModelingPlayButton);
+            Host.Run(3f);
+
+            // The saved model whole on the craft, at its hover height, its collider groups on, a
+            // thruster a lift voxel, and nothing hit.
+            Assert.Equal(10, model.childCount);
+            Assert.InRange(scene.Hovercraft.transform.position.y, 1.5f, 2.5f);
+            Assert.Contains(scene.VoxelCollision.ExposedVariables.ColliderGroupRoot.GetComponentsInChildren<BoxCollider>(), g => g.enabled);
+            int lift = 0;
+            foreach (Transform voxel in model) lift += voxel.GetComponent<Renderer>().material.color == scene.VoxelManagement.ExposedVariables.SpecialColorLiftThrust ? 1 : 0;
+            float thrusters;
+            new uScriptAct_GetPersistentDataFloat().In("ThrusterCount", "VoxelCounts", PersistentData.DataType.Temporary, 0f, out thrusters);
+            Assert.Equal(lift, thrusters);
+            Assert.False(hit);
+        }
+    }
+
     [Fact]
     public void ModelBrowserListsASavedModelOnceAndDatesItAfterARestartToo()
     {
@@ -129,5 +184,8 @@ public class ModelIOTests : IDisposable
             run = new GameScene();
             Host.Run(3f);
         }
+        // The started game loaded the player's last model, the saved one, and shows its name.
+        Assert.Equal(2, run.HovercraftModel.transform.childCount);
+        Assert.Equal(String("FileName", "UserModel1"), run.ModelNameInput.GetComponent<UIInput>().value);
     }
 }
