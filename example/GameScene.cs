@@ -236,7 +236,9 @@ public class GameScene
         GameplayInterface = Make("GameplayInterface");
         ModelingInterface = Make("ModelingInterface");
         InputBlocker = Button("InputBlocker", GameplayInterface);
+        // The menu opens when the boot's load is complete (CoreUI's initial transition).
         MainMenuRoot = Make("MainMenuRoot", GameplayInterface);
+        MainMenuRoot.SetActive(false);
         MainMenuPanel = Make("MainMenuPanel", MainMenuRoot);
         TapToStart = Button("TapToStart", MainMenuRoot);
         LoadButton = Button("LoadButton", MainMenuRoot);
@@ -413,7 +415,8 @@ public class GameScene
         PointsDisplay.ExposedVariables.CaneraHUD = HUDCamera;
         PointsDisplay.ExposedVariables.Labels = PointsLabels;
 
-        ModelCounter = Graph<ModelCounter_Component>("ModelCounter");
+        // On its label, under the menu root: it counts the models each time the menu opens.
+        ModelCounter = ModelCounterLabel.AddComponent<ModelCounter_Component>();
         ModelCounter.ExposedVariables.Label = ModelCounterLabel;
         ModelNameDisplay = Graph<ModelNameDisplay_Component>("ModelNameDisplay");
         ModelNameDisplay.ExposedVariables.TextInput = ModelNameInput;

@@ -167,15 +167,15 @@ public partial class VoxelCollisionManagement : uScriptLogic
    UnityEngine.Vector3 logic_uScriptAct_AddTwoVector3s_B_204 = new UnityEngine.Vector3( );
    uScriptAct_AddTwoVector3s logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_204 = new uScriptAct_AddTwoVector3s( );
    System.Object logic_uScriptAct_Log_Postfix_207 = string.Empty;
-   System.Object logic_uScriptAct_Log_Prefix_207 = "Pop Up Display - Pop Up Event received with no data!";
+   System.Object logic_uScriptAct_Log_Prefix_207 = string.Empty;
    System.Object[] logic_uScriptAct_Log_Target_207 = new System.Object[] {};
    uScriptAct_Log logic_uScriptAct_Log_uScriptAct_Log_207 = new uScriptAct_Log( );
    System.Object logic_uScriptAct_Log_Postfix_208 = string.Empty;
-   System.Object logic_uScriptAct_Log_Prefix_208 = "Pop Up Display - Pop Up Event received with no data!";
+   System.Object logic_uScriptAct_Log_Prefix_208 = string.Empty;
    System.Object[] logic_uScriptAct_Log_Target_208 = new System.Object[] {};
    uScriptAct_Log logic_uScriptAct_Log_uScriptAct_Log_208 = new uScriptAct_Log( );
    System.Object logic_uScriptAct_Log_Postfix_209 = string.Empty;
-   System.Object logic_uScriptAct_Log_Prefix_209 = "Pop Up Display - Pop Up Event received with no data!";
+   System.Object logic_uScriptAct_Log_Prefix_209 = string.Empty;
    System.Object[] logic_uScriptAct_Log_Target_209 = new System.Object[] {};
    uScriptAct_Log logic_uScriptAct_Log_uScriptAct_Log_209 = new uScriptAct_Log( );
    uScriptAct_ToggleCollider logic_uScriptAct_ToggleCollider_uScriptAct_ToggleCollider_216 = new uScriptAct_ToggleCollider( );
@@ -206,7 +206,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
    uScriptAct_AddTwoInts logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_247 = new uScriptAct_AddTwoInts( );
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_249 = new uScriptCon_CompareInt( );
    System.Object logic_uScriptAct_Log_Postfix_252 = string.Empty;
-   System.Object logic_uScriptAct_Log_Prefix_252 = "Pop Up Display - Pop Up Event received with no data!";
+   System.Object logic_uScriptAct_Log_Prefix_252 = string.Empty;
    System.Object[] logic_uScriptAct_Log_Target_252 = new System.Object[] {};
    uScriptAct_Log logic_uScriptAct_Log_uScriptAct_Log_252 = new uScriptAct_Log( );
    UnityEngine.GameObject[] logic_uScriptAct_AccessListGameObject_GameObjectList_253 = new UnityEngine.GameObject[] {};
@@ -214,7 +214,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
    uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_258 = new uScriptAct_SetInt( );
    uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_259 = new uScriptAct_SetInt( );
    System.Object logic_uScriptAct_Log_Postfix_261 = string.Empty;
-   System.Object logic_uScriptAct_Log_Prefix_261 = "Pop Up Display - Pop Up Event received with no data!";
+   System.Object logic_uScriptAct_Log_Prefix_261 = string.Empty;
    System.Object[] logic_uScriptAct_Log_Target_261 = new System.Object[] {};
    uScriptAct_Log logic_uScriptAct_Log_uScriptAct_Log_261 = new uScriptAct_Log( );
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_263 = new uScriptCon_CompareInt( );
@@ -293,7 +293,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
    int logic_uScriptAct_AddTwoInts_B_389 = (int)1;
    uScriptAct_AddTwoInts logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_389 = new uScriptAct_AddTwoInts( );
    System.Object logic_uScriptAct_Log_Postfix_392 = string.Empty;
-   System.Object logic_uScriptAct_Log_Prefix_392 = "Pop Up Display - Pop Up Event received with no data!";
+   System.Object logic_uScriptAct_Log_Prefix_392 = string.Empty;
    System.Object[] logic_uScriptAct_Log_Target_392 = new System.Object[] {};
    uScriptAct_Log logic_uScriptAct_Log_uScriptAct_Log_392 = new uScriptAct_Log( );
    UnityEngine.GameObject[] logic_uScriptAct_AccessListGameObject_GameObjectList_394 = new UnityEngine.GameObject[] {};

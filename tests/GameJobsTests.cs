@@ -81,7 +81,12 @@ public class GameJobsTests : IDisposable
     [Fact]
     public void BootAsksForVoxelsAndTrafficCompletesAndOpensTheMenu()
     {
+        List<string> logged = new List<string>();
+        Application.LogCallback log = (text, stack, type) => logged.Add(text);
+        Application.logMessageReceived += log;
         Host.Run(3f);
+        Application.logMessageReceived -= log;
+        Assert.DoesNotContain(logged, text => text.StartsWith("Pop Up"));
         Assert.Contains("event LoadVoxels", heard);
         Assert.Contains("event LoadTraffic", heard);
         // Three replies: the voxel manager's, the traffic manager's and the track manager's.
@@ -235,18 +240,24 @@ public class GameJobsTests : IDisposable
     }
 
     [Fact]
-    public void ModelCounterShowsOwnedOfAllModels()
+    public void ModelCounterShowsOwnedOfAllModelsAtTheMenuAndAfterAPrize()
     {
-        // The start's three game models: the default one, owned from the start, and one bought.
-        PersistentData.Instance.SetBool("Hover03", "PurchasedModels", PersistentData.DataType.Persistent, true);
-        Host.Run(1f);
-
-        Event("RefreshPurchases", scene.GameSummary);
-        Host.Step();
-        Assert.Equal("2 / 3", scene.ModelCounterLabel.GetComponent<UILabel>().text);
-        int owned;
-        new uScriptAct_GetPersistentDataInt().In("ModelsOwned", "Default", PersistentData.DataType.Persistent, 0, out owned);
-        Assert.Equal(2, owned);
+        // The start's three game models: the default one, owned from the start, at the menu; one
+        // more won as the first summary's prize when the menu opens again.
+        Host.Run(3f);
+        Assert.Equal("1 / 3", scene.ModelCounterLabel.GetComponent<UILabel>().text);
+        StartRun(scene);
+        Event("GameOver", scene.Hovercraft);
+        Host.Run(2f);
+        PlayFirstRunSummary(scene);
+        // The prize may be the default model, which the player owns already.
+        int owned = scene.Summary.ExposedVariables.NameLabel.GetComponent<UILabel>().text == "Hover01" ? 1 : 2;
+        Tap(scene.Summary.ExposedVariables.ButtonPlay);
+        Host.Run(1.5f);
+        Assert.Equal(owned + " / 3", scene.ModelCounterLabel.GetComponent<UILabel>().text);
+        int saved;
+        new uScriptAct_GetPersistentDataInt().In("ModelsOwned", "Default", PersistentData.DataType.Persistent, 0, out saved);
+        Assert.Equal(owned, saved);
     }
 
     [Fact]

@@ -325,13 +325,12 @@ public class SummaryScorePopUpTests : IDisposable
         Assert.Equal("ResetScene", reset);
     }
 
-    // The owned count of the start's model counter ("owned / all") once purchases are refreshed.
-    static int OwnedModels(GameScene scene)
+    // The models owned: the keys of PurchasedModels, which the start's model counter counts as the menu opens.
+    static int OwnedModels()
     {
-        new uScriptAct_SendCustomEvent().SendCustomEvent("RefreshPurchases", uScriptCustomEvent.SendGroup.All, scene.GameSummary);
-        Host.Step();
-        string counted = scene.ModelCounterLabel.GetComponent<UILabel>().text;
-        return int.Parse(counted.Substring(0, counted.IndexOf(' ')));
+        string[] owned;
+        new uScriptAct_GetPersistentDataBoolKeys().In("PurchasedModels", PersistentData.DataType.Persistent, out owned);
+        return owned.Length;
     }
 
     [Fact]
@@ -341,7 +340,7 @@ public class SummaryScorePopUpTests : IDisposable
         GameSummarySystem graph = scene.Summary.ExposedVariables;
         new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 120);
         Open(scene);
-        int owned = OwnedModels(scene);
+        int owned = OwnedModels();
         UISprite load = scene.LoadButton.GetComponent<UISprite>();
 
         GameJobsTests.Tap(graph.WinButton);
@@ -357,7 +356,7 @@ public class SummaryScorePopUpTests : IDisposable
         // The prize may be any of the game's models, the default one that the player owns already too.
         string won = graph.NameLabel.GetComponent<UILabel>().text;
         if (won != "Hover01") owned++;
-        Assert.Equal(owned, OwnedModels(scene));
+        Assert.Equal(owned, OwnedModels());
 
         GameJobsTests.Tap(scene.PrizeDismissButton);
         Host.Run(0.5f);
@@ -365,7 +364,7 @@ public class SummaryScorePopUpTests : IDisposable
 
         scene = Restart();
         Host.Run(0.5f);
-        Assert.Equal(owned, OwnedModels(scene));
+        Assert.Equal(owned, OwnedModels());
     }
 
     [Fact]
