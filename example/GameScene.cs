@@ -770,8 +770,8 @@ public class GameScene
         gs.CoinDisplay = SummaryCoins;
         gs.CoinsToGo = Make("CoinsToGo", GameSummary);
         gs.CoinsToGoLabel = CoinsToGoLabel;
-        gs.FreeButton = Button("FreeButton", GameSummary);
         gs.FreeCoinGift = Make("FreeCoinGift", GameSummary);
+        gs.FreeButton = Button("FreeButton", gs.FreeCoinGift);
         gs.FreeGiftIn = Make("FreeGiftIn", GameSummary);
         gs.FreeGiftInLabel = Label("FreeGiftInLabel", gs.FreeGiftIn);
         gs.GiftDisplay = Make("GiftDisplay", GameSummary);
@@ -779,8 +779,8 @@ public class GameScene
         gs.GiftLabel = Label("GiftLabel", gs.GiftDisplay);
         gs.GiftIcon1 = Button("GiftIcon1", gs.GiftDisplay);
         gs.GiftIcon2 = Button("GiftIcon2", gs.GiftDisplay);
-        gs.EarnButton = Button("EarnButton", GameSummary);
         gs.EarnCoins = Make("EarnCoins", GameSummary);
+        gs.EarnButton = Button("EarnButton", gs.EarnCoins);
         gs.EarnedCoins = Make("EarnedCoins", GameSummary);
         gs.EarnedCoinsLabel = Label("EarnedCoinsLabel", gs.EarnedCoins);
         gs.WinButton = Button("WinButton", GameSummary);
@@ -814,18 +814,18 @@ public class GameScene
         PersistentDataModifier videoCoins = gs.AdsManager.AddComponent<PersistentDataModifier>();
         videoCoins.Key = "Coins";
         videoCoins.Amount = ads.VideoReward;
-        gs.MainMenuRoot = MainMenuRoot;
+        gs.MainMenuRoot = MainMenu.gameObject;
         gs.ResetSceneListener = CoreUI.gameObject;
         gs.VoxelManager = VoxelManager;
         PrizeDismissButton = Button("PrizeDismissButton", gs.ModelDisplay);
         BuyButton = Button("BuyButton", gs.PurchaseX);
-        foreach (GameObject go in new GameObject[] { gs.GiftDisplay, gs.EarnedCoins, gs.ModelDisplay, gs.PurchaseX, gs.PointerGift, gs.PointerWin, gs.RateUs, gs.CanyonCrashers })
+        foreach (GameObject go in new GameObject[] { gs.GiftDisplay, gs.EarnCoins, gs.EarnedCoins, gs.ModelDisplay, gs.PurchaseX, gs.PointerGift, gs.PointerWin, gs.RateUs, gs.CanyonCrashers })
             go.SetActive(false);
-        // The summary's buttons, each to the signal that the summary's graph hears for it. Play leaves
-        // the summary for a new run: "ResetScene" to CoreUI (the summary's ResetSceneListener), as the
-        // summary's own reset send does, with the menu's graph as the object that hears the transition's
-        // end (as after the initial transition), which shows TapToStart and opens the menu again. It
-        // turns off the summary's root alone: its buttons keep what its graph set for the next open.
+        // The summary's buttons, each to the signal that the summary's graph hears for it. Play closes
+        // the summary through its menu graph ("MenuClose"): the summary's graph hears "MenuClosed",
+        // turns its panels off and sends "ResetScene" to CoreUI (its ResetSceneListener) with the
+        // menu's graph (its MainMenuRoot slot) as the object that hears the transition's end, which
+        // shows TapToStart and opens the menu again.
         TapSignal(gs.FreeButton, "FreeGift", GameSummary);
         TapSignal(gs.GiftIcon1, "GiftTap", GameSummary);
         TapSignal(gs.GiftIcon2, "GiftTap", GameSummary);
@@ -835,9 +835,7 @@ public class GameScene
         TapSignal(BuyButton, "BuyButton", GameSummary);
         TapSignal(gs.ButtonLeader, "LeaderboardButton", GameSummary);
         TapSignal(gs.ReplayButton, "ReplayButton", GameSummary);
-        ButtonSignal play = TapSignal(gs.ButtonPlay, "ResetScene", gs.ResetSceneListener, MainMenu.gameObject).ExposedVariables;
-        play.ObjectOFF = GameSummary;
-        play.IgnoreChildren = true;
+        TapSignal(gs.ButtonPlay, "MenuClose", GameSummary);
 
         // Pop-ups, one panel a kind (prompt, confirm, blocker), each with its title, message and the
         // outro tween that closes it. They sit under the UI root (CoreUI's object, the toolbar's

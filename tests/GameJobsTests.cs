@@ -161,9 +161,14 @@ public class GameJobsTests : IDisposable
         PlayFirstRunSummary(scene);
         heard.Clear();
 
-        Tap(scene.Summary.ExposedVariables.ButtonPlay);
+        GameSummarySystem summary = scene.Summary.ExposedVariables;
+        Assert.True(summary.ModelDisplay.activeSelf);
+        Tap(summary.ButtonPlay);
         Host.Run(0.5f);
         Assert.False(scene.GameSummary.activeSelf);
+        // The summary's graph closed its panels as its menu graph closed it.
+        Assert.False(summary.ModelDisplay.activeSelf);
+        Assert.False(summary.FreeCoinGift.activeSelf);
         Host.Run(1f);
         Assert.True(scene.TapToStart.activeSelf);
         Assert.Contains("MenuOpen -> MainMenuRoot", heard);
@@ -171,6 +176,11 @@ public class GameJobsTests : IDisposable
         Tap(scene.TapToStart);
         Host.Step();
         Assert.Contains("event HoverStart", heard);
+        // The next open starts clean: the prize is not on show.
+        Event("GameOver", scene.Hovercraft);
+        Host.Run(1.5f);
+        Assert.True(scene.GameSummary.activeSelf);
+        Assert.False(summary.ModelDisplay.activeSelf);
     }
 
     [Fact]

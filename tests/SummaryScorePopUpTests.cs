@@ -93,14 +93,27 @@ public class SummaryScorePopUpTests : IDisposable
     public void FreeGiftAddsTheShownCoinsAndItsGiftIndexSurvivesARestart()
     {
         GameScene scene = Scene();
+        GameSummarySystem graph = scene.Summary.ExposedVariables;
         new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 40);
-        Open(scene);
+        // The first open offers no video, a ready one neither: its Earn button cannot be tapped.
+        UnityAds.SetReady("rewardedVideoZone", true);
+        try
+        {
+            Open(scene);
+            Assert.False(graph.EarnCoins.activeSelf);
+            GameJobsTests.Tap(graph.EarnButton);
+            Host.Run(0.5f);
+        }
+        finally
+        {
+            UnityAds.SetReady("rewardedVideoZone", false);
+        }
         // A fresh install's first open starts the first gift's wait, GiftTimes[0] (3 minutes).
         Assert.Equal(2, MinutesToNextGift());
 
-        GameJobsTests.Tap(scene.Summary.ExposedVariables.FreeButton);
+        GameJobsTests.Tap(graph.FreeButton);
         Host.Run(0.5f);
-        string shown = scene.Summary.ExposedVariables.GiftDisplayLabel.GetComponent<UILabel>().text;
+        string shown = graph.GiftDisplayLabel.GetComponent<UILabel>().text;
         int gift = int.Parse(shown.Substring(0, shown.IndexOf(' ')));
         Assert.InRange(gift, 10, 100);
         Assert.Equal(40 + gift, GetInt("Coins", PersistentData.DataType.Local));
@@ -113,6 +126,13 @@ public class SummaryScorePopUpTests : IDisposable
         GameJobsTests.Tap(scene.Summary.ExposedVariables.FreeButton);
         Host.Run(0.5f);
         Assert.Equal(14, MinutesToNextGift());
+        // Play closes the gift panel: at the next open, the gift not due, its button cannot be tapped.
+        PlayAgain(scene);
+        Assert.False(scene.Summary.ExposedVariables.FreeCoinGift.activeSelf);
+        int coins = GetInt("Coins", PersistentData.DataType.Local);
+        GameJobsTests.Tap(scene.Summary.ExposedVariables.FreeButton);
+        Host.Run(0.5f);
+        Assert.Equal(coins, GetInt("Coins", PersistentData.DataType.Local));
     }
 
     static int MinutesToNextGift()
@@ -178,6 +198,9 @@ public class SummaryScorePopUpTests : IDisposable
         GameScene scene = Scene();
         GameSummarySystem graph = scene.Summary.ExposedVariables;
         int reward = graph.AdsManager.GetComponent<AdsManager>().VideoReward;
+        // Past the tutorial's gifts (the first open offers no video), the next still to come.
+        new uScriptAct_SetPersistentDataInt().In("GiftTimeIndex", "Default", PersistentData.DataType.Persistent, 3);
+        new uScriptAct_SetPersistentDataTime().In("FreeGiftTime", "Default", PersistentData.DataType.Persistent, 1, 0, 0);
         new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 60);
         UnityAds.SetReady("rewardedVideoZone", true);
         try
