@@ -11,7 +11,7 @@ public class PersistentDataModifier : MonoBehaviour
     public PersistentData.DataType Type = PersistentData.DataType.Persistent;
     public int Amount = 0;
 
-    /// <summary>Returns false when there is no store or no value to modify.</summary>
+    /// <summary>Returns false when there is no store. A value never stored counts from 0.</summary>
     public bool ApplyModification()
     {
         if (PersistentData.InstanceExists == false)
@@ -19,7 +19,10 @@ public class PersistentDataModifier : MonoBehaviour
 
         PersistentData.DataBase<int> dataElement = PersistentData.Instance.GetIntElementForCaching(Key, Collection, Type);
         if (dataElement == null)
-            return false;
+        {
+            PersistentData.Instance.SetInt(Key, Collection, Type, Amount);
+            return true;
+        }
 
         dataElement.SetValue(Key, Collection, Type, dataElement.DataValue + Amount);
         return true;

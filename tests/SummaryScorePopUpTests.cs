@@ -193,15 +193,14 @@ public class SummaryScorePopUpTests : IDisposable
     }
 
     [Fact]
-    public void EarnButtonPlaysTheReadyUnityVideoWhoseRewardIsAddedToTheCoinsAndShown()
+    public void EarnButtonPlaysTheReadyUnityVideoWhoseRewardIsAddedToTheCoinsAFreshPlayerNeverHadAndShown()
     {
         GameScene scene = Scene();
         GameSummarySystem graph = scene.Summary.ExposedVariables;
         int reward = graph.AdsManager.GetComponent<AdsManager>().VideoReward;
-        // Past the tutorial's gifts (the first open offers no video), the next still to come.
+        // Past the tutorial's gifts, the next still to come; the player has never had coins.
         new uScriptAct_SetPersistentDataInt().In("GiftTimeIndex", "Default", PersistentData.DataType.Persistent, 3);
         new uScriptAct_SetPersistentDataTime().In("FreeGiftTime", "Default", PersistentData.DataType.Persistent, 1, 0, 0);
-        new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 60);
         UnityAds.SetReady("rewardedVideoZone", true);
         try
         {
@@ -214,8 +213,8 @@ public class SummaryScorePopUpTests : IDisposable
             UnityAds.SetReady("rewardedVideoZone", false);
         }
 
-        Assert.Equal(60 + reward, GetInt("Coins", PersistentData.DataType.Local));
-        Assert.Equal((60 + reward).ToString(), graph.CoinDisplay.GetComponent<UILabel>().text);
+        Assert.Equal(reward, GetInt("Coins", PersistentData.DataType.Local));
+        Assert.Equal(reward.ToString(), graph.CoinDisplay.GetComponent<UILabel>().text);
         Assert.False(graph.EarnCoins.activeSelf);
         Assert.Equal(1, GetInt("EarnedCoinsActivate", PersistentData.DataType.Temporary));
     }
