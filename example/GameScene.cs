@@ -715,7 +715,7 @@ public class GameScene
         sm.HoverPiRamp = 0.5f;
         sm.HovercraftMaxSpd = 50f;
         // Its listeners, on the keys that it compares, in the collections and store types that their
-        // writers use: the score's coins, multiplier and new bests; the summary's prize and earned coins; the
+        // writers use: the score's coins, multiplier and new bests; the summary's prize, earned coins and gifts; the
         // craft's take-off, loaded model and speed; the user mode; the sound setting, which the graph
         // reads as a persistent value.
         Watch(sm.Coins.AddComponent<uScript_PersistentDataListenerInt>(), "Coins", global::PersistentData.DataType.Local);
@@ -723,6 +723,7 @@ public class GameScene
         Watch(sm.HighScore.AddComponent<uScript_PersistentDataListenerInt>(), "GotNewHighScore", global::PersistentData.DataType.All);
         Watch(sm.WinPre.AddComponent<uScript_PersistentDataListenerInt>(), "WinOpen", global::PersistentData.DataType.All);
         Watch(sm.EarnedCoins.AddComponent<uScript_PersistentDataListenerInt>(), "EarnedCoinsActivate", global::PersistentData.DataType.All);
+        Watch(sm.Gift.AddComponent<uScript_PersistentDataListenerInt>(), "GiftTimeIndex", global::PersistentData.DataType.All);
         Watch(sm.Takeoff.AddComponent<uScript_PersistentDataListenerInt>(), "HoverStart", global::PersistentData.DataType.All);
         Watch(Hovercraft.AddComponent<uScript_PersistentDataListenerInt>(), "ModelLoaded", global::PersistentData.DataType.All);
         Watch(Hovercraft.AddComponent<uScript_PersistentDataListenerFloat>(), "CurrentSpeed", global::PersistentData.DataType.Temporary);

@@ -17,7 +17,7 @@ public partial class SoundManager : uScriptLogic
     private string local_19_System_String = "";
     private string local_28_System_String = "";
     private string local_48_System_String = "Multi";
-    private string local_62_System_String = "";
+    private string local_62_System_String = "GiftTimeIndex";
     private string local_69_System_String = "WinOpen";
     private string local_85_System_String = "";
     private string local_96_System_String = "";

@@ -118,6 +118,9 @@ public class SummaryScorePopUpTests : IDisposable
         Assert.InRange(gift, 10, 100);
         Assert.Equal(40 + gift, GetInt("Coins", PersistentData.DataType.Local));
         Assert.Equal(4, MinutesToNextGift());
+        AudioSource sound = scene.Sound.ExposedVariables.Gift.GetComponent<AudioSource>();
+        Assert.True(sound.isPlaying);
+        Assert.Same(scene.Sound.ExposedVariables.GiftSFX, sound.clip);
 
         // After a restart the gift times go on: the wait set before stays, the next is GiftTimes[2].
         scene = Restart();
