@@ -168,6 +168,9 @@ public class GameScene
         GameModel("Hover01", "Skimmer", 3, 3, new Color(0.2f, 0.4f, 1f, 1f));
         GameModel("Hover02", "Runner", 3, 5, new Color(1f, 0.2f, 0.2f, 1f));
         GameModel("Hover03", "Hauler", 5, 5, new Color(0.2f, 0.8f, 0.2f, 1f));
+        // The two for sale, with their store products.
+        new uScriptAct_SetPersistentDataString().In("ProductID", "Hover02", global::PersistentData.DataType.Temporary, "hover02");
+        new uScriptAct_SetPersistentDataString().In("ProductID", "Hover03", global::PersistentData.DataType.Temporary, "hover03");
     }
 
     // A game model as the game's model files hold it (the temporary store that the model files graph,

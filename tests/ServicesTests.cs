@@ -37,48 +37,58 @@ public class ServicesTests
         }
     }
 
+    // With the store's products known and enough opens past the tutorial's gifts (with none due), the
+    // up-sell offers a model for sale at random (seeded, so that the run repeats) with its price.
     [Fact]
-    public void BuyingAModelEndsUnpaidWhileTheBlockerShowsThePurchaseInProgressAndTheModelIsOfferedAgain()
+    public void TheUpSellShowsAModelAndItsPriceBuyingItEndsUnpaidWhileTheBlockerShowsAndTheModelIsOfferedAgain()
     {
         RuntimePlatform platform = Application.platform;
         Application.SetPlatform(RuntimePlatform.IPhonePlayer);
         Application.SetInternetReachability(NetworkReachability.ReachableViaLocalAreaNetwork);
-        StoreKit.AddProduct("hover07.product", "Hover 07", "A model", "0.99", "$0.99", "USD");
+        StoreKit.AddProduct("hover02", "Runner", "A model", "0.99", "$0.99", "USD");
+        StoreKit.AddProduct("hover03", "Hauler", "A model", "1.99", "$1.99", "USD");
         StoreKit.SetAvailable(true);
-        new uScriptAct_SetPersistentDataTime().In("Hover07", "ModelCollections", PersistentData.DataType.Temporary, 0, 0, 0);
-        new uScriptAct_SetPersistentDataString().In("ProductID", "Hover07", PersistentData.DataType.Temporary, "hover07.product");
         string purchase = null;
         Action<string, int, bool> finished = (id, quantity, paid) => purchase = id + (paid ? " paid" : " unpaid");
         StoreKit.PurchaseFinished += finished;
         try
         {
-            GameObject owner = new GameObject("GameSummary");
-            owner.SetActive(false);
-            GameSummarySystem graph = owner.AddComponent<GameSummarySystem_Component>().ExposedVariables;
-            graph.GameFileUpSellIterator = new GameObject("UpSellIterator");
-            graph.PurchaseX = new GameObject("PurchaseX");
-            graph.VoxelManager = new GameObject("VoxelManager");
-            string offered = "";
-            graph.PurchaseX.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => offered += e.Signal + " ";
-            graph.VoxelManager.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => offered += e.Signal + " ";
-            string[] blocker = null;
-            new GameObject("PopUps").AddComponent<uScript_CustomEventStringList>().OnCustomEventString += (o, e) => { if (e.EventName == "Display Blocker") blocker = e.EventData; };
-            owner.SetActive(true);
-            Host.Run(0.5f);
+            UnityEngine.Random.InitState(3);
+            GameScene scene = SummaryScorePopUpTests.Scene();
+            GameSummarySystem graph = scene.Summary.ExposedVariables;
+            new uScriptAct_SetPersistentDataInt().In("GiftTimeIndex", "Default", PersistentData.DataType.Persistent, 3);
+            new uScriptAct_SetPersistentDataTime().In("FreeGiftTime", "Default", PersistentData.DataType.Persistent, 1, 0, 0);
+            SummaryScorePopUpTests.Open(scene);
+            for (int open = 0; open < 10 && !graph.PurchaseX.activeSelf; open++) SummaryScorePopUpTests.PlayAgain(scene);
+            Assert.True(graph.PurchaseX.activeSelf);
+            string title = graph.PurchaseXName.GetComponent<UILabel>().text;
+            string model = title == "Runner" ? "Hover02" : "Hover03";
+            Assert.Equal(title == "Runner" ? "$0.99" : "$1.99", graph.PurchaseXPrice.GetComponent<UILabel>().text);
 
-            new uScriptAct_SendSignal().SendSignal(owner, "BuyButton");
+            GameJobsTests.Tap(scene.BuyButton);
             Host.Run(0.5f);
 
             bool owned;
-            new uScriptAct_GetPersistentDataBool().In("Hover07", "PurchasedModels", PersistentData.DataType.Temporary, false, out owned);
-            Assert.Equal("hover07.product unpaid", purchase);
-            Assert.Equal("iap in progress", blocker[1]);
+            new uScriptAct_GetPersistentDataBool().In(model, "PurchasedModels", PersistentData.DataType.Temporary, false, out owned);
+            Assert.Equal(model.ToLower() + " unpaid", purchase);
+            Assert.True(scene.PopUpPanels[2].activeSelf);
+            Assert.Equal("iap in progress", scene.PopUps.ExposedVariables.PopUpTitles[2].GetComponent<UILabel>().text);
             Assert.False(owned);
 
             // Once purchases are refreshed, the model not bought is offered again rather than loaded.
-            offered = "";
-            new uScriptAct_SendCustomEvent().SendCustomEvent("RefreshPurchases", uScriptCustomEvent.SendGroup.All, owner);
+            string offered = "";
+            graph.PurchaseX.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => offered += e.Signal + " ";
+            new uScriptAct_SendCustomEvent().SendCustomEvent("RefreshPurchases", uScriptCustomEvent.SendGroup.All, scene.GameSummary);
             Assert.Equal("DisplayModel ", offered);
+
+            // And at a later open.
+            bool again = false;
+            for (int open = 0; open < 10 && !again; open++)
+            {
+                SummaryScorePopUpTests.PlayAgain(scene);
+                again = graph.PurchaseX.activeSelf && graph.PurchaseXName.GetComponent<UILabel>().text == title;
+            }
+            Assert.True(again);
         }
         finally
         {
@@ -86,6 +96,7 @@ public class ServicesTests
             StoreKit.SetAvailable(false);
             Application.SetInternetReachability(NetworkReachability.NotReachable);
             Application.SetPlatform(platform);
+            Host.Reset();
         }
     }
 }

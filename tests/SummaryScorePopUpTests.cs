@@ -23,14 +23,14 @@ public class SummaryScorePopUpTests : IDisposable
     }
 
     // The start's scene; its summary screen opens when a run ends.
-    static GameScene Scene()
+    internal static GameScene Scene()
     {
         Host.Reset();
         return new GameScene();
     }
 
     // A run ends: after the score's wrap-up the summary opens.
-    static void Open(GameScene scene)
+    internal static void Open(GameScene scene)
     {
         GameJobsTests.StartRun(scene);
         new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, scene.Hovercraft);
@@ -39,7 +39,7 @@ public class SummaryScorePopUpTests : IDisposable
 
     // Play on the summary leads back to the menu, where a tap starts the next run; it ends and the
     // summary opens again.
-    static void PlayAgain(GameScene scene)
+    internal static void PlayAgain(GameScene scene)
     {
         GameJobsTests.Tap(scene.Summary.ExposedVariables.ButtonPlay);
         Host.Run(1.5f);
@@ -198,6 +198,8 @@ public class SummaryScorePopUpTests : IDisposable
     [Fact]
     public void EarnButtonPlaysTheReadyUnityVideoWhoseRewardIsAddedToTheCoinsAFreshPlayerNeverHadAndShown()
     {
+        // Seeded: at random the up-sell takes the video offer's place.
+        UnityEngine.Random.InitState(2);
         GameScene scene = Scene();
         GameSummarySystem graph = scene.Summary.ExposedVariables;
         int reward = graph.AdsManager.GetComponent<AdsManager>().VideoReward;
