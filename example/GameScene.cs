@@ -169,6 +169,9 @@ public class GameScene
         GameModel("Hover01", "Skimmer", 3, 3, new Color(0.2f, 0.4f, 1f, 1f));
         GameModel("Hover02", "Runner", 3, 5, new Color(1f, 0.2f, 0.2f, 1f));
         GameModel("Hover03", "Hauler", 5, 5, new Color(0.2f, 0.8f, 0.2f, 1f));
+        // The two for sale, with their store products.
+        new uScriptAct_SetPersistentDataString().In("ProductID", "Hover02", global::PersistentData.DataType.Temporary, "hover02");
+        new uScriptAct_SetPersistentDataString().In("ProductID", "Hover03", global::PersistentData.DataType.Temporary, "hover03");
     }
 
     // A game model as the game's model files hold it (the temporary store that the model files graph,
@@ -724,7 +727,7 @@ public class GameScene
         sm.HoverPiRamp = 0.5f;
         sm.HovercraftMaxSpd = 50f;
         // Its listeners, on the keys that it compares, in the collections and store types that their
-        // writers use: the score's coins, multiplier and new bests; the summary's prize and earned coins; the
+        // writers use: the score's coins, multiplier and new bests; the summary's prize, earned coins and gifts; the
         // craft's take-off, loaded model and speed; the user mode; the sound setting, which the graph
         // reads as a persistent value.
         Watch(sm.Coins.AddComponent<uScript_PersistentDataListenerInt>(), "Coins", global::PersistentData.DataType.Local);
@@ -732,6 +735,7 @@ public class GameScene
         Watch(sm.HighScore.AddComponent<uScript_PersistentDataListenerInt>(), "GotNewHighScore", global::PersistentData.DataType.All);
         Watch(sm.WinPre.AddComponent<uScript_PersistentDataListenerInt>(), "WinOpen", global::PersistentData.DataType.All);
         Watch(sm.EarnedCoins.AddComponent<uScript_PersistentDataListenerInt>(), "EarnedCoinsActivate", global::PersistentData.DataType.All);
+        Watch(sm.Gift.AddComponent<uScript_PersistentDataListenerInt>(), "GiftTimeIndex", global::PersistentData.DataType.All);
         Watch(sm.Takeoff.AddComponent<uScript_PersistentDataListenerInt>(), "HoverStart", global::PersistentData.DataType.All);
         Watch(Hovercraft.AddComponent<uScript_PersistentDataListenerInt>(), "ModelLoaded", global::PersistentData.DataType.All);
         Watch(Hovercraft.AddComponent<uScript_PersistentDataListenerFloat>(), "CurrentSpeed", global::PersistentData.DataType.Temporary);
@@ -779,8 +783,8 @@ public class GameScene
         gs.CoinDisplay = SummaryCoins;
         gs.CoinsToGo = Make("CoinsToGo", GameSummary);
         gs.CoinsToGoLabel = CoinsToGoLabel;
-        gs.FreeButton = Button("FreeButton", GameSummary);
         gs.FreeCoinGift = Make("FreeCoinGift", GameSummary);
+        gs.FreeButton = Button("FreeButton", gs.FreeCoinGift);
         gs.FreeGiftIn = Make("FreeGiftIn", GameSummary);
         gs.FreeGiftInLabel = Label("FreeGiftInLabel", gs.FreeGiftIn);
         gs.GiftDisplay = Make("GiftDisplay", GameSummary);
@@ -788,8 +792,8 @@ public class GameScene
         gs.GiftLabel = Label("GiftLabel", gs.GiftDisplay);
         gs.GiftIcon1 = Button("GiftIcon1", gs.GiftDisplay);
         gs.GiftIcon2 = Button("GiftIcon2", gs.GiftDisplay);
-        gs.EarnButton = Button("EarnButton", GameSummary);
         gs.EarnCoins = Make("EarnCoins", GameSummary);
+        gs.EarnButton = Button("EarnButton", gs.EarnCoins);
         gs.EarnedCoins = Make("EarnedCoins", GameSummary);
         gs.EarnedCoinsLabel = Label("EarnedCoinsLabel", gs.EarnedCoins);
         gs.WinButton = Button("WinButton", GameSummary);
@@ -823,18 +827,18 @@ public class GameScene
         PersistentDataModifier videoCoins = gs.AdsManager.AddComponent<PersistentDataModifier>();
         videoCoins.Key = "Coins";
         videoCoins.Amount = ads.VideoReward;
-        gs.MainMenuRoot = MainMenuRoot;
+        gs.MainMenuRoot = MainMenu.gameObject;
         gs.ResetSceneListener = CoreUI.gameObject;
         gs.VoxelManager = VoxelManager;
         PrizeDismissButton = Button("PrizeDismissButton", gs.ModelDisplay);
         BuyButton = Button("BuyButton", gs.PurchaseX);
-        foreach (GameObject go in new GameObject[] { gs.GiftDisplay, gs.EarnedCoins, gs.ModelDisplay, gs.PurchaseX, gs.PointerGift, gs.PointerWin, gs.RateUs, gs.CanyonCrashers })
+        foreach (GameObject go in new GameObject[] { gs.GiftDisplay, gs.EarnCoins, gs.EarnedCoins, gs.ModelDisplay, gs.PurchaseX, gs.PointerGift, gs.PointerWin, gs.RateUs, gs.CanyonCrashers })
             go.SetActive(false);
-        // The summary's buttons, each to the signal that the summary's graph hears for it. Play leaves
-        // the summary for a new run: "ResetScene" to CoreUI (the summary's ResetSceneListener), as the
-        // summary's own reset send does, with the menu's graph as the object that hears the transition's
-        // end (as after the initial transition), which shows TapToStart and opens the menu again. It
-        // turns off the summary's root alone: its buttons keep what its graph set for the next open.
+        // The summary's buttons, each to the signal that the summary's graph hears for it. Play closes
+        // the summary through its menu graph ("MenuClose"): the summary's graph hears "MenuClosed",
+        // turns its panels off and sends "ResetScene" to CoreUI (its ResetSceneListener) with the
+        // menu's graph (its MainMenuRoot slot) as the object that hears the transition's end, which
+        // shows TapToStart and opens the menu again.
         TapSignal(gs.FreeButton, "FreeGift", GameSummary);
         TapSignal(gs.GiftIcon1, "GiftTap", GameSummary);
         TapSignal(gs.GiftIcon2, "GiftTap", GameSummary);
@@ -844,9 +848,7 @@ public class GameScene
         TapSignal(BuyButton, "BuyButton", GameSummary);
         TapSignal(gs.ButtonLeader, "LeaderboardButton", GameSummary);
         TapSignal(gs.ReplayButton, "ReplayButton", GameSummary);
-        ButtonSignal play = TapSignal(gs.ButtonPlay, "ResetScene", gs.ResetSceneListener, MainMenu.gameObject).ExposedVariables;
-        play.ObjectOFF = GameSummary;
-        play.IgnoreChildren = true;
+        TapSignal(gs.ButtonPlay, "MenuClose", GameSummary);
 
         // Pop-ups, one panel a kind (prompt, confirm, blocker), each with its title, message and the
         // outro tween that closes it. They sit under the UI root (CoreUI's object, the toolbar's

@@ -23,14 +23,14 @@ public class SummaryScorePopUpTests : IDisposable
     }
 
     // The start's scene; its summary screen opens when a run ends.
-    static GameScene Scene()
+    internal static GameScene Scene()
     {
         Host.Reset();
         return new GameScene();
     }
 
     // A run ends: after the score's wrap-up the summary opens.
-    static void Open(GameScene scene)
+    internal static void Open(GameScene scene)
     {
         GameJobsTests.StartRun(scene);
         new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, scene.Hovercraft);
@@ -39,7 +39,7 @@ public class SummaryScorePopUpTests : IDisposable
 
     // Play on the summary leads back to the menu, where a tap starts the next run; it ends and the
     // summary opens again.
-    static void PlayAgain(GameScene scene)
+    internal static void PlayAgain(GameScene scene)
     {
         GameJobsTests.Tap(scene.Summary.ExposedVariables.ButtonPlay);
         Host.Run(1.5f);
@@ -93,18 +93,34 @@ public class SummaryScorePopUpTests : IDisposable
     public void FreeGiftAddsTheShownCoinsAndItsGiftIndexSurvivesARestart()
     {
         GameScene scene = Scene();
+        GameSummarySystem graph = scene.Summary.ExposedVariables;
         new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 40);
-        Open(scene);
+        // The first open offers no video, a ready one neither: its Earn button cannot be tapped.
+        UnityAds.SetReady("rewardedVideoZone", true);
+        try
+        {
+            Open(scene);
+            Assert.False(graph.EarnCoins.activeSelf);
+            GameJobsTests.Tap(graph.EarnButton);
+            Host.Run(0.5f);
+        }
+        finally
+        {
+            UnityAds.SetReady("rewardedVideoZone", false);
+        }
         // A fresh install's first open starts the first gift's wait, GiftTimes[0] (3 minutes).
         Assert.Equal(2, MinutesToNextGift());
 
-        GameJobsTests.Tap(scene.Summary.ExposedVariables.FreeButton);
+        GameJobsTests.Tap(graph.FreeButton);
         Host.Run(0.5f);
-        string shown = scene.Summary.ExposedVariables.GiftDisplayLabel.GetComponent<UILabel>().text;
+        string shown = graph.GiftDisplayLabel.GetComponent<UILabel>().text;
         int gift = int.Parse(shown.Substring(0, shown.IndexOf(' ')));
         Assert.InRange(gift, 10, 100);
         Assert.Equal(40 + gift, GetInt("Coins", PersistentData.DataType.Local));
         Assert.Equal(4, MinutesToNextGift());
+        AudioSource sound = scene.Sound.ExposedVariables.Gift.GetComponent<AudioSource>();
+        Assert.True(sound.isPlaying);
+        Assert.Same(scene.Sound.ExposedVariables.GiftSFX, sound.clip);
 
         // After a restart the gift times go on: the wait set before stays, the next is GiftTimes[2].
         scene = Restart();
@@ -113,6 +129,13 @@ public class SummaryScorePopUpTests : IDisposable
         GameJobsTests.Tap(scene.Summary.ExposedVariables.FreeButton);
         Host.Run(0.5f);
         Assert.Equal(14, MinutesToNextGift());
+        // Play closes the gift panel: at the next open, the gift not due, its button cannot be tapped.
+        PlayAgain(scene);
+        Assert.False(scene.Summary.ExposedVariables.FreeCoinGift.activeSelf);
+        int coins = GetInt("Coins", PersistentData.DataType.Local);
+        GameJobsTests.Tap(scene.Summary.ExposedVariables.FreeButton);
+        Host.Run(0.5f);
+        Assert.Equal(coins, GetInt("Coins", PersistentData.DataType.Local));
     }
 
     static int MinutesToNextGift()
@@ -173,12 +196,16 @@ public class SummaryScorePopUpTests : IDisposable
     }
 
     [Fact]
-    public void EarnButtonPlaysTheReadyUnityVideoWhoseRewardIsAddedToTheCoinsAndShown()
+    public void EarnButtonPlaysTheReadyUnityVideoWhoseRewardIsAddedToTheCoinsAFreshPlayerNeverHadAndShown()
     {
+        // Seeded: at random the up-sell takes the video offer's place.
+        UnityEngine.Random.InitState(2);
         GameScene scene = Scene();
         GameSummarySystem graph = scene.Summary.ExposedVariables;
         int reward = graph.AdsManager.GetComponent<AdsManager>().VideoReward;
-        new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Local, 60);
+        // Past the tutorial's gifts, the next still to come; the player has never had coins.
+        new uScriptAct_SetPersistentDataInt().In("GiftTimeIndex", "Default", PersistentData.DataType.Persistent, 3);
+        new uScriptAct_SetPersistentDataTime().In("FreeGiftTime", "Default", PersistentData.DataType.Persistent, 1, 0, 0);
         UnityAds.SetReady("rewardedVideoZone", true);
         try
         {
@@ -191,8 +218,8 @@ public class SummaryScorePopUpTests : IDisposable
             UnityAds.SetReady("rewardedVideoZone", false);
         }
 
-        Assert.Equal(60 + reward, GetInt("Coins", PersistentData.DataType.Local));
-        Assert.Equal((60 + reward).ToString(), graph.CoinDisplay.GetComponent<UILabel>().text);
+        Assert.Equal(reward, GetInt("Coins", PersistentData.DataType.Local));
+        Assert.Equal(reward.ToString(), graph.CoinDisplay.GetComponent<UILabel>().text);
         Assert.False(graph.EarnCoins.activeSelf);
         Assert.Equal(1, GetInt("EarnedCoinsActivate", PersistentData.DataType.Temporary));
     }
