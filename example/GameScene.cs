@@ -899,6 +899,16 @@ public class GameScene
         m2.ModelingGrid.AddComponent<UISprite>();
         m2.ModelingDirection = Make("ModelingDirection", m2.ModelingGrid);
         m2.ModelingDirection.AddComponent<UISprite>();
+        // The grid fades out for the modelling snapshot and back in after it.
+        m2.ModelingGridColor1 = new Color(1f, 1f, 1f, 0.5f);
+        m2.ModelingGridColor2 = Color.clear;
+        m2.ColorInterpTime = 0.25f;
+        // A save renders the model's preview, which the browser shows, through a camera on the
+        // modelling camera, into a square texture; it renders only then.
+        VoxelIO.ExposedVariables.PreviewCamera = Make("PreviewCamera", ModelingCamera);
+        Camera previewCamera = VoxelIO.ExposedVariables.PreviewCamera.AddComponent<Camera>();
+        previewCamera.targetTexture = new RenderTexture(128, 128, 24, RenderTextureFormat.Default);
+        previewCamera.enabled = false;
         // The modelling interface's buttons. The menu's LoadButton enters modelling and Play goes back to
         // gameplay: each a mode request to CoreUI with the menu's graph as the transition's callback,
         // which reloads the model for editing or for play. Reset asks the toolbar (its pop-up confirms),
@@ -925,6 +935,10 @@ public class GameScene
         Shadow.HoverCraft = Hovercraft;
         Shadow.Camera = shadowCamera;
         Shadow.ProjectorMaterial = new Material(Shader.Find("Projector/Multiply"));
+        // The shadow camera looks down from above the craft; the shadow is a grey.
+        shadowCamera.transform.rotation = Quaternion.Euler(90f, 0f, 0f);
+        Shadow.PositionOffset = new Vector3(0f, 10f, 0f);
+        Shadow.ShadowLightness = 0.5f;
         Notifications = Graph<NotificationHandler_Component>("NotificationHandler");
 
         // The game's settings, before the graphs wake: the game's data, the reset prompt's text, the

@@ -601,19 +601,23 @@ public partial class FileDialogList : uScriptLogic
    }
    
    /// <summary>
-   /// The first signal through the gate stops loop 61.
+   /// The first signal through the gate stops loop 61. Inferred links, as on the spawner's and the
+   /// collider groups' gates: the first two outputs pulse the gate on, so every list build stops
+   /// loop 61, goes on to 283, and leaves the gate at its first output for the next build.
    /// </summary>
    private void Relay_Output1_139()
    {
       Relay_Stop_61();
+      Relay_In_139();
    }
    
    /// <summary>
-   /// The second signal goes on to 283, and every signal after that is ignored.
+   /// The second signal goes on to 283.
    /// </summary>
    private void Relay_Output2_139()
    {
       Relay_In_283();
+      Relay_In_139();
    }
    
    private void Relay_Output3_139()

@@ -341,7 +341,7 @@ public partial class FileDialogList : uScriptLogic
    private bool logic_uScriptAct_Delay_DrivenDelay_288 = (bool)false;
    private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_290 = default(PersistentData.DataType);
    private string logic_uScriptAct_GetPersistentDataString_valueData_290 = (string)"";
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_296 = default(PersistentData.DataType);
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_296 = PersistentData.DataType.Temporary;
    private string logic_uScriptAct_GetPersistentDataString_valueData_296 = (string)"";
    private GameObject logic_uScriptAct_SendSignalString_objectToSignal_306 = null /* default(GameObject) */;
    private string logic_uScriptAct_GetPersistentDataString_valueData_309 = (string)"";

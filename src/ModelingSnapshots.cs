@@ -64,16 +64,9 @@ public partial class ModelingSnapshots : uScriptLogic
    System.Boolean logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_7 = (bool)true;
    System.Boolean logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_7 = (bool)true;
    System.Boolean logic_uScriptAct_NGUI_ResetUITweeners_Out_7 = true;
-   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_8 = new uScriptAct_InterpolateFloatLinearSmooth( );
-   System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_8 = (float)0;
-   System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_8 = (float)1;
-   System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_8;
-   uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_8 = uScript_Lerper.LoopType.None;
-   System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_8 = (float)0;
-   System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_8 = (bool)true;
-   System.Int32 logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_8 = (int)-1;
-   System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_8 = (float)0;
-   System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_8;
+   uScriptAct_GetDeltaTimeUnscaled logic_uScriptAct_GetDeltaTimeUnscaled_uScriptAct_GetDeltaTimeUnscaled_8 = new uScriptAct_GetDeltaTimeUnscaled( );
+   System.Single logic_uScriptAct_GetDeltaTimeUnscaled_DeltaTime_8 = (float)0;
+   System.Boolean logic_uScriptAct_GetDeltaTimeUnscaled_Driven_8;
    UnityEngine.Color method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_a_9;
    UnityEngine.Color method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_b_9;
    System.Single method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_t_9;
@@ -95,16 +88,9 @@ public partial class ModelingSnapshots : uScriptLogic
    UnityEngine.GameObject logic_uScriptAct_NGUI_Set_WidgetColor_targetObj_13 = default(UnityEngine.GameObject);
    UnityEngine.Color logic_uScriptAct_NGUI_Set_WidgetColor_targetColor_13 = new UnityEngine.Color( (float)1, (float)1, (float)1, (float)1 );
    System.Boolean logic_uScriptAct_NGUI_Set_WidgetColor_Out_13 = true;
-   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_14 = new uScriptAct_InterpolateFloatLinearSmooth( );
-   System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_14 = (float)1;
-   System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_14 = (float)0;
-   System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_14;
-   uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_14 = uScript_Lerper.LoopType.None;
-   System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_14 = (float)0;
-   System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_14 = (bool)true;
-   System.Int32 logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_14 = (int)-1;
-   System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_14 = (float)0;
-   System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_14;
+   uScriptAct_GetDeltaTimeUnscaled logic_uScriptAct_GetDeltaTimeUnscaled_uScriptAct_GetDeltaTimeUnscaled_14 = new uScriptAct_GetDeltaTimeUnscaled( );
+   System.Single logic_uScriptAct_GetDeltaTimeUnscaled_DeltaTime_14 = (float)0;
+   System.Boolean logic_uScriptAct_GetDeltaTimeUnscaled_Driven_14;
 
    //event nodes
    System.String event_UnityEngine_GameObject_Signal_2 = "";
@@ -236,11 +222,11 @@ public partial class ModelingSnapshots : uScriptLogic
       parentGameObject = g;
       logic_uScriptCon_CompareString_uScriptCon_CompareString_4.SetParent(g);
       logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_7.SetParent(g);
-      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_8.SetParent(g);
+      logic_uScriptAct_GetDeltaTimeUnscaled_uScriptAct_GetDeltaTimeUnscaled_8.SetParent(g);
       logic_uScriptAct_NGUI_Set_WidgetColor_uScriptAct_NGUI_Set_WidgetColor_10.SetParent(g);
       logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_12.SetParent(g);
       logic_uScriptAct_NGUI_Set_WidgetColor_uScriptAct_NGUI_Set_WidgetColor_13.SetParent(g);
-      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_14.SetParent(g);
+      logic_uScriptAct_GetDeltaTimeUnscaled_uScriptAct_GetDeltaTimeUnscaled_14.SetParent(g);
    }
 
    public void Awake()
@@ -272,12 +258,12 @@ public partial class ModelingSnapshots : uScriptLogic
    {
       SyncEventListeners();
 
-      if (logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_8)
+      if (logic_uScriptAct_GetDeltaTimeUnscaled_Driven_8)
       {
          Relay_Driven_8();
       }
 
-      if (logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_14)
+      if (logic_uScriptAct_GetDeltaTimeUnscaled_Driven_14)
       {
          Relay_Driven_14();
       }
@@ -357,18 +343,14 @@ public partial class ModelingSnapshots : uScriptLogic
    }
 
    /// <summary>
-   /// Blend to the second colours.
+   /// Blend to the second colours over ColorInterpTime seconds of real time, as the sound
+   /// manager's fades between the modes count it: the game's time is stopped while modelling.
    /// </summary>
    void Relay_Begin_8()
    {
-      logic_uScriptAct_InterpolateFloatLinearSmooth_time_8 = ColorInterpTime;
-      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_8.Begin(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_8, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_8, logic_uScriptAct_InterpolateFloatLinearSmooth_time_8, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_8, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_8, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_8, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_8, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_8);
-      logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_8 = true;
-      local_ColorInterp_System_Single = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_8;
-      if (logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_8.Started == true)
-      {
-         Relay_In_9();
-      }
+      local_ColorInterp_System_Single = 0f;
+      logic_uScriptAct_GetDeltaTimeUnscaled_Driven_8 = true;
+      Relay_In_9();
    }
 
    /// <summary>
@@ -376,20 +358,13 @@ public partial class ModelingSnapshots : uScriptLogic
    /// </summary>
    void Relay_Driven_8()
    {
-      logic_uScriptAct_InterpolateFloatLinearSmooth_time_8 = ColorInterpTime;
-      logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_8 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_8.Driven(out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_8);
-      if (logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_8)
+      logic_uScriptAct_GetDeltaTimeUnscaled_uScriptAct_GetDeltaTimeUnscaled_8.In(out logic_uScriptAct_GetDeltaTimeUnscaled_DeltaTime_8);
+      local_ColorInterp_System_Single = ColorInterpTime > 0f ? UnityEngine.Mathf.Min(1f, local_ColorInterp_System_Single + logic_uScriptAct_GetDeltaTimeUnscaled_DeltaTime_8 / ColorInterpTime) : 1f;
+      Relay_In_9();
+      if (local_ColorInterp_System_Single >= 1f)
       {
-         local_ColorInterp_System_Single = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_8;
-         if (logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_8.Interpolating == true)
-         {
-            Relay_In_9();
-         }
-         if (logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_8.Finished == true)
-         {
-            Relay_In_9();
-            Relay_SendSignal_12();
-         }
+         logic_uScriptAct_GetDeltaTimeUnscaled_Driven_8 = false;
+         Relay_SendSignal_12();
       }
    }
 
@@ -463,32 +438,15 @@ public partial class ModelingSnapshots : uScriptLogic
    /// </summary>
    void Relay_Begin_14()
    {
-      logic_uScriptAct_InterpolateFloatLinearSmooth_time_14 = ColorInterpTime;
-      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_14.Begin(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_14, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_14, logic_uScriptAct_InterpolateFloatLinearSmooth_time_14, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_14, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_14, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_14, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_14, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_14);
-      logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_14 = true;
-      local_ColorInterp_System_Single = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_14;
-      if (logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_14.Started == true)
-      {
-         Relay_In_9();
-      }
+      logic_uScriptAct_GetDeltaTimeUnscaled_Driven_14 = true;
    }
 
    void Relay_Driven_14()
    {
-      logic_uScriptAct_InterpolateFloatLinearSmooth_time_14 = ColorInterpTime;
-      logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_14 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_14.Driven(out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_14);
-      if (logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_14)
-      {
-         local_ColorInterp_System_Single = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_14;
-         if (logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_14.Interpolating == true)
-         {
-            Relay_In_9();
-         }
-         if (logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_14.Finished == true)
-         {
-            Relay_In_9();
-         }
-      }
+      logic_uScriptAct_GetDeltaTimeUnscaled_uScriptAct_GetDeltaTimeUnscaled_14.In(out logic_uScriptAct_GetDeltaTimeUnscaled_DeltaTime_14);
+      local_ColorInterp_System_Single = ColorInterpTime > 0f ? UnityEngine.Mathf.Max(0f, local_ColorInterp_System_Single - logic_uScriptAct_GetDeltaTimeUnscaled_DeltaTime_14 / ColorInterpTime) : 0f;
+      Relay_In_9();
+      logic_uScriptAct_GetDeltaTimeUnscaled_Driven_14 = local_ColorInterp_System_Single > 0f;
    }
 
    #endregion

@@ -5,30 +5,32 @@ using Xunit;
 public class CoreUITests
 {
     [Fact]
-    public void ModelingModeSignalStoresTheUserModeAndEachSwitchCompletes()
+    public void LoadButtonEntersModellingWithTimeStoppedAndPlayGoesBackToTheMenu()
     {
+        Application.SetPlatform(RuntimePlatform.LinuxEditor);
         Host.Reset();
         GameScene scene = new GameScene();
-        GameObject callback = new GameObject("Callback");
         List<string> heard = new List<string>();
-        callback.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
-        Host.Run(3f);
+        scene.MainMenu.gameObject.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        Host.Run(4f);
+        Application.SetPlatform(RuntimePlatform.LinuxPlayer);
 
-        // Each switch plays the camera rig's transition; the next request is heard once it has ended.
-        foreach (string request in new[] { "ModelingMode", "GameplayMode", "ModelingMode" })
+        // Each switch plays the camera rig's transition and ends at the menu's graph.
+        foreach (GameObject button in new[] { scene.LoadButton, scene.ModelingPlayButton })
         {
             heard.Clear();
-            new uScriptAct_SendSignalGameObject().SendSignal(scene.CoreUI.gameObject, request, callback);
+            GameJobsTests.Tap(button);
             Host.Step();
             Assert.True(scene.InputBlocker.activeSelf);
             Host.Run(1f);
             Assert.Equal(new[] { "TransitionStart", "TransitionComplete" }, heard);
             Assert.False(scene.InputBlocker.activeSelf);
-            Assert.Equal(request == "ModelingMode", scene.ModelingInterface.activeSelf);
+            Assert.Equal(button == scene.LoadButton, scene.ModelingInterface.activeSelf);
+            Assert.Equal(button == scene.LoadButton ? 0f : 1f, Time.timeScale);
+            Assert.Equal(button != scene.LoadButton, scene.TapToStart.activeInHierarchy);
         }
-
         string mode;
         new uScriptAct_GetPersistentDataString().In("UserMode", "Default", PersistentData.DataType.Temporary, "", out mode);
-        Assert.Equal("Modeling", mode);
+        Assert.Equal("Gameplay", mode);
     }
 }

@@ -95,23 +95,22 @@ public class GameJobsTests : IDisposable
     [Fact]
     public void TapOnTheModelsVoxelBuildsTheNextOneIntoTheModel()
     {
-        Host.Run(3f);
-        // A recall empties the model and sets the modelling input to add; the model's first voxel.
-        new uScriptAct_SendCustomEventBool().SendCustomEvent("RecallAllVoxels", true, uScriptCustomEvent.SendGroup.All, scene.ModelingCamera);
-        new uScriptAct_SendSignalVector3().SendSignal(scene.VoxelManager, "Spawn", Vector3.zero);
-        scene.ModelingCamera.transform.position = scene.HovercraftModel.transform.position - new Vector3(0f, 0f, 10f);
-        Host.Step();
-
-        UICamera.Press(0, null, new Vector2(Screen.width / 2f, Screen.height / 2f));
+        Host.Run(4f);
+        Tap(scene.LoadButton);
+        Host.Run(1f);
+        // A tap on the loaded model's first voxel, seen from the modelling camera, in the add mode.
+        Vector3 voxel = scene.HovercraftModel.transform.GetChild(0).position;
+        UICamera.Press(0, null, scene.ModelingCamera.GetComponent<Camera>().WorldToScreenPoint(voxel));
         UICamera.Release(0);
 
-        Assert.Equal(2, scene.HovercraftModel.transform.childCount);
-        Assert.Equal(new Vector3(0f, 0f, -1f), scene.HovercraftModel.transform.GetChild(1).localPosition);
+        Assert.Equal(10, scene.HovercraftModel.transform.childCount);
     }
 
     [Fact]
     public void TapToStartStartsTheRunClosesTheMenuAndOpensTheHud()
     {
+        Host.Run(4f);
+        Assert.False(scene.PauseButtonObject.activeInHierarchy);
         StartRun(scene);
         Assert.Contains("event HoverStart", heard);
         Assert.True(GetBool("in_gameplay"));
@@ -126,10 +125,10 @@ public class GameJobsTests : IDisposable
         Assert.True(scene.Slider.activeSelf);
     }
 
-    // A switch of CoreUI's mode, until the camera rig's transition has ended.
-    void SwitchMode(string mode)
+    // A switch of CoreUI's mode by its button, until the camera rig's transition has ended.
+    void SwitchMode(GameObject button)
     {
-        Signal(scene.CoreUI.gameObject, mode);
+        Tap(button);
         Host.Run(1f);
     }
 
@@ -139,12 +138,12 @@ public class GameJobsTests : IDisposable
         SoundManager sound = scene.Sound.ExposedVariables;
         AudioSource music = sound.Music.GetComponent<AudioSource>();
         Host.Run(3f);
-        SwitchMode("ModelingMode");
+        SwitchMode(scene.LoadButton);
         Host.Run(2f);   // the track playing fades out, the next one fades in
         Assert.True(music.isPlaying);
         Assert.Same(sound.MusicModeling, music.clip);
 
-        SwitchMode("GameplayMode");
+        SwitchMode(scene.ModelingPlayButton);
         StartRun(scene);
         Assert.True(music.isPlaying);
         Assert.Same(sound.MusicGame, music.clip);

@@ -88,69 +88,59 @@ public class MissingGraphsTests
     }
 
     [Fact]
-    public void ShadowCameraFollowsCraftAndProjectsItsTexture()
+    public void ShadowCameraFollowsCraftFromAboveAndProjectsItsTextureInGrey()
     {
         Host.Reset();
-        GameObject craft = new GameObject("HoverCraft");
-        craft.layer = 9;
-        craft.transform.position = new Vector3(10f, 0f, 5f);
-        GameObject shadowCamera = new GameObject("ShadowCamera");
-        Camera camera = shadowCamera.AddComponent<Camera>();
-        Projector projector = shadowCamera.AddComponent<Projector>();
-        Material shadow = new Material(Shader.Find("Projector/Multiply"));
-        ShadowCameraProjection_Component graph = new GameObject("ShadowCameraProjection").AddComponent<ShadowCameraProjection_Component>();
-        graph.HoverCraft = craft;
-        graph.Camera = shadowCamera;
-        graph.ProjectorMaterial = shadow;
-        graph.PositionOffset = new Vector3(0f, 20f, 0f);
-        graph.AdditionalShadowLayers = 1 << 12;
-        graph.ShadowTextureWidth = 128;
-        graph.ShadowTextureHeight = 64;
+        GameScene scene = new GameScene();
+        ShadowCameraProjection_Component graph = scene.Shadow;
         Host.Step();
         Host.Step();
 
-        craft.transform.position = new Vector3(-4f, 1f, 30f);
+        scene.Hovercraft.transform.position = new Vector3(-4f, 1f, 30f);
         Host.Step();
-        Assert.Equal(new Vector3(-4f, 21f, 30f), shadowCamera.transform.position);
-        Assert.Equal((1 << 9) | (1 << 12), camera.cullingMask);
-        Assert.NotSame(shadow, projector.material);
+        Assert.Equal(scene.Hovercraft.transform.position + graph.PositionOffset, graph.Camera.transform.position);
+        Assert.True(graph.PositionOffset.y > 0f);
+        Assert.Equal((1 << scene.Hovercraft.layer) | graph.AdditionalShadowLayers.value, graph.Camera.GetComponent<Camera>().cullingMask);
+        Projector projector = graph.Camera.GetComponent<Projector>();
+        Assert.NotSame(graph.ProjectorMaterial, projector.material);
         RenderTexture texture = (RenderTexture)projector.material.GetTexture("_ShadowTex");
-        Assert.Equal(128, texture.width);
-        Assert.Equal(64, texture.height);
+        Assert.Equal(graph.ShadowTextureWidth, texture.width);
+        Assert.Equal(graph.ShadowTextureHeight, texture.height);
+        Color shadow = Shader.GetGlobalColor("_ShadowColor");
+        Assert.InRange(shadow.r, 0.1f, 0.9f);
     }
 
     [Fact]
-    public void ShareModelingBlendsGridColourThenAsksSnapshotManager()
+    public void SnapshotButtonWhileModellingBlendsTheGridThenAsksTheSnapshotManager()
     {
+        Application.SetPlatform(RuntimePlatform.LinuxEditor);
         Host.Reset();
-        GameObject owner = new GameObject("ModelingSnapshots");
-        GameObject grid = new GameObject("ModelingGrid");
-        UISprite gridWidget = grid.AddComponent<UISprite>();
-        GameObject manager = new GameObject("SnapshotManager");
+        GameScene scene = new GameScene();
+        ModelingSnapshots_Component graph = scene.ModelingSnapshots;
+        UISprite gridWidget = graph.ModelingGrid.GetComponent<UISprite>();
         GameObject requester = null;
         Color gridAtRequest = Color.black;
-        manager.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) =>
+        scene.SnapshotManager.gameObject.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) =>
         {
             requester = e.EventData;
             gridAtRequest = gridWidget.color;
         };
-        ModelingSnapshots_Component graph = owner.AddComponent<ModelingSnapshots_Component>();
-        graph.ModelingGrid = grid;
-        graph.SnapshotManager = manager;
-        graph.ColorInterpTime = 0.5f;
-        graph.ModelingGridColor1 = Color.white;
-        graph.ModelingGridColor2 = Color.clear;
-        Host.Step();
-        Host.Step();
-        Assert.Equal(Color.white, gridWidget.color);
-
-        new uScriptAct_SendSignal().SendSignal(owner, "ShareModeling");
-        Host.Run(0.25f);
-        Assert.Null(requester);
-        Host.Run(0.5f);
-        Assert.Same(owner, requester);
-        Assert.Equal(Color.clear, gridAtRequest);
+        Host.Run(4f);
+        Application.SetPlatform(RuntimePlatform.LinuxPlayer);
+        GameJobsTests.Tap(scene.LoadButton);
         Host.Run(1f);
-        Assert.Equal(Color.white, gridWidget.color);
+        Assert.Equal(0f, Time.timeScale);
+        Assert.Equal(graph.ModelingGridColor1, gridWidget.color);
+
+        // The game's time stands still while modelling: the blend counts real time.
+        GameJobsTests.Tap(scene.SnapshotButton);
+        Host.Run(graph.ColorInterpTime / 2f);
+        Assert.Null(requester);
+        Assert.NotEqual(graph.ModelingGridColor1, gridWidget.color);
+        Host.Run(graph.ColorInterpTime);
+        Assert.Same(graph.gameObject, requester);
+        Assert.Equal(graph.ModelingGridColor2, gridAtRequest);
+        Host.Run(graph.ColorInterpTime * 2f);
+        Assert.Equal(graph.ModelingGridColor1, gridWidget.color);
     }
 }

@@ -38,11 +38,12 @@ public class ModelIOTests : IDisposable
     // As the menu does on the way to the modelling screen.
     void Reload() { new uScriptAct_SendSignalBool().SendSignal(scene.VoxelManager, "ReloadLastModel", false); }
 
-    // A new model (the loaded default one recalled) of a red and a blue voxel, built through the voxel
-    // manager and saved by the "SaveModel" event.
+    // A new model (the default one, loaded for editing by the menu's LoadButton, recalled) of a red
+    // and a blue voxel, built through the voxel manager and saved by the modelling screen's SaveButton.
     void BuildAndSave()
     {
-        Reload();
+        GameJobsTests.Tap(scene.LoadButton);
+        Host.Run(1f);
         new uScriptAct_SendCustomEventBool().SendCustomEvent("RecallAllVoxels", true, uScriptCustomEvent.SendGroup.All, scene.ModelingCamera);
         new uScriptAct_SendSignalColor().SendSignal(scene.VoxelManager, "VoxelColor", Color.red);
         new uScriptAct_SendSignalVector3().SendSignal(scene.VoxelManager, "Spawn", new Vector3(1, 2, 3));
@@ -50,7 +51,7 @@ public class ModelIOTests : IDisposable
         new uScriptAct_SendSignalVector3().SendSignal(scene.VoxelManager, "Spawn", new Vector3(0, 1, 0));
         Host.Step();
         heard.Clear();
-        new uScriptAct_SendCustomEventBool().SendCustomEvent("SaveModel", true, uScriptCustomEvent.SendGroup.All, new GameObject("SaveButton"));
+        GameJobsTests.Tap(scene.SaveButton);
     }
 
     static string String(string key, string collection)
@@ -73,12 +74,16 @@ public class ModelIOTests : IDisposable
     [Fact]
     public void SavedModelIsStoredWithItsPreviewAndLoadsBackTheSameVoxelsAndColours()
     {
+        // In the editor the previews sit beside the data folder.
+        string preview = Application.dataPath + "/../Previews/UserModel1.png";
+        File.Delete(preview);
         BuildAndSave();
 
         Assert.Contains("event ModelDidSave", heard);
         Assert.Equal("UserModel1", String("LastLoadedModel", "VoxelCounts"));
         Assert.NotEmpty(String("VoxelData", "UserModel1"));
         Assert.Equal("/Previews/UserModel1.png", String("PreviewImage", "UserModel1"));
+        Assert.True(File.Exists(preview));
 
         // A new model empties the craft: its voxels go back to the pool, out of the model and on the
         // pool's layer; the reload gives back the saved one.
@@ -108,19 +113,27 @@ public class ModelIOTests : IDisposable
         GameScene run = scene;
         for (int restarts = 0; restarts < 2; restarts++)
         {
-            new uScriptAct_SendSignal().SendSignal(run.FileList.gameObject, "ReloadFileList");
+            // Browsed while modelling, where the game's time stands still.
+            GameJobsTests.Tap(run.BrowseButton);
             Host.Run(3f);
 
-            // The saved model is listed once, among the game's own models, under its stored name.
+            // The saved model is listed once, with its preview, among the game's own models (the
+            // default one left out), under its stored name.
             string name = String("FileName", "UserModel1");
-            int listed = 0;
-            foreach (ModelPreviewConfig_Component listedItem in run.FileList.GetComponentsInChildren<ModelPreviewConfig_Component>())
-                if (listedItem.ExposedVariables.Name.GetComponent<UILabel>().text == name) listed++;
-            Assert.Equal(1, listed);
+            Assert.Equal(new[] { name, "Runner", "Hauler" }, Listed(run));
             ModelPreviewConfig item = run.FileList.transform.Find("File Item 0").GetComponent<ModelPreviewConfig_Component>().ExposedVariables;
-            Assert.Equal(name, item.Name.GetComponent<UILabel>().text);
+            Assert.NotNull(item.PreviewImage.GetComponent<UITexture>().mainTexture);
             DateTime stamp = DateTime.Parse(item.TimeStamp.GetComponent<UILabel>().text);
             Assert.True(Math.Abs((DateTime.Now - stamp).TotalMinutes) < 1);
+
+            // The search field filters the list by name as the player types, and an empty one restores it.
+            UIInput search = run.FileSearchInput.GetComponent<UIInput>();
+            search.value = "un";
+            Host.Run(3f);
+            Assert.Equal(new[] { "Runner" }, Listed(run));
+            search.value = "";
+            Host.Run(3f);
+            Assert.Equal(3, Listed(run).Count);
 
             // The game goes to the background, where it saves, and is started again.
             Host.SetApplicationPaused(true);
@@ -128,6 +141,16 @@ public class ModelIOTests : IDisposable
             Host.Reset();
             run = new GameScene();
             Host.Run(3f);
+            GameJobsTests.Tap(run.LoadButton);
+            Host.Run(1f);
         }
+    }
+
+    static List<string> Listed(GameScene run)
+    {
+        List<string> names = new List<string>();
+        foreach (ModelPreviewConfig_Component item in run.FileList.GetComponentsInChildren<ModelPreviewConfig_Component>())
+            names.Add(item.ExposedVariables.Name.GetComponent<UILabel>().text);
+        return names;
     }
 }

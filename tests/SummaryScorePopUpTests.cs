@@ -307,21 +307,27 @@ public class SummaryScorePopUpTests : IDisposable
         string reset = null;
         graph.UIRoot.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => { if (e.Signal == "ResetScene") reset = e.Signal; };
         Host.Run(1f);
-        // Modelling mode, once the camera rig's transition has played.
-        new uScriptAct_SendSignal().SendSignal(scene.CoreUI.gameObject, "ModelingMode");
+        // Modelling mode, with the model loaded for editing, once the camera rig's transition has played.
+        GameJobsTests.Tap(scene.LoadButton);
         Host.Run(1f);
         Assert.False(scene.GameplayInterface.activeSelf);
+        int voxels = scene.HovercraftModel.transform.childCount;
+        Assert.NotEqual(0, voxels);
 
-        new uScriptAct_SendSignal().SendSignal(scene.ModelingToolbar.gameObject, "ResetScene");
-        Host.Run(0.5f);
-        Assert.True(scene.PopUpPanels[1].activeInHierarchy);
-        Assert.Equal(graph.ResetScenePromptText[0], popUps.PopUpMessages[1].GetComponent<UILabel>().text);
-        Assert.Equal(graph.ResetScenePromptText[1], popUps.PopUpTitles[1].GetComponent<UILabel>().text);
-        Assert.Null(reset);
-
-        UICamera.Press(0, popUps.PopUpButtonPositive, new Vector2(10f, 10f));
-        UICamera.Release(0);
-        Host.Run(2f);
+        // No keeps the model; Yes empties it.
+        foreach (GameObject answer in new[] { popUps.PopUpButtonNegative, popUps.PopUpButtonPositive })
+        {
+            GameJobsTests.Tap(scene.ResetButton);
+            Host.Run(0.5f);
+            Assert.True(scene.PopUpPanels[1].activeInHierarchy);
+            Assert.Equal(graph.ResetScenePromptText[0], popUps.PopUpMessages[1].GetComponent<UILabel>().text);
+            Assert.Equal(graph.ResetScenePromptText[1], popUps.PopUpTitles[1].GetComponent<UILabel>().text);
+            Assert.Null(reset);
+            GameJobsTests.Tap(answer);
+            Host.Run(2f);
+            Assert.False(scene.PopUpPanels[1].activeInHierarchy);
+            Assert.Equal(answer == popUps.PopUpButtonNegative ? voxels : 0, scene.HovercraftModel.transform.childCount);
+        }
         Assert.Equal("ResetScene", reset);
     }
 

@@ -172,7 +172,8 @@ public class WorldTests
     public void ReloadingTheModelBrowserBuildsOneItemPerSavedModel()
     {
         Host.Reset();
-        FileDialogList_Component list = new GameScene().FileList;
+        GameScene scene = new GameScene();
+        FileDialogList_Component list = scene.FileList;
         // The player's two saved models and the start's three game models, one of them the default one,
         // which the start leaves out.
         uScriptAct_SetPersistentDataTime saved = new uScriptAct_SetPersistentDataTime();
@@ -180,7 +181,9 @@ public class WorldTests
         saved.In("B", "ModelCollections", PersistentData.DataType.Persistent, 0, 0, 0);
         Host.Run(1.5f);
 
-        new uScriptAct_SendSignal().SendSignal(list.gameObject, "ReloadFileList");
+        GameJobsTests.Tap(scene.LoadButton);
+        Host.Run(1f);
+        GameJobsTests.Tap(scene.BrowseButton);
         Host.Run(3f);
 
         int items = 0;

@@ -51,8 +51,9 @@ public class uScriptAct_Delay : uScriptLogic
     }
 
     /// <summary>
-    /// Counts Time.deltaTime down. True while the node still needs driving, including the frame on
-    /// which the delay runs out (AfterDelay is true on that frame only).
+    /// Counts real time (Time.unscaledDeltaTime) down: the game's graphs wait on it while the game's
+    /// time is stopped (the model browser while modelling). True while the node still needs driving,
+    /// including the frame on which the delay runs out (AfterDelay is true on that frame only).
     /// </summary>
     [Driven]
     public bool DrivenDelay(out float TimeRemaining)
@@ -70,7 +71,7 @@ public class uScriptAct_Delay : uScriptLogic
         // The frame of the In call does not count: the wait starts with the next frame.
         if (Time.frameCount != m_StartFrame)
         {
-            m_TimeToTrigger -= Time.deltaTime;
+            m_TimeToTrigger -= Time.unscaledDeltaTime;
             if (m_TimeToTrigger <= 0f)
             {
                 m_TimeToTrigger = 0f;
