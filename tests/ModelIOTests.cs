@@ -76,7 +76,7 @@ public class ModelIOTests : IDisposable
     {
         // In the editor the previews sit beside the data folder.
         string preview = Application.dataPath + "/../Previews/UserModel1.png";
-        File.Delete(preview);
+        if (File.Exists(preview)) File.Delete(preview);
         BuildAndSave();
 
         Assert.Contains("event ModelDidSave", heard);

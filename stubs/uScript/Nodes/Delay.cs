@@ -51,9 +51,8 @@ public class uScriptAct_Delay : uScriptLogic
     }
 
     /// <summary>
-    /// Counts real time (Time.unscaledDeltaTime) down: the game's graphs wait on it while the game's
-    /// time is stopped (the model browser while modelling). True while the node still needs driving,
-    /// including the frame on which the delay runs out (AfterDelay is true on that frame only).
+    /// Counts Time.deltaTime down. True while the node still needs driving, including the frame on
+    /// which the delay runs out (AfterDelay is true on that frame only).
     /// </summary>
     [Driven]
     public bool DrivenDelay(out float TimeRemaining)
@@ -71,7 +70,7 @@ public class uScriptAct_Delay : uScriptLogic
         // The frame of the In call does not count: the wait starts with the next frame.
         if (Time.frameCount != m_StartFrame)
         {
-            m_TimeToTrigger -= Time.unscaledDeltaTime;
+            m_TimeToTrigger -= Time.deltaTime;
             if (m_TimeToTrigger <= 0f)
             {
                 m_TimeToTrigger = 0f;

@@ -267,12 +267,10 @@ public class uScriptAct_RepeatTimedEvent : uScriptLogic
         m_Running = false;
     }
 
-    // Counts real time, as the Delay does: the model browser's items are allocated on its ticks while
-    // modelling stops the game's time.
     private void Tick(object sender, EventArgs args)
     {
         if (!m_Running) return;
-        m_TimeLeft -= Time.unscaledDeltaTime;
+        m_TimeLeft -= Time.deltaTime;
         if (m_TimeLeft > 0f) return;
 
         if (m_Repeat) m_TimeLeft += m_Interval > 0f ? m_Interval : 0f;
