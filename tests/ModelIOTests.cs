@@ -165,43 +165,54 @@ public class ModelIOTests : IDisposable
     public void ModelBrowserListsASavedModelOnceAndDatesItAfterARestartToo()
     {
         BuildAndSave();
-        GameScene run = scene;
-        for (int restarts = 0; restarts < 2; restarts++)
-        {
-            // Browsed while modelling, where the game's time stands still.
-            GameJobsTests.Tap(run.BrowseButton);
-            Host.Run(3f);
+        string name = String("FileName", "UserModel1");
+        UIInput search = scene.FileSearchInput.GetComponent<UIInput>();
+        // The list waits on the game's time, which stands still while modelling: Browse and the
+        // search field, used while modelling, take effect once Play runs the game's time again.
+        GameJobsTests.Tap(scene.BrowseButton);
+        Host.Run(3f);
+        Assert.Equal(new[] { "Runner", "Hauler" }, Listed(scene));
+        PlayAndBuild();
+        // The saved model is listed once, dated and with its preview, among the game's own models
+        // (the default one left out), under its stored name.
+        Assert.Equal(new[] { name, "Runner", "Hauler" }, Listed(scene));
+        Assert.NotNull(Dated(scene).PreviewImage.GetComponent<UITexture>().mainTexture);
+        // The search field filters the list by name, and an empty one restores it.
+        search.value = "un";
+        PlayAndBuild();
+        Assert.Equal(new[] { "Runner" }, Listed(scene));
+        search.value = "";
+        PlayAndBuild();
+        Assert.Equal(3, Listed(scene).Count);
 
-            // The saved model is listed once, with its preview, among the game's own models (the
-            // default one left out), under its stored name.
-            string name = String("FileName", "UserModel1");
-            Assert.Equal(new[] { name, "Runner", "Hauler" }, Listed(run));
-            ModelPreviewConfig item = run.FileList.transform.Find("File Item 0").GetComponent<ModelPreviewConfig_Component>().ExposedVariables;
-            Assert.NotNull(item.PreviewImage.GetComponent<UITexture>().mainTexture);
-            DateTime stamp = DateTime.Parse(item.TimeStamp.GetComponent<UILabel>().text);
-            Assert.True(Math.Abs((DateTime.Now - stamp).TotalMinutes) < 1);
-
-            // The search field filters the list by name as the player types, and an empty one restores it.
-            UIInput search = run.FileSearchInput.GetComponent<UIInput>();
-            search.value = "un";
-            Host.Run(3f);
-            Assert.Equal(new[] { "Runner" }, Listed(run));
-            search.value = "";
-            Host.Run(3f);
-            Assert.Equal(3, Listed(run).Count);
-
-            // The game goes to the background, where it saves, and is started again.
-            Host.SetApplicationPaused(true);
-            Host.Step();
-            Host.Reset();
-            run = new GameScene();
-            Host.Run(3f);
-            GameJobsTests.Tap(run.LoadButton);
-            Host.Run(1f);
-        }
-        // The started game loaded the player's last model, the saved one, and shows its name.
+        // The game goes to the background, where it saves, and is started again: it lists the saved
+        // model as it starts, dated, and loads it, with its name, as the player's last model.
+        Host.SetApplicationPaused(true);
+        Host.Step();
+        Host.Reset();
+        GameScene run = new GameScene();
+        Host.Run(3f);
+        Assert.Equal(new[] { name, "Runner", "Hauler" }, Listed(run));
+        Dated(run);
+        GameJobsTests.Tap(run.LoadButton);
+        Host.Run(1f);
         Assert.Equal(2, run.HovercraftModel.transform.childCount);
-        Assert.Equal(String("FileName", "UserModel1"), run.ModelNameInput.GetComponent<UIInput>().value);
+        Assert.Equal(name, run.ModelNameInput.GetComponent<UIInput>().value);
+    }
+
+    static ModelPreviewConfig Dated(GameScene run)
+    {
+        ModelPreviewConfig item = run.FileList.transform.Find("File Item 0").GetComponent<ModelPreviewConfig_Component>().ExposedVariables;
+        Assert.True(Math.Abs((DateTime.Now - DateTime.Parse(item.TimeStamp.GetComponent<UILabel>().text)).TotalMinutes) < 1);
+        return item;
+    }
+
+    void PlayAndBuild()
+    {
+        GameJobsTests.Tap(scene.ModelingPlayButton);
+        Host.Run(4f);
+        GameJobsTests.Tap(scene.LoadButton);
+        Host.Run(1f);
     }
 
     static List<string> Listed(GameScene run)

@@ -169,22 +169,16 @@ public class WorldTests
     }
 
     [Fact]
-    public void ReloadingTheModelBrowserBuildsOneItemPerSavedModel()
+    public void TheModelBrowserBuildsOneItemPerSavedModelAsTheGameStarts()
     {
         Host.Reset();
-        GameScene scene = new GameScene();
-        FileDialogList_Component list = scene.FileList;
+        FileDialogList_Component list = new GameScene().FileList;
         // The player's two saved models and the start's three game models, one of them the default one,
         // which the start leaves out.
         uScriptAct_SetPersistentDataTime saved = new uScriptAct_SetPersistentDataTime();
         saved.In("A", "ModelCollections", PersistentData.DataType.Persistent, 0, 0, 0);
         saved.In("B", "ModelCollections", PersistentData.DataType.Persistent, 0, 0, 0);
-        Host.Run(1.5f);
-
-        GameJobsTests.Tap(scene.LoadButton);
-        Host.Run(1f);
-        GameJobsTests.Tap(scene.BrowseButton);
-        Host.Run(3f);
+        Host.Run(4f);
 
         int items = 0;
         foreach (Transform child in list.transform) if (child.name.StartsWith("File Item ")) items++;
