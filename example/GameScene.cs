@@ -367,7 +367,9 @@ public class GameScene
         h.ConstantForce = new Vector3(0f, 0f, 20f);
         h.ConstantForceCurve = new AnimationCurve(new Keyframe(0f, 0f), new Keyframe(1f, 1f));
 
-        HoverCamera = Graph<HoverCameraControl_Component>("HoverCameraControl");
+        // The chase camera's graph sits on the craft, the object that its own nodes act on: it releases
+        // the craft's rigidbody at game over and stops it, at rest, on a recall.
+        HoverCamera = Hovercraft.AddComponent<HoverCameraControl_Component>();
         HoverCamera.ExposedVariables.Camera = GameplayCamera;
         HoverCamera.ExposedVariables.CameraLight = CameraLight;
         HoverCamera.ExposedVariables.HoverCraft = Hovercraft;

@@ -143,6 +143,30 @@ public class CraftTests
         Assert.Equal(voxels, lost);
         Assert.All(voxels, v => Assert.NotNull(v.GetComponent<Rigidbody>()));
         Assert.Equal(new[] { "HoverReady", "HoverStart", "GameOver" }, heard);
+
+        // Two more runs, each begun from the summary's Play: the craft is back at rest with its model,
+        // hovers, and the run goes on until the player steers off the road again.
+        Rigidbody body = scene.Hovercraft.GetComponent<Rigidbody>();
+        Host.Run(2f);
+        GameJobsTests.PlayFirstRunSummary(scene);
+        for (int run = 2; run <= 3; run++)
+        {
+            heard.Clear();
+            GameJobsTests.Tap(scene.Summary.ExposedVariables.ButtonPlay);
+            Host.Run(2f);
+            Assert.True(body.velocity.magnitude < 0.1f, body.velocity.ToString());
+            Assert.Equal(9, scene.HovercraftModel.transform.childCount);
+            GameJobsTests.Tap(scene.TapToStart);
+            Host.Run(3f);
+            Assert.InRange(scene.Hovercraft.transform.position.y, 1.5f, 2.5f);
+            Assert.Equal(new[] { "HoverReady", "HoverStart" }, heard);
+            if (run == 3) break;
+            Input.SetAxis("Horizontal", 1f);
+            Host.Run(12f);
+            Input.SetAxis("Horizontal", 0f);
+            Assert.Equal("GameOver", heard[heard.Count - 1]);
+            Host.Run(2f);
+        }
     }
 
     [Fact]
@@ -235,9 +259,10 @@ public class CraftTests
         // On the run the craft flies on at its height, and a car standing ahead on its line is hit.
         bool collided = false;
         scene.ScoreSystem.GetComponent<uScript_PersistentDataListenerBool>().ModificationEvent += (o, e) => collided |= e.Key == "Collided" && e.CurrentValue;
-        Object.Instantiate(scene.CarPrefab).transform.position = new Vector3(0f, 2f, 8f);
-        Host.Run(4f);
+        Host.Run(2f);
         Assert.InRange(scene.Hovercraft.transform.position.y, 1.9f, 2.1f);
+        Object.Instantiate(scene.CarPrefab).transform.position = scene.Hovercraft.transform.position + new Vector3(0f, 0f, 8f);
+        Host.Run(2f);
         Assert.True(collided);
     }
 
