@@ -219,15 +219,16 @@ public class GameScene
         PopUps = Graph<PopUpDisplayManager_Component>("PopUpDisplayManager");
         PopUpDisplay = PopUps.gameObject;
 
-        // Cameras.
+        // Cameras, each drawing its own layers: the world's, the model's voxels (8), the UI (5).
         GameplayCamera = Make("GameplayCamera");
         GameplayCamera.AddComponent<Camera>();
         ModelingCameraRoot = Make("ModelingCameraRoot");
         ModelingPan = Make("ModelingCameraPan", ModelingCameraRoot);
         ModelingCamera = Make("ModelingCamera", ModelingPan);
-        ModelingCamera.AddComponent<Camera>();
+        ModelingCamera.AddComponent<Camera>().cullingMask = 1 << 8;
         HUDCamera = Make("HUDCamera");
         HUDCamera.AddComponent<Camera>().orthographic = true;
+        HUDCamera.GetComponent<Camera>().cullingMask = 1 << 5;
         CameraLight = Make("CameraLight", GameplayCamera);
         CameraLight.AddComponent<Light>();
 
@@ -344,27 +345,30 @@ public class GameScene
         h.TriggerObject.AddComponent<BoxCollider>().isTrigger = true;
         h.SignalWithImpactPosition = Hovercraft;
         // The craft is the voxel model the player built: its centre of mass and collider bounds come
-        // from its voxels.
+        // from its voxels. A hit breaks away the voxels within its speed times ImpactRadiusScale of it:
+        // about a row of the craft at its cruising speed.
         h.CalculateCenterOfMass = true;
+        h.ImpactRadiusScale = 0.01f;
         ForceControl = Hovercraft.AddComponent<ForceControlHovering_Component>();
         ForceControl.ExposedVariables.ForceApplicationObj = Hovercraft;
         ForceControl.ExposedVariables.InputObjectLeft = Button("SteerLeft", GameplayHUD);
         ForceControl.ExposedVariables.InputObjectRight = Button("SteerRight", GameplayHUD);
         ForceControl.ExposedVariables.InputObjectCenter = Button("Brake", GameplayHUD);
         // Steering: sideways on the left and right arrows, a push on the up arrow, braking against the
-        // thrust on the down arrow.
+        // thrust on the down arrow (half the thrust).
         ForceControl.ExposedVariables.ForceRight = new Vector3(10f, 0f, 0f);
         ForceControl.ExposedVariables.ForceLeft = new Vector3(-10f, 0f, 0f);
         ForceControl.ExposedVariables.ForceUp = new Vector3(0f, 0f, 10f);
-        ForceControl.ExposedVariables.ForceDown = new Vector3(0f, 0f, -10f);
+        ForceControl.ExposedVariables.ForceDown = new Vector3(0f, 0f, -60f);
         Hovering = Hovercraft.AddComponent<MultiNodeHovering_Component>();
         Hovering.ExposedVariables.PlatformRayCastNode = Hovercraft;
         Hovering.ExposedVariables.SignalWithPlatformInfo = Hovercraft;
         // Lift: full push at the road, none at the height target, pulling down above it.
         Hovering.ExposedVariables.HeightOffsetForceFalloff = new AnimationCurve(new Keyframe(0f, 1f), new Keyframe(1f, 0f), new Keyframe(2f, -1f));
         Hovering.ExposedVariables.HeightOffsetForce = new Vector3(0f, 20f, 0f);
-        // Thrust: forward, ramping up over ConstantForceInterpTime once the run starts.
-        h.ConstantForce = new Vector3(0f, 0f, 20f);
+        // Thrust: forward, ramping up over ConstantForceInterpTime once the run starts, to about 40 a
+        // second against the drag, so that the craft catches and passes the cars (10 a second).
+        h.ConstantForce = new Vector3(0f, 0f, 120f);
         h.ConstantForceCurve = new AnimationCurve(new Keyframe(0f, 0f), new Keyframe(1f, 1f));
 
         // The chase camera's graph sits on the craft, the object that its own nodes act on: it releases
@@ -420,8 +424,8 @@ public class GameScene
         ModelingToolbar.ExposedVariables.SnapshotButton = SnapshotButton;
         ModelingToolbar.ExposedVariables.UIRoot = CoreUI.gameObject;
 
-        // The track: segments, each a spline from its start to its end point.
-        TrackSegments = new TrackSegmentSpline_Component[3];
+        // The track: segments, each a spline from its start to its end point, long enough for a run.
+        TrackSegments = new TrackSegmentSpline_Component[10];
         GameObject[] segments = new GameObject[TrackSegments.Length];
         for (int i = 0; i < segments.Length; i++)
         {
@@ -459,10 +463,13 @@ public class GameScene
         Host.MakePrefab(CarPrefab);
         // The car as drawn: the camera sees it, the craft hits it, and the other cars' proximity checks
         // find it on layer 13, where its avoidance graph hears "InProximity" and leaves its own Visuals
-        // out of its own check; and the body that a hit knocks over in its place.
+        // out of its own check; its box stands on the road up to the hovering craft's height. And the
+        // body that a hit knocks over in its place.
         GameObject carVisuals = Make("Visuals", CarPrefab);
         carVisuals.layer = 13;
-        carVisuals.AddComponent<BoxCollider>();
+        BoxCollider carBox = carVisuals.AddComponent<BoxCollider>();
+        carBox.center = new Vector3(0f, 1.5f, 0f);
+        carBox.size = new Vector3(4f, 3f, 8f);
         carVisuals.AddComponent<MeshRenderer>();
         GameObject carBody = Make("RigidBody", CarPrefab);
         carBody.AddComponent<Rigidbody>();
@@ -476,8 +483,10 @@ public class GameScene
         TrafficObject carAvoidanceCar = CarPrefab.AddComponent<TrafficObject_Component>().ExposedVariables;
         carAvoidanceCar.RigidBody = carBody;
         carAvoidanceCar.Visuals = carVisuals;
+        // It drives on the physics step (one update link: each link moves it by its speed), and a hit
+        // counts from the craft's parts: its voxels (8) and collider groups (9).
         carAvoidanceCar.LinkForFixedUpdate = CarPrefab;
-        carAvoidanceCar.LinkForNormalUpdate = CarPrefab;
+        carAvoidanceCar.ImpactTestObjectLayers = (1 << 8) | (1 << 9);
         carAvoidanceCar.SignalOnLaneChange = carVisuals;
         // Its near-miss zone, a trigger around it that the craft passes through (out of the hover and
         // proximity layers), its segment reports and its horn.
@@ -516,14 +525,22 @@ public class GameScene
         tankerAvoidance.ExposedVariables.Owner = TankerPrefab;
         tankerAvoidance.ExposedVariables.SignalOnPendingLaneChange = TankerPrefab;
         tankerAvoidance.ExposedVariables.Visuals = Make("Visuals", TankerPrefab);
+        // The tanker as the craft meets it, as the car: a box on the road up to the craft's height.
+        tankerAvoidance.ExposedVariables.Visuals.layer = 13;
+        BoxCollider tankerBox = tankerAvoidance.ExposedVariables.Visuals.AddComponent<BoxCollider>();
+        tankerBox.center = new Vector3(0f, 2f, 0f);
+        tankerBox.size = new Vector3(4f, 4f, 14f);
         TrafficObject tankerAvoidanceCar = TankerPrefab.AddComponent<TrafficObject_Component>().ExposedVariables;
         tankerAvoidanceCar.RigidBody = TankerPrefab;
         tankerAvoidanceCar.Visuals = tankerAvoidance.ExposedVariables.Visuals;
         tankerAvoidanceCar.LinkForFixedUpdate = TankerPrefab;
-        tankerAvoidanceCar.LinkForNormalUpdate = TankerPrefab;
+        tankerAvoidanceCar.ImpactTestObjectLayers = carAvoidanceCar.ImpactTestObjectLayers;
         tankerAvoidanceCar.SignalOnLaneChange = TankerPrefab;
 
         TrafficManager = Graph<TrafficManager_Component>("TrafficManager");
+        // Its pool waits under it, out of every camera's view and away from the craft: a car taken from
+        // the pool wakes there and is placed on the road a frame later.
+        TrafficManager.transform.position = new Vector3(0f, -100f, 0f);
         TrafficManager.ExposedVariables.Hovercraft = Hovercraft;
         TrafficManager.ExposedVariables.TrackManager = TrackManager.gameObject;
         TrafficManager.ExposedVariables.TrafficPrefabs = new GameObject[] { CarPrefab };
@@ -537,10 +554,10 @@ public class GameScene
         TankerSpawner.ExposedVariables.TrackManager = TrackManager.gameObject;
 
         // The project's layer collision matrix: the trigger layer (2: the coins, the cars' near-miss zones,
-        // the craft's trigger box) is met only by the craft, its trigger box and its collider groups (9),
-        // not by the traffic's bodies, the road or the voxels that break away.
+        // the craft's trigger box) meets only itself, so a zone hears the craft's trigger box once a pass
+        // (not each of its collider groups), and no traffic body, road or voxel that breaks away.
         for (int layer = 0; layer < 32; layer++)
-            if (layer != 2 && layer != 9) Physics.IgnoreLayerCollision(2, layer);
+            if (layer != 2) Physics.IgnoreLayerCollision(2, layer);
 
         // Coins, placed along the track by their own spawner: a trigger that the craft passes through
         // (on layer 2, out of the hover and proximity casts), drawn, so that a coin left behind out of

@@ -152,7 +152,7 @@ public partial class TrafficManager : uScriptLogic
     UnityEngine.GameObject logic_uScriptAct_CreateGameObject_newGameObject_5 = (UnityEngine.GameObject) null;
     
     // Node: uScriptAct_SetGameObjectPosition
-    bool logic_uScriptAct_SetGameObjectPosition_AsOffset_6 = (bool) true;
+    bool logic_uScriptAct_SetGameObjectPosition_AsOffset_6 = (bool) false;
     
     // Node: uScriptAct_SetParent
     UnityEngine.GameObject logic_uScriptAct_SetParent_Parent_7 = (UnityEngine.GameObject) null;
@@ -206,7 +206,7 @@ public partial class TrafficManager : uScriptLogic
     UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_38 = (UnityEngine.GameObject) null;
     
     // Node: uScriptAct_SetGameObjectPosition
-    bool logic_uScriptAct_SetGameObjectPosition_AsOffset_39 = (bool) true;
+    bool logic_uScriptAct_SetGameObjectPosition_AsOffset_39 = (bool) false;
     
     // Node: uScriptAct_SetParent
     UnityEngine.GameObject logic_uScriptAct_SetParent_Parent_40 = (UnityEngine.GameObject) null;
@@ -534,7 +534,7 @@ public partial class TrafficManager : uScriptLogic
     int logic_uScriptAct_AddToListGameObject_ListCount_292 = (int) 0;
     
     // Node: uScriptAct_SetGameObjectPosition
-    bool logic_uScriptAct_SetGameObjectPosition_AsOffset_296 = (bool) true;
+    bool logic_uScriptAct_SetGameObjectPosition_AsOffset_296 = (bool) false;
     
     // Node: uScriptCon_ForLoopGameObject
     bool logic_uScriptCon_ForLoopGameObject_reverseIteration_300 = (bool) false;

@@ -69,11 +69,17 @@ public class CraftTests
         GameScene scene = Run();
         Host.Run(3f);
 
-        // Level, at the hover graph's height target over the road, and on its way along the track.
+        // Level, at the hover graph's height target over the road, and on its way along the track,
+        // faster than the traffic: flying straight on, it closes on a car ahead.
         Transform craft = scene.Hovercraft.transform;
         Assert.InRange(craft.position.y, 1.5f, 2.5f);
         Assert.InRange(craft.up.y, 0.99f, 1f);
         Assert.True(craft.position.z > 5f);
+        Transform car = null;
+        foreach (Transform c in GameObject.Find("PoolRoot").transform) if (c.gameObject.activeSelf && c.position.z > craft.position.z + 40f) car = c;
+        float gap = car.position.z - craft.position.z;
+        Host.Run(1f);
+        Assert.True(car.position.z - craft.position.z < gap - 20f, gap + " " + (car.position.z - craft.position.z));
     }
 
     [Fact]
@@ -181,9 +187,9 @@ public class CraftTests
         GameJobsTests.StartRun(scene);
         Host.Run(3f);
 
-        // Over the first segment's road, a spline 200 long from the origin.
+        // Over the first segment's road, a spline 200 long from the origin, as of its last physics step.
         Assert.Same(scene.TrackSegments[0].ExposedVariables.Spline, heardSurface);
-        Assert.Equal(scene.Hovercraft.transform.position.z / 200f, heardParam, 2);
+        Assert.InRange(scene.Hovercraft.transform.position.z - heardParam * 200f, 0f, 1f);
     }
 
     static GameScene SceneWithLoadedModel(params Vector3[] voxels)

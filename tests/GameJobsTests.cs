@@ -280,28 +280,38 @@ public class GameJobsTests : IDisposable
         Assert.Equal(4, pool.transform.childCount);
 
         int activated = 0, hits = 0;
-        List<GameObject> returned = new List<GameObject>();
+        List<GameObject> returned = new List<GameObject>(), cars = new List<GameObject>();
         for (int i = 0; i < pool.transform.childCount; i++)
         {
             GameObject car = pool.transform.GetChild(i).gameObject;
+            cars.Add(car);
             car.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => activated += e.Signal == "SetActive" && e.EventData ? 1 : 0;
         }
         pool.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "ObjectNotVisible") returned.Add(e.EventData); };
+        scene.CameraTransition.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
         StartRun(scene);
         Assert.Equal(0, activated);
         Host.Run(2f);
         Assert.True(activated > 0);
+        // The cars come out of their pool away from the craft: at the start it is in no near-miss zone
+        // and no close-call shot is taken.
+        int occupied;
+        new uScriptAct_GetPersistentDataInt().In("OccupiedTrafficTriggers", "Default", PersistentData.DataType.Temporary, 0, out occupied);
+        Assert.Equal(0, occupied);
+        Assert.DoesNotContain("CaptureCameraToBuffer2", heard);
 
         // Out on the road, a car drives along it.
         GameObject first = null;
-        foreach (Transform car in pool.transform) first = car.gameObject.activeSelf ? car.gameObject : first;
+        for (int frame = 0; frame < 300 && first == null; frame++, Host.Step())
+            foreach (Transform car in pool.transform) first = car.gameObject.activeSelf && car.position.y > -1f ? car.gameObject : first;
         Vector3 place = first.transform.position;
-        Host.Run(0.5f);
+        Host.Run(1f);
         Assert.True(Vector3.Distance(place, first.transform.position) > 5f);
 
-        // A body driven into it hits it.
+        // A body driven into it, on the layer of the craft's collider groups, hits it.
         first.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => hits += e.EventName == "TrafficObjectHit" ? 1 : 0;
         GameObject body = new GameObject("Body");
+        body.layer = 9;
         body.transform.position = first.transform.position - new Vector3(0f, 0f, 2f);
         body.AddComponent<BoxCollider>().size = new Vector3(10f, 4f, 1f);
         Rigidbody bodyRigidbody = body.AddComponent<Rigidbody>();
@@ -312,14 +322,15 @@ public class GameJobsTests : IDisposable
         Host.Run(2.8f);
         Assert.Equal(1, hits);
 
-        // Once no camera sees them, the others go back to their pool.
-        List<GameObject> onRoad = new List<GameObject>();
-        foreach (Transform car in pool.transform) if (car.gameObject.activeSelf && car.gameObject != first) onRoad.Add(car.gameObject);
-        returned.Clear();
-        foreach (Camera camera in UnityEngine.Object.FindObjectsOfType<Camera>()) camera.enabled = false;
-        Host.Run(1.5f);
-        Assert.NotEmpty(onRoad);
-        Assert.All(onRoad, car => Assert.Contains(car, returned));
+        // A car that the craft passes and leaves behind, out of every camera's view, goes back to its
+        // pool, and the traffic manager takes the pool's cars out again.
+        Transform craft = scene.Hovercraft.transform;
+        GameObject passed = null;
+        ScoreTests.Steer(scene, 7f, c => (passed = cars.Find(car => car.activeSelf && car != first && car.transform.position.z < craft.position.z - 10f && car.transform.position.y > -1f)) != null);
+        Host.Run(2.5f);
+        Assert.Contains(passed, returned);
+        ScoreTests.Steer(scene, 7f, c => activated > cars.Count);
+        Assert.True(activated > cars.Count);
     }
 
     [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 // The score graph's jobs through the scene that the start builds (example/GameScene.cs). Events that
 // the score hears from the run are sent to the score object only (to it and its children, none of
 // which listens), so that no other graph starts a run; a car of the start's traffic reports its own
-// near misses and hits.
+// near misses and hits, as the player flies the craft past it or into it.
 public class ScoreTests : IDisposable
 {
     readonly GameScene scene;
@@ -42,12 +42,12 @@ public class ScoreTests : IDisposable
         return car;
     }
 
-    // A body flies from a place at a velocity: by default one of the craft's, on its collider groups'
-    // layer, which the cars' near-miss zones meet.
-    static void Fly(Vector3 from, Vector3 velocity, int layer = 9)
+    // A body flies from a place at a velocity, on the layer of the craft's trigger box, which the cars'
+    // near-miss zones meet.
+    static void Fly(Vector3 from, Vector3 velocity)
     {
         GameObject body = new GameObject("Body");
-        body.layer = layer;
+        body.layer = 2;
         body.transform.position = from;
         body.AddComponent<BoxCollider>();
         Rigidbody rigidbody = body.AddComponent<Rigidbody>();
@@ -62,6 +62,24 @@ public class ScoreTests : IDisposable
         Host.Run(1f);
     }
 
+    // The player steers the craft with the arrow keys beside the nearest car on the road ahead (at the
+    // offset to its side, or into it at 0), until the check of that car holds.
+    internal static void Steer(GameScene scene, float offset, Func<Transform, bool> done)
+    {
+        Transform craft = scene.Hovercraft.transform;
+        for (int frame = 0; frame < 3000; frame++)
+        {
+            Transform car = null;
+            foreach (Transform c in GameObject.Find("PoolRoot").transform)
+                if (c.gameObject.activeSelf && c.position.y > -1f && c.position.z > craft.position.z && (car == null || c.position.z < car.position.z)) car = c;
+            if (done(car)) break;
+            float error = car == null ? 0f : car.position.x + offset - craft.position.x;
+            Input.SetAxis("Horizontal", error - scene.Hovercraft.GetComponent<Rigidbody>().velocity.x);
+            Host.Step();
+        }
+        Input.SetAxis("Horizontal", 0f);
+    }
+
     void Run(float distance)
     {
         Event("HoverStart");
@@ -73,6 +91,13 @@ public class ScoreTests : IDisposable
     {
         float value;
         new uScriptAct_GetPersistentDataFloat().In(key, "Default", type, 0f, out value);
+        return value;
+    }
+
+    static int Occupied()
+    {
+        int value;
+        new uScriptAct_GetPersistentDataInt().In("OccupiedTrafficTriggers", "Default", PersistentData.DataType.Temporary, 0, out value);
         return value;
     }
 
@@ -135,19 +160,32 @@ public class ScoreTests : IDisposable
     [Fact]
     public void AHitCarShowsItsPointsOverItOnTheHudAndAddsThem()
     {
-        GameObject car = Car();
-        Camera world = scene.GameplayCamera.GetComponent<Camera>(), hud = scene.HUDCamera.GetComponent<Camera>();
+        bool collided = false;
+        float impact = 0f;
+        GameObject car = null, labelled = null;
+        scene.PointsDisplay.gameObject.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => labelled = e.Signal == "PointsLabelAtPos" ? e.EventData : labelled;
+        scene.ScoreSystem.GetComponent<uScript_PersistentDataListenerBool>().ModificationEvent += (o, e) => collided |= e.Key == "Collided" && e.CurrentValue;
+        new GameObject("EventLog").AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => car = e.EventName == "TrafficObjectHit" ? e.Sender : car;
+        scene.SnapshotManager.gameObject.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => impact = e.Signal == "HoverCraftImpactMagnitude" ? e.EventData : impact;
+        GameJobsTests.StartRun(scene);
+
+        // The player steers into the car ahead, then brakes (braking holds the distance score); the
+        // snapshot manager hears the impact, for its crash shot, and the car reports the hit once it
+        // has been knocked over.
+        Transform target = null;
+        Steer(scene, 0f, c => { target = collided ? target : c; return collided; });
+        Input.SetKey(KeyCode.DownArrow, true);
+        Host.Step();
         float before = GetFloat("TotalScore", PersistentData.DataType.Temporary);
+        for (int frame = 0; frame < 300 && car != target.gameObject; frame++) Host.Step();
+        Input.SetKey(KeyCode.DownArrow, false);
 
-        // A body driven into the car hits it; the car reports the hit once it has been knocked over.
-        Fly(car.transform.position - new Vector3(0f, 0f, 2f), new Vector3(0f, 0f, 60f), 0);
-        Host.Run(2.5f);
-
-        GameObject label = Array.Find(scene.PointsLabels, l => l.activeSelf);
-        Assert.Equal("50", Text(label));
-        Vector3 carOnScreen = world.WorldToScreenPoint(car.transform.position), labelOnScreen = hud.WorldToScreenPoint(label.transform.position);
-        Assert.True(Vector2.Distance(carOnScreen, labelOnScreen) < 1f, carOnScreen + " " + labelOnScreen);
+        // Its points go on a label that the points display places over it.
+        Assert.Same(target.gameObject, car);
+        Assert.Same(car, labelled);
+        Assert.Equal("50", Text(Array.Find(scene.PointsLabels, l => l.activeSelf)));
         Assert.Equal(before + 50f, GetFloat("TotalScore", PersistentData.DataType.Temporary));
+        Assert.True(impact > scene.SnapshotManager.ExposedVariables.ImpactMagnitudeMin, impact.ToString());
     }
 
     [Fact]
@@ -202,10 +240,14 @@ public class ScoreTests : IDisposable
     public void ANearMissRaisesTheComboWithItsSoundAndACollisionBreaksIt()
     {
         SoundManager sound = scene.Sound.ExposedVariables;
-        Host.Run(1f);   // the combo's reset to 1 as the score wakes has had its sound
+        GameJobsTests.StartRun(scene);
+        Host.Run(1f);   // the combo's reset to 1 as the run starts has had its sound
         Assert.False(sound.Multi.GetComponent<AudioSource>().isPlaying);
-        NearMiss();
+        // The player flies the craft close past a car: its near-miss zone counts the pass once.
+        Steer(scene, 7f, c => GetFloat("Multi", PersistentData.DataType.Temporary) > 1f);
+        Host.Run(0.2f);
         Assert.Equal(2f, GetFloat("Multi", PersistentData.DataType.Temporary));
+        Assert.Equal(0, Occupied());
         Assert.True(sound.Multi.GetComponent<AudioSource>().isPlaying);
         Assert.Same(sound.Multi1, sound.Multi.GetComponent<AudioSource>().clip);
 
