@@ -210,12 +210,29 @@ public class GameJobsTests : IDisposable
     [Fact]
     public void TransitionStartSelectsOneEnvironmentAndItsNightMode()
     {
-        Host.Run(1f);
-        new uScriptAct_SendSignalBool().SendSignal(scene.MainMenu.gameObject, "TransitionStart", true);
-        Host.Step();
-        EnvironmentSettings_Component[] active = Array.FindAll(scene.Environments, e => e.gameObject.activeSelf);
-        Assert.Single(active);
-        Assert.Equal(active[0].ExposedVariables.NightMode, GetBool("NightMode"));
+        // Over ten runs, each left by the summary's Play: each Play's transition selects one look, with
+        // its night mode, and both looks come up.
+        int selects = 0;
+        HashSet<bool> looks = new HashSet<bool>();
+        scene.EnvironmentManager.gameObject.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => selects += e.Signal == "SelectSettings" ? 1 : 0;
+        UnityEngine.Random.InitState(3);
+        StartRun(scene);
+        for (int run = 1; run <= 10; run++)
+        {
+            Event("GameOver", scene.Hovercraft);
+            Host.Run(1.5f);
+            if (run == 1) PlayFirstRunSummary(scene);
+            Tap(scene.Summary.ExposedVariables.ButtonPlay);
+            Host.Run(1.5f);
+            Assert.Equal(run, selects);
+            EnvironmentSettings_Component[] active = Array.FindAll(scene.Environments, e => e.gameObject.activeSelf);
+            Assert.Single(active);
+            Assert.Equal(active[0].ExposedVariables.NightMode, GetBool("NightMode"));
+            looks.Add(active[0].ExposedVariables.NightMode);
+            Tap(scene.TapToStart);
+            Host.Step();
+        }
+        Assert.Equal(2, looks.Count);
     }
 
     [Fact]
