@@ -69,11 +69,17 @@ public class CraftTests
         GameScene scene = Run();
         Host.Run(3f);
 
-        // Level, at the hover graph's height target over the road, and on its way along the track.
+        // Level, at the hover graph's height target over the road, and on its way along the track,
+        // faster than the traffic: flying straight on, it closes on a car ahead.
         Transform craft = scene.Hovercraft.transform;
         Assert.InRange(craft.position.y, 1.5f, 2.5f);
         Assert.InRange(craft.up.y, 0.99f, 1f);
         Assert.True(craft.position.z > 5f);
+        Transform car = null;
+        foreach (Transform c in GameObject.Find("PoolRoot").transform) if (c.gameObject.activeSelf && c.position.z > craft.position.z + 40f) car = c;
+        float gap = car.position.z - craft.position.z;
+        Host.Run(1f);
+        Assert.True(car.position.z - craft.position.z < gap - 20f, gap + " " + (car.position.z - craft.position.z));
     }
 
     [Fact]
@@ -147,6 +153,30 @@ public class CraftTests
         float thrusters;
         new uScriptAct_GetPersistentDataFloat().In("ThrusterCount", "VoxelCounts", PersistentData.DataType.Temporary, -1f, out thrusters);
         Assert.Equal(0f, thrusters);
+
+        // Two more runs, each begun from the summary's Play: the craft is back at rest with its model,
+        // hovers, and the run goes on until the player steers off the road again.
+        Rigidbody body = scene.Hovercraft.GetComponent<Rigidbody>();
+        Host.Run(2f);
+        GameJobsTests.PlayFirstRunSummary(scene);
+        for (int run = 2; run <= 3; run++)
+        {
+            heard.Clear();
+            GameJobsTests.Tap(scene.Summary.ExposedVariables.ButtonPlay);
+            Host.Run(2f);
+            Assert.True(body.velocity.magnitude < 0.1f, body.velocity.ToString());
+            Assert.Equal(9, scene.HovercraftModel.transform.childCount);
+            GameJobsTests.Tap(scene.TapToStart);
+            Host.Run(3f);
+            Assert.InRange(scene.Hovercraft.transform.position.y, 1.5f, 2.5f);
+            Assert.Equal(new[] { "HoverReady", "HoverStart" }, heard);
+            if (run == 3) break;
+            Input.SetAxis("Horizontal", 1f);
+            Host.Run(12f);
+            Input.SetAxis("Horizontal", 0f);
+            Assert.Equal("GameOver", heard[heard.Count - 1]);
+            Host.Run(2f);
+        }
     }
 
     [Fact]
@@ -161,9 +191,9 @@ public class CraftTests
         GameJobsTests.StartRun(scene);
         Host.Run(3f);
 
-        // Over the first segment's road, a spline 200 long from the origin.
+        // Over the first segment's road, a spline 200 long from the origin, as of its last physics step.
         Assert.Same(scene.TrackSegments[0].ExposedVariables.Spline, heardSurface);
-        Assert.Equal(scene.Hovercraft.transform.position.z / 200f, heardParam, 2);
+        Assert.InRange(scene.Hovercraft.transform.position.z - heardParam * 200f, 0f, 1f);
     }
 
     static GameScene SceneWithLoadedModel(params Vector3[] voxels)
@@ -239,9 +269,10 @@ public class CraftTests
         // On the run the craft flies on at its height, and a car standing ahead on its line is hit.
         bool collided = false;
         scene.ScoreSystem.GetComponent<uScript_PersistentDataListenerBool>().ModificationEvent += (o, e) => collided |= e.Key == "Collided" && e.CurrentValue;
-        Object.Instantiate(scene.CarPrefab).transform.position = new Vector3(0f, 2f, 8f);
-        Host.Run(4f);
+        Host.Run(2f);
         Assert.InRange(scene.Hovercraft.transform.position.y, 1.9f, 2.1f);
+        Object.Instantiate(scene.CarPrefab).transform.position = scene.Hovercraft.transform.position + new Vector3(0f, 0f, 8f);
+        Host.Run(2f);
         Assert.True(collided);
     }
 

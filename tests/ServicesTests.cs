@@ -53,7 +53,7 @@ public class ServicesTests
         StoreKit.PurchaseFinished += finished;
         try
         {
-            UnityEngine.Random.InitState(3);
+            UnityEngine.Random.InitState(2);
             GameScene scene = SummaryScorePopUpTests.Scene();
             GameSummarySystem graph = scene.Summary.ExposedVariables;
             new uScriptAct_SetPersistentDataInt().In("GiftTimeIndex", "Default", PersistentData.DataType.Persistent, 3);
