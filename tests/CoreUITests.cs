@@ -7,13 +7,11 @@ public class CoreUITests
     [Fact]
     public void LoadButtonEntersModellingWithTimeStoppedAndPlayGoesBackToTheMenu()
     {
-        Application.SetPlatform(RuntimePlatform.LinuxEditor);
         Host.Reset();
         GameScene scene = new GameScene();
         List<string> heard = new List<string>();
         scene.MainMenu.gameObject.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
-        Host.Run(4f);
-        Application.SetPlatform(RuntimePlatform.LinuxPlayer);
+        GameJobsTests.Boot();
 
         // Each switch plays the camera rig's transition and ends at the menu's graph.
         foreach (GameObject button in new[] { scene.LoadButton, scene.ModelingPlayButton })

@@ -56,12 +56,18 @@ public class GameJobsTests : IDisposable
     internal static void StartRun(GameScene scene, bool tutorialSeen = true)
     {
         if (tutorialSeen) PersistentData.Instance.SetBool("TutorialShown", "Default", PersistentData.DataType.Persistent, true);
+        Boot();
+        Tap(scene.TapToStart);
+        Host.Step();
+    }
+
+    // The boot to the open menu, in the editor, where the menu starts loading by itself.
+    internal static void Boot()
+    {
         RuntimePlatform platform = Application.platform;
         Application.SetPlatform(RuntimePlatform.LinuxEditor);
         Host.Run(4f);
         Application.SetPlatform(platform);
-        Tap(scene.TapToStart);
-        Host.Step();
     }
 
     // A new player's first summary, step by step: the pointer shows the free gift and the summary's

@@ -113,7 +113,6 @@ public class MissingGraphsTests
     [Fact]
     public void SnapshotButtonWhileModellingBlendsTheGridThenAsksTheSnapshotManager()
     {
-        Application.SetPlatform(RuntimePlatform.LinuxEditor);
         Host.Reset();
         GameScene scene = new GameScene();
         ModelingSnapshots_Component graph = scene.ModelingSnapshots;
@@ -125,8 +124,7 @@ public class MissingGraphsTests
             requester = e.EventData;
             gridAtRequest = gridWidget.color;
         };
-        Host.Run(4f);
-        Application.SetPlatform(RuntimePlatform.LinuxPlayer);
+        GameJobsTests.Boot();
         GameJobsTests.Tap(scene.LoadButton);
         Host.Run(1f);
         Assert.Equal(0f, Time.timeScale);

@@ -333,10 +333,7 @@ public class SummaryScorePopUpTests : IDisposable
         PopUpDisplayManager popUps = scene.PopUps.ExposedVariables;
         string reset = null;
         graph.UIRoot.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => { if (e.Signal == "ResetScene") reset = e.Signal; };
-        // The boot's load opens the menu (in the editor, where the menu starts loading by itself).
-        Application.SetPlatform(RuntimePlatform.LinuxEditor);
-        Host.Run(3f);
-        Application.SetPlatform(RuntimePlatform.LinuxPlayer);
+        GameJobsTests.Boot();
         // Modelling mode, with the model loaded for editing, once the camera rig's transition has played.
         GameJobsTests.Tap(scene.LoadButton);
         Host.Run(1f);
