@@ -4,6 +4,8 @@ using Xunit;
 
 public class CoreUITests
 {
+    public CoreUITests() { TestRun.Begin(); }
+
     [Fact]
     public void LoadButtonEntersModellingWithTimeStoppedAndPlayGoesBackToTheMenu()
     {

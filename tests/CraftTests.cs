@@ -5,6 +5,8 @@ using Xunit;
 // start's scene (example/GameScene.cs), and the engine stand-in's frame loop.
 public class CraftTests
 {
+    public CraftTests() { TestRun.Begin(); }
+
     // The start's modelling voxel limit.
     internal static int MaxVoxels()
     {

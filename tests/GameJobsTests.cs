@@ -14,7 +14,7 @@ public class GameJobsTests : IDisposable
 
     public GameJobsTests()
     {
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "GameJobsTests", Guid.NewGuid().ToString("N")));
+        TestRun.Begin();
         Application.SetPlatform(RuntimePlatform.LinuxEditor);
         Host.Reset();
         scene = new GameScene();

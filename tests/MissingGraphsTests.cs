@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -10,6 +9,8 @@ using Xunit;
 // frame loop.
 public class MissingGraphsTests
 {
+    public MissingGraphsTests() { TestRun.Begin(); }
+
     static bool Reward(string key)
     {
         PersistentData.DataBase<bool> element = PersistentData.Instance.GetBoolElementForCaching(key, "Default", PersistentData.DataType.Persistent);
@@ -39,7 +40,6 @@ public class MissingGraphsTests
     [Fact]
     public void ReturnAfterAbsenceGrantsTheLongestDueStageOnce()
     {
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "MissingGraphsTests", Guid.NewGuid().ToString("N")));
         Host.Reset();
         GameScene scene = new GameScene();
         NotificationHandler stages = scene.Notifications.ExposedVariables;

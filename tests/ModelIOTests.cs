@@ -10,13 +10,12 @@ using Xunit;
 // voxel manager and the craft.
 public class ModelIOTests : IDisposable
 {
-    readonly string path = Path.Combine(Path.GetTempPath(), "ModelIOTests-" + Guid.NewGuid().ToString("N"));
+    readonly string path = TestRun.Begin();
     readonly List<string> heard = new List<string>();
     readonly GameScene scene;
 
     public ModelIOTests()
     {
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", path);
         Application.SetPlatform(RuntimePlatform.LinuxEditor);
         Host.Reset();
         scene = new GameScene();

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -19,7 +18,7 @@ public class ModellingTests : IDisposable
 
     public ModellingTests()
     {
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "ModellingTests", Guid.NewGuid().ToString("N")));
+        TestRun.Begin();
         Host.Reset();
         scene = new GameScene();
         input = scene.ModellingInput;

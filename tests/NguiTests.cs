@@ -5,6 +5,8 @@ using Xunit;
 // built as the example builds it, and NGUI's touches are played through UICamera's host side.
 public class NguiTests
 {
+    public NguiTests() { TestRun.Begin(); }
+
     [Fact]
     public void ButtonReleaseSendsSignalToTargetAndHidesObjectOff()
     {

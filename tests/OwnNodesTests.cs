@@ -7,6 +7,8 @@ using Xunit;
 // loop driving its listener's events, and a reminder at a time of day already past.
 public class OwnNodesTests
 {
+    public OwnNodesTests() { TestRun.Begin(); }
+
     [Fact]
     public void FloatSignalReachesHoverGraphAndSetsTorqueRatio()
     {

@@ -6,11 +6,10 @@ using Xunit;
 
 public class PersistentDataTests : IDisposable
 {
-    readonly string path = Path.Combine(Path.GetTempPath(), "PersistentDataTests-" + Guid.NewGuid().ToString("N"));
+    readonly string path = TestRun.Begin();
 
     public PersistentDataTests()
     {
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", path);
         Host.Reset();
         new GameObject("PersistentData").AddComponent<PersistentData>();
     }

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -13,7 +12,7 @@ public class ScoreTests : IDisposable
 
     public ScoreTests()
     {
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "ScoreTests", Guid.NewGuid().ToString("N")));
+        TestRun.Begin();
         Application.SetPlatform(RuntimePlatform.LinuxEditor);   // the start plays the editor, where the menu starts loading by itself
         Host.Reset();
         scene = new GameScene();

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -8,7 +7,7 @@ public class ServicesTests
 {
     public ServicesTests()
     {
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "ServicesTests-" + Guid.NewGuid().ToString("N")));
+        TestRun.Begin();
         Host.Reset();
         new GameObject("PersistentData").AddComponent<PersistentData>();
     }

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -11,7 +10,7 @@ public class SettingsAndNotificationsTests : IDisposable
 
     public SettingsAndNotificationsTests()
     {
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "SettingsAndNotificationsTests", Guid.NewGuid().ToString("N")));
+        TestRun.Begin();
         Host.Reset();
         scene = new GameScene();
     }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -9,17 +8,14 @@ using Xunit;
 // the test's own run saved.
 public class SummaryScorePopUpTests : IDisposable
 {
-    readonly string runFolder = Environment.GetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH");
-
     public SummaryScorePopUpTests()
     {
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", Path.Combine(runFolder, Guid.NewGuid().ToString("N")));
+        TestRun.Begin();
     }
 
     public void Dispose()
     {
         Host.Reset();
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", runFolder);
     }
 
     // The start's scene; its summary screen opens when a run ends.

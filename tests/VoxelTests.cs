@@ -4,6 +4,8 @@ using Xunit;
 // Placing and removing voxels of the model (VoxelManagement) through its component and the frame loop.
 public class VoxelTests
 {
+    public VoxelTests() { TestRun.Begin(); }
+
     private GameObject manager, model;
 
     // A manager whose pool of the start's voxel limit is allocated and recalled, as at the start.

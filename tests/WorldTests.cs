@@ -4,6 +4,8 @@ using Xunit;
 
 public class WorldTests
 {
+    public WorldTests() { TestRun.Begin(); }
+
     [Fact]
     public void SurfaceProgressAccumulatesTheDistanceTravelled()
     {
