@@ -2689,6 +2689,7 @@ public class ForceControlHovering : uScriptLogic
 
     private void Relay_In_115()
     {
+        logic_uScriptCon_CompareBool_Bool_115 = event_UnityEngine_GameObject_State_23;
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_115.In(logic_uScriptCon_CompareBool_Bool_115);
         bool logic_uScriptCon_CompareBool_True_115= logic_uScriptCon_CompareBool_uScriptCon_CompareBool_115.True;
         bool logic_uScriptCon_CompareBool_False_115= logic_uScriptCon_CompareBool_uScriptCon_CompareBool_115.False;

@@ -128,6 +128,25 @@ public class CraftTests
     }
 
     [Fact]
+    public void PressingTheBrakeButtonBrakesUntilItIsReleased()
+    {
+        GameScene scene = Run();
+        GameObject brake = scene.ForceControl.ExposedVariables.InputObjectCenter;
+        System.Func<bool> braking = () =>
+        {
+            PersistentData.DataBase<bool> e = PersistentData.Instance.GetBoolElementForCaching("Braking", "Default", PersistentData.DataType.Temporary);
+            return e != null && !e.Removed && e.DataValue;
+        };
+
+        UICamera.Press(0, brake, Vector2.zero);
+        Host.Run(0.5f);
+        Assert.True(braking());
+        UICamera.Release(0);
+        Host.Run(0.5f);
+        Assert.False(braking());
+    }
+
+    [Fact]
     public void TapToStartBeginsTheRunAndLosingTheLastVoxelEndsIt()
     {
         System.Collections.Generic.List<string> heard = new System.Collections.Generic.List<string>();
