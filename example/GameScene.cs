@@ -239,7 +239,6 @@ public class GameScene
         // Interfaces.
         GameplayInterface = Make("GameplayInterface");
         ModelingInterface = Make("ModelingInterface");
-        InputBlocker = Button("InputBlocker", GameplayInterface);
         // The menu opens when the boot's load is complete (CoreUI's initial transition).
         MainMenuRoot = Make("MainMenuRoot", GameplayInterface);
         MainMenuRoot.SetActive(false);
@@ -306,6 +305,12 @@ public class GameScene
         c.GameplayInterfaceRoot = GameplayInterface;
         c.ModelingInterface = ModelingInterface;
         c.ModelingInterfaceRoot = ModelingInterface;
+        // A full-screen widget on its own panel above the interfaces, under the UI root (CoreUI's
+        // object), which stays active in both modes: shown, it takes the taps during either switch.
+        InputBlocker = Button("InputBlocker", CoreUI.gameObject);
+        InputBlocker.GetComponent<UISprite>().width = Screen.width;
+        InputBlocker.GetComponent<UISprite>().height = Screen.height;
+        InputBlocker.AddComponent<UIPanel>().depth = 1;
         c.InputBlocker = InputBlocker;
         c.TimeManager = TimeManager;
         c.CameraRollover = CameraRollover;

@@ -21,7 +21,7 @@ public class CoreUITests
             heard.Clear();
             GameJobsTests.Tap(button);
             Host.Step();
-            Assert.True(scene.InputBlocker.activeSelf);
+            Assert.True(scene.InputBlocker.activeInHierarchy);
             Host.Run(1f);
             Assert.Equal(new[] { "TransitionStart", "TransitionComplete" }, heard);
             Assert.False(scene.InputBlocker.activeSelf);
@@ -32,5 +32,22 @@ public class CoreUITests
         string mode;
         new uScriptAct_GetPersistentDataString().In("UserMode", "Default", PersistentData.DataType.Temporary, "", out mode);
         Assert.Equal("Gameplay", mode);
+    }
+
+    // The blocker shown during the way back to play takes a tap on the modelling screen's ResetButton.
+    [Fact]
+    public void TheInputBlockerTakesATapOnResetDuringTheWayBackToPlay()
+    {
+        Host.Reset();
+        GameScene scene = new GameScene();
+        GameJobsTests.Boot();
+        GameJobsTests.Tap(scene.LoadButton);
+        Host.Run(1f);
+        GameJobsTests.Tap(scene.ModelingPlayButton);
+        Host.Step();
+        Assert.True(scene.ResetButton.activeInHierarchy);
+        GameJobsTests.Tap(scene.ResetButton);
+        Host.Run(1f);
+        Assert.DoesNotContain(scene.PopUpPanels, panel => panel.activeSelf);
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for NGUI's UICamera (its static event state and its event delivery). Not NGUI: there is no
-// screen and no raycast here, so the host says which object a touch lands on:
+// screen and no raycast here, so the host says which object a touch lands on (a widget with a collider
+// on a panel drawn above it that covers its place takes the touch, as the topmost collider would):
 //   UICamera.Press(touchId, target, position)  - finger/mouse down on target (null: nothing hit)
 //   UICamera.Drag(touchId, position)           - the touch moves
 //   UICamera.Release(touchId)                  - finger/mouse up
@@ -65,7 +66,7 @@ public class UICamera : MonoBehaviour
     {
         MouseOrTouch touch = new MouseOrTouch();
         touch.pos = position;
-        touch.pressed = target != null ? target : fallThrough;
+        touch.pressed = target != null ? Topmost(target) : fallThrough;
         mTouches[touchId] = touch;
 
         Begin(touchId, touch);
@@ -108,6 +109,28 @@ public class UICamera : MonoBehaviour
         Notify(touch.pressed, "OnPress", false);
         Notify(touch.pressed, touch.dragStarted ? "OnDragEnd" : "OnClick", null);
         currentTouch = null;
+    }
+
+    // NGUI sends a touch to the topmost collider under it: an active widget with an enabled collider,
+    // on a panel drawn above the touched object's panel, that covers the object's place (such as a
+    // full-screen input blocker) takes the touch. Within one panel the touched object keeps it: the
+    // start lays no widgets out, so their depths there say nothing of what lies under the touch.
+    static GameObject Topmost(GameObject target)
+    {
+        UIPanel targetPanel = target.GetComponentInParent<UIPanel>();
+        int depth = targetPanel != null ? targetPanel.depth : 0;
+        Vector3 place = target.transform.position;
+        foreach (UIWidget widget in FindObjectsOfType<UIWidget>())
+        {
+            UIPanel panel = widget.panel;
+            Collider collider = widget.GetComponent<Collider>();
+            if (!widget.enabled || panel == null || panel.depth <= depth || collider == null || !collider.enabled) continue;
+            Vector3[] corners = widget.worldCorners;
+            if (place.x < corners[0].x || place.x > corners[2].x || place.y < corners[0].y || place.y > corners[2].y) continue;
+            target = widget.gameObject;
+            depth = panel.depth;
+        }
+        return target;
     }
 
     static void Begin(int touchId, MouseOrTouch touch)
