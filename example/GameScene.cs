@@ -76,6 +76,7 @@ public class GameScene
     public PopUpDisplayManager_Component PopUps;
     public GameObject[] PopUpPanels;
     public GameObject PopUpPositive, PopUpNegative, PopUpDismiss;
+    public GameObject HelpButton;
     public FileDialogList_Component FileList;
     public GameObject FileItemPrefab, FileScrollView;
     public ModelingSnapshots_Component ModelingSnapshots;
@@ -893,6 +894,11 @@ public class GameScene
         PopUpDismiss = pu.PopUpButtonDismiss = Button("Dismiss", PopUpPanels[0]);
         PopUpPositive = pu.PopUpButtonPositive = Button("Positive", PopUpPanels[1]);
         PopUpNegative = pu.PopUpButtonNegative = Button("Negative", PopUpPanels[1]);
+        // The menu's help button, its graph on it: a tap sends "Display Prompt" with its text (the
+        // message, then the title, as the pop-up manager reads them); the prompt's Dismiss closes it.
+        HelpButton = Button("HelpButton", MainMenuRoot);
+        HelpButton.AddComponent<ButtonPopUpEvent_Component>().ExposedVariables.TextStrings = new string[]
+            { "Tap to start, then steer left and right to keep your hovercraft on the road. Fly close past the cars for points and collect coins.", "How to play" };
 
         // The model browser: a scroll view of file items, each with its preview graph.
         FileScrollView = Make("FileScrollView", ModelingInterface);

@@ -321,6 +321,25 @@ public class SummaryScorePopUpTests : IDisposable
     }
 
     [Fact]
+    public void TheMenusHelpButtonShowsItsPromptAndDismissClosesIt()
+    {
+        GameScene scene = Scene();
+        PopUpDisplayManager popUps = scene.PopUps.ExposedVariables;
+        string[] text = scene.HelpButton.GetComponent<ButtonPopUpEvent_Component>().ExposedVariables.TextStrings;
+        GameJobsTests.Boot();
+        Assert.False(scene.PopUpPanels[0].activeInHierarchy);
+
+        GameJobsTests.Tap(scene.HelpButton);
+        Host.Run(0.5f);
+        Assert.True(scene.PopUpPanels[0].activeInHierarchy);
+        Assert.Equal(text[0], popUps.PopUpMessages[0].GetComponent<UILabel>().text);
+        Assert.Equal(text[1], popUps.PopUpTitles[0].GetComponent<UILabel>().text);
+        GameJobsTests.Tap(scene.PopUpDismiss);
+        Host.Run(2f);
+        Assert.False(scene.PopUpPanels[0].activeInHierarchy);
+    }
+
+    [Fact]
     public void ResetSceneIsPassedToUIRootOnlyAfterTheConfirmation()
     {
         Host.Reset();
