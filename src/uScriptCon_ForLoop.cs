@@ -37,12 +37,9 @@ public class uScriptCon_ForLoop : uScriptLogic
 		// give no iterations.
 		int count = endingValue - startingValue;
 		int iteration = reverseIteration ? endingValue - 1 : startingValue;
-		int lastIteration = startingValue;
 
 		for (int i = 0; i < count; i++)
 		{
-			lastIteration = iteration;
-
 			if (null != listener && listener.HasIterationHandler)
 			{
 				listener.HandleIteration(iteration);
@@ -55,10 +52,11 @@ public class uScriptCon_ForLoop : uScriptLogic
 			iteration += reverseIteration ? -1 : 1;
 		}
 
-		// Finally reports the last iteration value (the starting value when nothing ran).
+		// Finally reports where the loop ended: forward, the ending value (the index after the last
+		// one run); reversed, the starting value (the last one run).
 		if (null != listener && listener.HasFinallyHandler)
 		{
-			listener.HandleFinally(lastIteration);
+			listener.HandleFinally(reverseIteration ? startingValue : endingValue);
 		}
 		if (Finally != null)
 		{

@@ -199,6 +199,25 @@ public class ModelIOTests : IDisposable
         Assert.Equal(name, run.ModelNameInput.GetComponent<UIInput>().value);
     }
 
+    [Fact]
+    public void ModelBrowserFilteredToASavedModelSendsItsDataOnceAndShowsItsPreview()
+    {
+        // The player names the model, saves it and types part of its name into the search field.
+        BuildAndSave();
+        scene.ModelNameInput.GetComponent<UIInput>().value = "Star Ship";
+        GameJobsTests.Tap(scene.SaveButton);
+        Host.Step();
+        GameObject item = scene.FileList.transform.Find("File Item 0").gameObject;
+        List<string> sent = new List<string>();
+        item.GetComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => sent.Add(e.Signal);
+        scene.FileSearchInput.GetComponent<UIInput>().value = "SHIP";
+        PlayAndBuild();
+        // The one model left is set up once, so its preview's delay runs out and the preview shows.
+        Assert.Equal(new[] { "Star Ship" }, Listed(scene));
+        Assert.Equal(new[] { "SetFileName", "SetDisplayName", "SetModDate", "SetPreview" }, sent);
+        Assert.NotNull(item.GetComponent<ModelPreviewConfig_Component>().ExposedVariables.PreviewImage.GetComponent<UITexture>().mainTexture);
+    }
+
     static ModelPreviewConfig Dated(GameScene run)
     {
         ModelPreviewConfig item = run.FileList.transform.Find("File Item 0").GetComponent<ModelPreviewConfig_Component>().ExposedVariables;

@@ -29,7 +29,7 @@ public class OwnNodesTests
     }
 
     [Fact]
-    public void ForLoopReportsEachIterationToListenerThenFinallyWithLastValue()
+    public void ForLoopReportsEachIterationToListenerThenFinallyWithEndingValueForwardAndLastValueReversed()
     {
         Host.Reset();
         GameObject iterator = new GameObject("Iterator");
@@ -43,7 +43,7 @@ public class OwnNodesTests
         loop.In(5, 8, false, iterator);
         loop.In(5, 8, true, iterator);
 
-        Assert.Equal(new[] { "Iterate 5", "Iterate 6", "Iterate 7", "Finally 7", "Node Finally",
+        Assert.Equal(new[] { "Iterate 5", "Iterate 6", "Iterate 7", "Finally 8", "Node Finally",
                              "Iterate 7", "Iterate 6", "Iterate 5", "Finally 5", "Node Finally" }, seen);
     }
 
