@@ -15,14 +15,17 @@ public class CoreUITests
         scene.MainMenu.gameObject.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
         GameJobsTests.Boot();
 
-        // Each switch plays the camera rig's transition and ends at the menu's graph.
+        // Each switch plays the camera rig's transition and ends at the menu's graph; meanwhile the input
+        // blocker shows and takes the taps, so that a tap on the modelling screen's ResetButton opens no prompt.
         foreach (GameObject button in new[] { scene.LoadButton, scene.ModelingPlayButton })
         {
             heard.Clear();
             GameJobsTests.Tap(button);
             Host.Step();
             Assert.True(scene.InputBlocker.activeInHierarchy);
+            GameJobsTests.Tap(scene.ResetButton);
             Host.Run(1f);
+            Assert.DoesNotContain(scene.PopUpPanels, panel => panel.activeSelf);
             Assert.Equal(new[] { "TransitionStart", "TransitionComplete" }, heard);
             Assert.False(scene.InputBlocker.activeSelf);
             Assert.Equal(button == scene.LoadButton, scene.ModelingInterface.activeSelf);
@@ -32,22 +35,5 @@ public class CoreUITests
         string mode;
         new uScriptAct_GetPersistentDataString().In("UserMode", "Default", PersistentData.DataType.Temporary, "", out mode);
         Assert.Equal("Gameplay", mode);
-    }
-
-    // The blocker shown during the way back to play takes a tap on the modelling screen's ResetButton.
-    [Fact]
-    public void TheInputBlockerTakesATapOnResetDuringTheWayBackToPlay()
-    {
-        Host.Reset();
-        GameScene scene = new GameScene();
-        GameJobsTests.Boot();
-        GameJobsTests.Tap(scene.LoadButton);
-        Host.Run(1f);
-        GameJobsTests.Tap(scene.ModelingPlayButton);
-        Host.Step();
-        Assert.True(scene.ResetButton.activeInHierarchy);
-        GameJobsTests.Tap(scene.ResetButton);
-        Host.Run(1f);
-        Assert.DoesNotContain(scene.PopUpPanels, panel => panel.activeSelf);
     }
 }

@@ -132,18 +132,13 @@ public class CraftTests
     {
         GameScene scene = Run();
         GameObject brake = scene.ForceControl.ExposedVariables.InputObjectCenter;
-        System.Func<bool> braking = () =>
-        {
-            PersistentData.DataBase<bool> e = PersistentData.Instance.GetBoolElementForCaching("Braking", "Default", PersistentData.DataType.Temporary);
-            return e != null && !e.Removed && e.DataValue;
-        };
 
         UICamera.Press(0, brake, Vector2.zero);
         Host.Run(0.5f);
-        Assert.True(braking());
+        Assert.True(GameJobsTests.GetBool("Braking"));
         UICamera.Release(0);
         Host.Run(0.5f);
-        Assert.False(braking());
+        Assert.False(GameJobsTests.GetBool("Braking"));
     }
 
     [Fact]

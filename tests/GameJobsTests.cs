@@ -42,7 +42,7 @@ public class GameJobsTests : IDisposable
 
     static void Event(string name, GameObject sender) { new uScriptAct_SendCustomEvent().SendCustomEvent(name, uScriptCustomEvent.SendGroup.All, sender); }
 
-    static bool GetBool(string key, string collection = "Default")
+    internal static bool GetBool(string key, string collection = "Default")
     {
         PersistentData.DataBase<bool> e = PersistentData.Instance.GetBoolElementForCaching(key, collection, PersistentData.DataType.Persistent)
             ?? PersistentData.Instance.GetBoolElementForCaching(key, collection, PersistentData.DataType.Temporary);
