@@ -433,7 +433,7 @@ public class GameScene
         ModelingToolbar.ExposedVariables.SnapshotButton = SnapshotButton;
         ModelingToolbar.ExposedVariables.UIRoot = CoreUI.gameObject;
 
-        // The track: segments, each a spline from its start to its end point, long enough for a run.
+        // The track: segments, each a spline from its start to its end point.
         TrackSegments = new TrackSegmentSpline_Component[10];
         GameObject[] segments = new GameObject[TrackSegments.Length];
         for (int i = 0; i < segments.Length; i++)
@@ -456,16 +456,19 @@ public class GameScene
             BoxCollider road = splineObject.AddComponent<BoxCollider>();
             road.center = new Vector3(0f, -0.5f, 100f);
             road.size = new Vector3(150f, 1f, 200f);
+            // The ground far below the road, where a craft that flies off the road crashes: each segment
+            // holds its piece, so the ground lies wherever the track is laid.
+            GameObject ground = Make("Ground", segments[i]);
+            ground.transform.localPosition = new Vector3(0f, -20f, 100f);
+            ground.AddComponent<BoxCollider>().size = new Vector3(2000f, 1f, 200f);
         }
-        // The ground far below the track, where a craft that flies off the road crashes.
-        GameObject ground = Make("Ground");
-        ground.transform.position = new Vector3(0f, -20f, 0f);
-        ground.AddComponent<BoxCollider>().size = new Vector3(2000f, 1f, 4000f);
         // The hover graph signals the surface it flies over to its one SignalWithPlatformInfo object, the
         // craft, and the track manager listens on its own object: so it sits on the craft.
         TrackManager = Hovercraft.AddComponent<TrackSegmentManager_Component>();
         TrackManager.ExposedVariables.TrackSegments = segments;
         TrackManager.ExposedVariables.SignalWithDistanceAccumulation = ScoreSystem;
+        // Endless: the segment three behind the craft is laid after the last.
+        TrackManager.ExposedVariables.EndlessMode = true;
 
         // Traffic: a car prefab and a tanker prefab, pooled by the traffic manager and the spawner.
         CarPrefab = Make("Car");

@@ -68,7 +68,7 @@ public partial class TrackSegmentManager : uScriptLogic
     private uScriptCon_ForLoop logic_uScriptCon_ForLoop_uScriptCon_ForLoop_62 = new uScriptCon_ForLoop( );
     private UnityEngine.GameObject[] logic_uScriptAct_AccessListGameObject_GameObjectList_64 = new UnityEngine.GameObject[] {};
     private uScriptAct_AccessListGameObject logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_64 = new uScriptAct_AccessListGameObject( );
-    private bool logic_uScriptAct_GetPositionAndRotation_GetLocal_69 = (bool)false;
+    private bool logic_uScriptAct_GetPositionAndRotation_GetLocal_69 = (bool)true;
     private uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_69 = new uScriptAct_GetPositionAndRotation( );
     private UnityEngine.Vector3 logic_uScriptAct_SubtractVector3_A_71 = default(UnityEngine.Vector3);
     private UnityEngine.Vector3 logic_uScriptAct_SubtractVector3_B_71 = default(UnityEngine.Vector3);

@@ -170,6 +170,44 @@ public class WorldTests
         Assert.Same(segments[1], next);
     }
 
+    // The start's track is endless: the segment three behind the craft is laid after the last, with its
+    // piece of the ground. A run of 90 s (to z 3450, past the first layout's end at 2000), held by the
+    // arrows between the outer lane (x 51) and the road's edge (75), clear of the traffic, still hovers
+    // on the road with the segments laid end to end, seven ahead, and cars in play; steering off the
+    // road then ends the run.
+    [Fact]
+    public void AnEndlessRunOf90SecondsStaysOnTheRoadAndEndsWhenSteeredOff()
+    {
+        Host.Reset();
+        GameScene scene = new GameScene();
+        bool gameOver = false;
+        new GameObject("EventLog").AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => gameOver |= e.EventName == "GameOver";
+        GameJobsTests.StartRun(scene);
+        Transform craft = scene.Hovercraft.transform;
+        Rigidbody body = scene.Hovercraft.GetComponent<Rigidbody>();
+        for (int frame = 0; frame < 90 * 60; frame++)
+        {
+            Input.SetAxis("Horizontal", Mathf.Clamp((66f - craft.position.x) * 0.2f - body.velocity.x * 0.5f, -1f, 1f));
+            Host.Step();
+        }
+
+        Assert.InRange(craft.position.y, 1.5f, 2.5f);
+        Assert.Equal(9, scene.HovercraftModel.transform.childCount);
+        Vector3[] starts = System.Array.ConvertAll(scene.TrackSegments, s => s.transform.position);
+        System.Array.Sort(starts, (a, b) => a.z.CompareTo(b.z));
+        for (int i = 0; i < starts.Length; i++) Assert.True((starts[0] + new Vector3(0f, 0f, 200f * i) - starts[i]).magnitude < 0.01f, starts[i].ToString());
+        Assert.InRange(craft.position.z - starts[0].z, 400f, 800f);
+        int carsAhead = 0;
+        foreach (Transform car in GameObject.Find("PoolRoot").transform)
+            if (car.gameObject.activeSelf && car.position.y > -1f && car.position.z > craft.position.z) carsAhead++;
+        Assert.True(carsAhead > 0);
+
+        Input.SetAxis("Horizontal", 1f);
+        Host.Run(6f);
+        Input.SetAxis("Horizontal", 0f);
+        Assert.True(gameOver);
+    }
+
     [Fact]
     public void TheModelBrowserBuildsOneItemPerSavedModelAsTheGameStarts()
     {
