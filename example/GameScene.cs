@@ -473,8 +473,10 @@ public class GameScene
         TrackManager = Hovercraft.AddComponent<TrackSegmentManager_Component>();
         TrackManager.ExposedVariables.TrackSegments = segments;
         TrackManager.ExposedVariables.SignalWithDistanceAccumulation = ScoreSystem;
-        // Endless: the segment three behind the craft is laid after the last.
+        // Endless: the segment three behind the craft is laid after the last; the segments it moves
+        // are not combined for static batching, and a new run lays them out again from the start.
         TrackManager.ExposedVariables.EndlessMode = true;
+        TrackManager.ExposedVariables.ShuffleTracksOnReset = true;
 
         // Traffic: a car prefab and a tanker prefab, pooled by the traffic manager and the spawner.
         CarPrefab = Make("Car");

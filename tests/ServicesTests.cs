@@ -52,7 +52,7 @@ public class ServicesTests
         StoreKit.PurchaseFinished += finished;
         try
         {
-            UnityEngine.Random.InitState(2);
+            UnityEngine.Random.InitState(6);
             GameScene scene = SummaryScorePopUpTests.Scene();
             GameSummarySystem graph = scene.Summary.ExposedVariables;
             new uScriptAct_SetPersistentDataInt().In("GiftTimeIndex", "Default", PersistentData.DataType.Persistent, 3);

@@ -174,9 +174,9 @@ public class WorldTests
     // piece of the ground. A run of 90 s (to z 3450, past the first layout's end at 2000), held by the
     // arrows between the outer lane (x 51) and the road's edge (75), clear of the traffic, still hovers
     // on the road with the segments laid end to end, seven ahead, and cars in play; steering off the
-    // road then ends the run.
+    // road then ends the run, and the next run starts on the track laid out again from its start.
     [Fact]
-    public void AnEndlessRunOf90SecondsStaysOnTheRoadAndEndsWhenSteeredOff()
+    public void AnEndlessRunOf90SecondsStaysOnTheRoadEndsWhenSteeredOffAndTheNextRunStartsOnTheTrackLaidAgain()
     {
         Host.Reset();
         GameScene scene = new GameScene();
@@ -206,6 +206,15 @@ public class WorldTests
         Host.Run(6f);
         Input.SetAxis("Horizontal", 0f);
         Assert.True(gameOver);
+
+        // The next run, begun from the summary's Play, hovers on the track laid out again.
+        Host.Run(2f);
+        GameJobsTests.PlayFirstRunSummary(scene);
+        GameJobsTests.Tap(scene.Summary.ExposedVariables.ButtonPlay);
+        Host.Run(2f);
+        GameJobsTests.Tap(scene.TapToStart);
+        Host.Run(3f);
+        Assert.InRange(craft.position.y, 1.5f, 2.5f);
     }
 
     [Fact]
