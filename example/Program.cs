@@ -76,7 +76,9 @@ public static class Program
         Input.SetAxis("Horizontal", 0f);
         Print("run over");
 
-        Host.Run(1f);
+        // The summary opens about a second of game time after GameOver; a hit on the way slows the
+        // game's time, so play on until it has opened (at most 10 s).
+        for (int frame = 0; frame < 600 && !s_Scene.GameSummary.activeSelf; frame++) Host.Step();
         Print("summary");
         Console.WriteLine("summary: coins '" + s_Scene.SummaryCoins.GetComponent<UILabel>().text + "', coins to go '"
             + s_Scene.CoinsToGoLabel.GetComponent<UILabel>().text + "'");
