@@ -37,8 +37,8 @@ public class DragGestureHandling : uScriptLogic
     private float external_98;
     /// <summary>
     /// external_116 and external_76 are the Drag X and Drag Y outputs, and external_63 is the
-    /// Gesture Active output; all three are copied into every event raised. Update and Reset write
-    /// Drag X and Drag Y, while Refresh Bounds writes only external_116.
+    /// Gesture Active output; all three are copied into every event raised. Update, Reset and
+    /// Refresh Bounds write Drag X and Drag Y.
     /// </summary>
     private float external_116;
     private float external_76;
@@ -1758,13 +1758,14 @@ public class DragGestureHandling : uScriptLogic
     }
     
     /// <summary>
-    /// Copies the clamped X total to Drag X before raising Bounds Refreshed.
+    /// Copies the clamped X and Y totals to Drag X and Drag Y before raising Bounds Refreshed.
     /// </summary>
     private void Relay_In_124()
     {
         logic_uScriptAct_SetFloat_Value_124 = local_DragXAccum_System_Single;
         logic_uScriptAct_SetFloat_uScriptAct_SetFloat_124.In(logic_uScriptAct_SetFloat_Value_124, out logic_uScriptAct_SetFloat_Target_124);
         external_116 = logic_uScriptAct_SetFloat_Target_124;
+        external_76 = local_DragYAccum_System_Single;
         if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_124.Out)
         {
             Relay_Connection_125();
