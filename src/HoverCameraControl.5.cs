@@ -269,9 +269,9 @@ public partial class HoverCameraControl : uScriptLogic
 		bool test_0 = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_61.Out;
 		if ( test_0 == true )
 		{
-			// Relay_In_54 re-derives forward and up from the surface rotation whatever the
-			// over-surface flag says, replacing the craft axes stored in Relay_In_64.
-			Relay_In_54();
+			// Relay_In_53 checks the over-surface flag before forward and up are re-derived
+			// from the surface rotation, replacing the craft axes stored in Relay_In_64.
+			Relay_In_53();
 		}
 		else
 		{
