@@ -2520,11 +2520,13 @@ public class MainMenu : uScriptLogic
     }
     
     /// <summary>
-    /// Sets the base colour once and starts no delay. If a blink loop is already running, delays
-    /// 102 and 103 keep going and the next highlight still follows.
+    /// Sets the base colour once and starts no delay. If a blink loop is already running, polling
+    /// of delays 102 and 103 stops, so no further highlight follows.
     /// </summary>
     void Relay_In_114()
     {
+        logic_uScriptAct_Delay_DrivenDelay_102 = false;
+        logic_uScriptAct_Delay_DrivenDelay_103 = false;
         if (LoadButton_previous != LoadButton || !m_RegisteredForEvents)
         {
             LoadButton_previous = LoadButton;
