@@ -716,6 +716,9 @@ Relay_uScriptDestroy_19();
    }
    void Relay_In_8()
    {
+      // Any texture still held from an earlier preview is released before the next load replaces
+      // the reference.
+      Relay_In_54();
       logic_uScriptAct_LoadTexture2DFromPNG_loadPath_8 = local_FullPath_System_String;
       logic_uScriptAct_LoadTexture2DFromPNG_compress_8 = PreviewCompress;
       logic_uScriptAct_LoadTexture2DFromPNG_uScriptAct_LoadTexture2DFromPNG_8.In(logic_uScriptAct_LoadTexture2DFromPNG_loadPath_8, out logic_uScriptAct_LoadTexture2DFromPNG_texture_8, logic_uScriptAct_LoadTexture2DFromPNG_compress_8, logic_uScriptAct_LoadTexture2DFromPNG_mipMap_8);
