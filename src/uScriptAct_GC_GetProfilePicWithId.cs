@@ -42,16 +42,18 @@ public class uScriptAct_GC_GetProfilePicWithId : uScriptLogic
                 // Resets all state so a previous result can't be reported for the new id.
                 OnDisable();
                 immediateOut = requestInitiated = true;
-                // This path calls the manager without a null check, unlike the other nodes.
-                SingletonMonoBehavior<GameCenterDataManager>.Instance.Data.GetProfilePicWithId(id, out cachedProfilePic);
-                // A cache hit marks completion now; DrivenUpdate reports it on its next run.
-                if ( cachedProfilePic != null)
+                // A missing manager is reported as a failure, like the other nodes.
+                GameCenterDataManager manager = SingletonMonoBehavior<GameCenterDataManager>.Instance;
+                if (manager != null)
+                    manager.Data.GetProfilePicWithId(id, out cachedProfilePic);
+                // A cache hit or a missing manager marks completion now; DrivenUpdate reports it on its next run.
+                if ( cachedProfilePic != null || manager == null)
                 {
                     completionHandled = true;
                 }
                 else
                 {
-                    SingletonMonoBehavior<GameCenterDataManager>.Instance.RequestProfilePic(id, OnPicRequestComplete);
+                    manager.RequestProfilePic(id, OnPicRequestComplete);
                 }
                 
             }
