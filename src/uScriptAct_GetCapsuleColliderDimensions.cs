@@ -58,9 +58,9 @@ public class uScriptAct_GetCapsuleColliderDimensions : uScriptLogic
 			// scale[direction] picks the world scale along the capsule's axis: direction 1 with
 			// lossyScale (1,2,1) doubles height.
 			height = height * scale[direction];
-			// Radius takes the same axis factor as height. Example: radius 0.5 with direction 1
-			// and scale (1,2,1) gives 1.
-			radius = radius * scale[direction];
+			// Radius takes the larger factor of the two axes across the capsule. Example: radius 0.5
+			// with direction 1 and scale (1,2,1) gives 0.5.
+			radius = radius * Mathf.Max(Mathf.Abs(scale[(direction + 1) % 3]), Mathf.Abs(scale[(direction + 2) % 3]));
 		}
 	}
 }
