@@ -69,10 +69,9 @@ public class uScriptAct_NGUI_SetUITweeners : uScriptLogic
 
                 // Sample applies the factor to the object right away; the plain assignment only
                 // moves the factor until the next update.
+                tweener.tweenFactor = tweenFactor;
                 if (setAndSample)
                     tweener.Sample(tweenFactor, false);
-                else
-                    tweener.tweenFactor = tweenFactor;
             }
         }
     }
