@@ -397,6 +397,28 @@ public class GameJobsTests : IDisposable
     }
 
     [Fact]
+    public void OffTheRoadTheCameraChasesTheCraftAlongItsOwnHeading()
+    {
+        // Once the craft's hover graph reports no surface under it, the camera follows the craft's own
+        // axes (behind it, looking its way), not the road's last surface orientation.
+        bool overSurface = true;
+        scene.Hovercraft.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => { if (e.Signal == "SurfaceDetected") overSurface = e.EventData; };
+        StartRun(scene);
+        Host.Run(3f);
+        Input.SetAxis("Horizontal", 1f);  // the player steers off the road
+        for (int frame = 0; frame < 1200 && overSurface; frame++) Host.Step();
+        Input.SetAxis("Horizontal", 0f);
+        Host.Run(0.1f);
+
+        Transform craft = scene.Hovercraft.transform, camera = scene.GameplayCamera.transform;
+        Assert.False(overSurface);
+        // The craft has turned from the road's heading (+Z) as it was steered off.
+        Assert.True(Vector3.Angle(craft.forward, Vector3.forward) > 90f, craft.forward.ToString());
+        Assert.True(Vector3.Dot(camera.position - craft.position, craft.forward) < -3f, (camera.position - craft.position) + " " + craft.forward);
+        Assert.True(Vector3.Angle(camera.forward, craft.forward) < 45f, camera.forward + " " + craft.forward);
+    }
+
+    [Fact]
     public void SpawnerPlacesATankerAheadOnceTheInitialIntervalHasPassed()
     {
         TrafficObjectSpawner spawner = scene.TankerSpawner.ExposedVariables;
