@@ -401,7 +401,7 @@ public partial class GameSummarySystem : uScriptLogic
    }
    
    /// <summary>
-   /// The toggles below 108 forward their outputs like those in GameSummarySystem.5.cs.
+   /// The toggles below 108 forward their outputs like those in GameSummarySystem.NodeOutputsAndCoinBalance.cs.
    /// </summary>
    void uScriptAct_Toggle_OnOut_32(object o, System.EventArgs e)
    {

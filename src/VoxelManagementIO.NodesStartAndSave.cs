@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// The graph's nodes, listeners and start and save relays (loading is in VoxelManagementIO.4.cs).
+/// The graph's nodes, listeners and start and save relays (loading is in VoxelManagementIO.LoadModel.cs).
 /// Saving: a "SaveModel" custom event from another object makes the graph open a stream and send
 /// "SaveModel" itself, with its owner as sender; the voxel manager answers with each attached voxel
 /// as a GameObject signal, the graph asks that voxel for its colour ("GetColor") and writes its local
