@@ -705,8 +705,8 @@ public partial class SnapshotCaptureManager : uScriptLogic
     }
 
     /// <summary>
-    /// SaveShotsOnGameOver decides the route. True saves without the between-saves delay, through
-    /// the screen-size path. False goes to Relay_In_251.
+    /// SaveShotsOnGameOver decides the route. True turns the between-saves delay on and reaches the
+    /// screen-size path after delay 104. False goes to Relay_In_251.
     /// </summary>
     private void Relay_In_211()
     {
