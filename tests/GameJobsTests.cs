@@ -4,7 +4,7 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-// The game's jobs (shared/gaps/jobs.md, section 1), each through the scene that the start builds
+// The game's jobs, each through the scene that the start builds
 // (example/GameScene.cs): its components, the engine stand-in's frame loop and the player's taps.
 // Every test starts from empty persistent data; the boot loads the game's default model onto the craft.
 public class GameJobsTests : IDisposable

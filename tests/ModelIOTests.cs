@@ -4,8 +4,8 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-// Saving and loading a voxel model (VoxelManagementIO, jobs.md J9) and the model browser's entry for
-// it (FileDialogList, J10), through the start's scene (example/GameScene.cs) and the frame loop; each
+// Saving and loading a voxel model (VoxelManagementIO) and the model browser's entry for
+// it (FileDialogList), through the start's scene (example/GameScene.cs) and the frame loop; each
 // voxel answers through its own graph (VoxelBehavior). The test records what the graphs send to the
 // voxel manager and the craft.
 public class ModelIOTests : IDisposable
