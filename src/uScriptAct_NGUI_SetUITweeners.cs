@@ -67,8 +67,8 @@ public class uScriptAct_NGUI_SetUITweeners : uScriptLogic
                 if (tweenGroup > 0 && tweener.tweenGroup != tweenGroup)
                     continue;
 
-                // Sample applies the factor to the object right away; the plain assignment only
-                // moves the factor until the next update.
+                // The factor is stored, so the next update goes on from it; Sample also applies it
+                // to the object right away.
                 tweener.tweenFactor = tweenFactor;
                 if (setAndSample)
                     tweener.Sample(tweenFactor, false);
